@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FlatRedBall;
 using FlatRedBall.Input;
-using FlatRedBall.Events;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;
 

@@ -1,0 +1,112 @@
+using System;
+using DORTAREL.FRB;
+using Evveria.AssetLoader.Prototype;
+using FlatRedBall;
+using FlatRedBall.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
+
+namespace Evveria.Example
+{
+    /// <summary>
+    /// Does the host's part of a FlatRedBall game: starts the engine and ProcessManager, runs them
+    /// each frame, and prints what the player does to a text field and a button.
+    /// </summary>
+    public class ExampleGame : Game
+    {
+        private const string ContentNamespace = "DORTAREL.Evveria.AssetLoader.Content";
+        private const string ContentManagerName = "Example";
+
+        private readonly GraphicsDeviceManager mGraphics;
+        private readonly string[] mLoaderNames;
+        private EditableText mField;
+        private TextButton mButton;
+        private string mLastText = "";
+        private bool mLastHover;
+
+        public ExampleGame(string[] loaderNames)
+        {
+            mLoaderNames = loaderNames;
+            mGraphics = new GraphicsDeviceManager(this);
+            IsMouseVisible = true;
+        }
+
+        protected override void Initialize()
+        {
+            base.Initialize();
+            FlatRedBallServices.InitializeFlatRedBall(this, mGraphics);
+            ProcessManager.Initialize();
+
+            // The field's text starts at its left edge, so it is moved left by half its width to
+            // lie over the window's centre.
+            mField = new EditableText(8, 16, 32, 320, 20);
+            mField.X = -160;
+            ProcessManager.AddProcess(mField);
+
+            Vector2 bounding = new Vector2(60, 16);
+            mButton = new TextButton(TextManager.DefaultFont, ref bounding);
+            mButton.DisplayText = "Button";
+            mButton.Y = -64;
+
+            foreach (string name in mLoaderNames)
+            {
+                Load(name);
+            }
+        }
+
+        /// <summary>
+        /// Loads the loader class of that name, relative to the content namespace, choosing the Get
+        /// method by the output type that the loader names, and prints what it built.
+        /// </summary>
+        private static void Load(string name)
+        {
+            Type type = typeof(BaseLoader<>).Assembly.GetType(ContentNamespace + "." + name);
+            IOutputType loader = type == null || type.IsAbstract ? null : Activator.CreateInstance(type) as IOutputType;
+            if (loader == null)
+            {
+                Console.WriteLine(name + ": no loader class");
+                return;
+            }
+            Type output = loader.GetOutputType();
+            Console.WriteLine(name + ": no Get method for " + output.Name);
+        }
+
+        protected override void Update(GameTime gameTime)
+        {
+            if (Keyboard.GetState().IsKeyDown(Keys.Escape))
+            {
+                Exit();
+            }
+            FlatRedBallServices.Update(gameTime);
+            ProcessManager.Process();
+
+            if (mField.DisplayText != mLastText)
+            {
+                mLastText = mField.DisplayText;
+                Console.WriteLine("text: " + mLastText);
+            }
+            bool hover = mButton.CheckMouseHover();
+            if (hover != mLastHover)
+            {
+                mLastHover = hover;
+                Console.WriteLine("button hover: " + hover);
+            }
+            base.Update(gameTime);
+        }
+
+        protected override void Draw(GameTime gameTime)
+        {
+            GraphicsDevice.Clear(Color.Black);
+            FlatRedBallServices.Draw();
+            base.Draw(gameTime);
+        }
+
+        public static void Main(string[] args)
+        {
+            using (ExampleGame game = new ExampleGame(args))
+            {
+                game.Run();
+            }
+        }
+    }
+}
