@@ -14,6 +14,13 @@ namespace FlatRedBall
         public float RelativeY { get; set; }
         public float RelativeZ { get; set; }
 
+        public float RotationX { get; set; }
+        public float RotationY { get; set; }
+        public float RotationZ { get; set; }
+        public float RelativeRotationX { get; set; }
+        public float RelativeRotationY { get; set; }
+        public float RelativeRotationZ { get; set; }
+
         public float X
         {
             get { return Parent == null ? mX : Parent.X + RelativeX; }

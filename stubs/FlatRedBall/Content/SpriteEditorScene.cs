@@ -1,0 +1,28 @@
+// Stand-in for the FlatRedBall engine (SpriteEditorScene): a saved scene, as plain data.
+using System.Collections.Generic;
+using FlatRedBall.Content.Scene;
+
+namespace FlatRedBall.Content
+{
+    public class SpriteEditorScene
+    {
+        /// <summary>
+        /// Joins each built sprite to the sprite that its save names as Parent, keeping the
+        /// relative position that the save gave it.
+        /// </summary>
+        public static void ValidateDependencies(List<SpriteSave> spriteSaves, SpriteList sprites)
+        {
+            foreach (SpriteSave save in spriteSaves)
+            {
+                if (!string.IsNullOrEmpty(save.Parent))
+                {
+                    Sprite parent = sprites.FindByName(save.Parent);
+                    if (parent != null)
+                    {
+                        sprites.FindByName(save.Name).AttachTo(parent, false);
+                    }
+                }
+            }
+        }
+    }
+}
