@@ -7,6 +7,9 @@ using FlatRedBall.Input;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 
+// The engine stand-in and the libraries keep static state, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Evveria.Tests
 {
     /// <summary>
