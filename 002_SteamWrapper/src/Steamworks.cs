@@ -7,6 +7,11 @@ namespace SteamWrapper {
 		public static readonly Steamworks Instance = new Steamworks();
 		public unsafe CSteamWrapper* pGameWrapper;
 		
+		public unsafe Steamworks() {
+			// Starts the API and creates the wrapper that pGameWrapper points to until Shutdown.
+			pGameWrapper = Dll.Init();
+		}
+		
 		// ================================================================
 		// events
 		// ================================================================
