@@ -5,6 +5,7 @@ using FlatRedBall;
 using FlatRedBall.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
+using SteamWrapper;
 
 namespace Evveria.Example
 {
@@ -23,6 +24,7 @@ namespace Evveria.Example
         private TextButton mButton;
         private string mLastText = "";
         private bool mLastHover;
+        private Steamworks mSteam;
 
         public ExampleGame(string[] loaderNames)
         {
@@ -36,6 +38,7 @@ namespace Evveria.Example
             base.Initialize();
             FlatRedBallServices.InitializeFlatRedBall(this, mGraphics);
             ProcessManager.Initialize();
+            mSteam = Steamworks.Instance;
 
             // The field's text starts at its left edge, so it is moved left by half its width to
             // lie over the window's centre.
@@ -79,6 +82,7 @@ namespace Evveria.Example
             }
             FlatRedBallServices.Update(gameTime);
             ProcessManager.Process();
+            mSteam.Update();
 
             if (mField.DisplayText != mLastText)
             {
@@ -106,6 +110,7 @@ namespace Evveria.Example
             using (ExampleGame game = new ExampleGame(args))
             {
                 game.Run();
+                game.mSteam.Shutdown();
             }
         }
     }
