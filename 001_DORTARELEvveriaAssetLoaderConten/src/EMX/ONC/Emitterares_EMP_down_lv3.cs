@@ -4,16 +4,12 @@ using System.Linq;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Color = Microsoft.Xna.Framework.Graphics.Color;
 
 using FlatRedBall;
-using FlatRedBall.Graphics.Animation;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Math.Geometry;
-using FlatRedBall.Utilities;
 using System.Xml.Serialization;
 using FlatRedBall.Content.Scene;
-using FlatRedBall.Instructions.Reflection;
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Content.Particle;

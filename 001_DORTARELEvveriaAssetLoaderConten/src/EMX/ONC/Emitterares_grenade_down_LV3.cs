@@ -8,7 +8,6 @@ using FlatRedBall.Graphics.Particle;
 using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Content.Scene;
-using FlatRedBall.Instructions;
 using FlatRedBall.Content.Instructions;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC

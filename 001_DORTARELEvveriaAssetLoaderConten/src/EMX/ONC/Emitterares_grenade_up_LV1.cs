@@ -2,21 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FlatRedBall;
-using FlatRedBall.Instructions;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Content.Polygon;
-using FlatRedBall.Content.Math.Geometry;
 using FlatRedBall.Math.Geometry;
-using FlatRedBall.Math.Splines;
 using Microsoft.Xna.Framework;
-using FlatRedBall.IO;
 using FlatRedBall.Content.Instructions;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Math;
-using FlatRedBall.Content.Gum;
 using FlatRedBall.Graphics;
-using FlatRedBall.Graphics.Animation;
-using Cursor = FlatRedBall.Gui.Cursor;
 using Point = FlatRedBall.Math.Geometry.Point;
 
 

@@ -1,12 +1,9 @@
 using System;
 using FlatRedBall;
 using System.Collections.Generic;
-using FlatRedBall.Graphics.Animation;
-using FlatRedBall.Graphics.Model;
 #if XNA4 || WINDOWS_8
 using Color = Microsoft.Xna.Framework.Color;
 #else
-using Color = Microsoft.Xna.Framework.Graphics.Color;
 #endif
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC

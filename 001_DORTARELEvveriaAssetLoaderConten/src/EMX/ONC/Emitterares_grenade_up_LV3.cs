@@ -5,10 +5,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 	using FlatRedBall.Content.Polygon;
 	using FlatRedBall.Content.Scene;
 	using FlatRedBall.Graphics.Particle;
-	using FlatRedBall.Instructions;
 	using FlatRedBall.Math.Geometry;
 	using System.Collections.Generic;
-	using Evveria.AssetLoader.Prototype;
+	using global::Evveria.AssetLoader.Prototype;
 
 	/// <summary>
 	/// Builds the level-three upgraded grenade explosion in code. The result has four emitters in a

@@ -4,13 +4,9 @@ using FlatRedBall.Math.Geometry;
 using FlatRedBall.Graphics.Particle;
 
 using BlendState = Microsoft.Xna.Framework.Graphics.BlendState;
-using FlatRedBall.Utilities;
 using FlatRedBall.Content.Particle;
-using FlatRedBall.Content.AI.SteeringBehaviors;
-using FlatRedBall.Instructions.Reflection;
 using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall.Content.Instructions;
-using FlatRedBall.Position;
 using GeneralContentType = Microsoft.Xna.Framework.Content.ContentManager;
 using FlatRedBall.Content.Scene;
 using Evveria.AssetLoader.Prototype;

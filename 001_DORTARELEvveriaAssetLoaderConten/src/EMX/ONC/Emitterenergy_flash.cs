@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FlatRedBall.IO;
 using FlatRedBall.Content.Particle;
 using FlatRedBall.Content.Scene;
-using FlatRedBall.Performance.Measurement;
 using Microsoft.Xna.Framework.Graphics;
 using Evveria.AssetLoader.Prototype;
 

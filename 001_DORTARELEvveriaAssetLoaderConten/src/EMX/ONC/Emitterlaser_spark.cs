@@ -1,19 +1,14 @@
 #region
 
 using System.Collections.Generic;
-using Evveria.AssetLoader.Extensions;
 using Evveria.AssetLoader.Prototype;
-using FlatRedBall.Instructions;
-using FlatRedBall.Content.Math.Geometry;
 using FlatRedBall.Content.Instructions;
 using FlatRedBall.Content;
-using FlatRedBall.Utilities;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Content.Particle;
 using FlatRedBall.Content.Polygon;
-using AtlasSprite = FlatRedBall.Graphics.AtlasedSprite;
 
 #endregion//
 

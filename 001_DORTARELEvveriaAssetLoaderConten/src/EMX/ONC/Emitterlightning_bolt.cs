@@ -1,7 +1,7 @@
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 {
 	using System.Collections.Generic;
-	using Evveria.AssetLoader.Prototype;
+	using global::Evveria.AssetLoader.Prototype;
 	using FlatRedBall.Graphics.Particle;
 	using FlatRedBall.Content.Particle;
 

@@ -7,7 +7,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC {
     /// Loads a single non-repeating flash: one particle with a glow texture, tinted green and
     /// fading out over time.
     /// </summary>
-    public class Emitterwave_flash : Evveria.AssetLoader.Prototype.EmitterListLoader
+    public class Emitterwave_flash : global::Evveria.AssetLoader.Prototype.EmitterListLoader
     {
         
         #region Method: Load
@@ -15,9 +15,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC {
         /// Builds a new model on each call, like the other loaders. The single emitter is named
         /// "flash".
         /// </summary>
-        protected override Evveria.AssetLoader.Prototype.EmitterListModel Load()
+        protected override global::Evveria.AssetLoader.Prototype.EmitterListModel Load()
         {
-            Evveria.AssetLoader.Prototype.EmitterListModel modelToReturn = new Evveria.AssetLoader.Prototype.EmitterListModel();
+            global::Evveria.AssetLoader.Prototype.EmitterListModel modelToReturn = new global::Evveria.AssetLoader.Prototype.EmitterListModel();
             // TimedEmission is false, so the 1 s SecondFrequency does not make it repeat; each
             // emission is triggered from outside and yields one particle. Fade starts at 155 and
             // FadeRate is 1, so with Fadeout removal the particle stays visible until the fade

@@ -3,7 +3,6 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 	using global::System;
 	using global::System.Collections.Generic;
 	using global::System.IO;
-	using global::FlatRedBall.Content.Models;
 	using global::FlatRedBall.Content.Particle;
 	using global::FlatRedBall.Content.Scene;
 	using global::FlatRedBall.Graphics.Particle;

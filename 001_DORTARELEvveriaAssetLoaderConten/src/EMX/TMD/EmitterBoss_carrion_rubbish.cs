@@ -4,7 +4,6 @@ using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.Instructions;
 using FlatRedBall.Content.Polygon;
 using FlatRedBall.Graphics.Particle;
-using FlatRedBall.Instructions;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Math;
 using Evveria.AssetLoader.Prototype;

@@ -1,13 +1,8 @@
 using FlatRedBall;
 using FlatRedBall.Input;
-using FlatRedBall.Instructions;
-using FlatRedBall.AI.Pathfinding;
-using FlatRedBall.Graphics.Animation;
 using DORTAREL.Evveria.AssetLoader.Content.EMX.TMD;
-using FlatRedBall.Content.AI.Pathfinding;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Graphics.Particle;
-using FlatRedBall.Localization;
 using FlatRedBall.Math;
 using FlatRedBall.Content.Particle;
 using Evveria.AssetLoader.Prototype;
@@ -16,8 +11,6 @@ using FlatRedBall.Math.Geometry;
 using FlatRedBall.Content.Polygon;
 using FlatRedBall.Content.Instructions;
 using FlatRedBall.Graphics;
-using FlatRedBall.Content.Math.Geometry;
-using FlatRedBall.Math.Splines;
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 {
 	/// <summary>

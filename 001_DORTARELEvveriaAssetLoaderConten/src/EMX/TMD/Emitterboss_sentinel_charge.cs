@@ -4,15 +4,12 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
     using System;
     using FlatRedBall;
     using FlatRedBall.Math.Geometry;
-    using FlatRedBall.Instructions.Reflection;
     using System.Linq;
     using FlatRedBall.Math;
     using FlatRedBall.Graphics.Particle;
     using Microsoft.Xna.Framework;
     using Color = Microsoft.Xna.Framework.Color;
     using global::Evveria.AssetLoader.Prototype;
-    using FlatRedBall.Content.Math.Geometry;
-    using FlatRedBall.Instructions;
     
     
     /// <summary>

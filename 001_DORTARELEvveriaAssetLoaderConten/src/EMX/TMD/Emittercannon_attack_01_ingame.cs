@@ -1,22 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FlatRedBall.IO;
 using FlatRedBall;
-using FlatRedBall.Instructions;
 using Microsoft.Xna.Framework;
 using System.Xml.Serialization;
-using FlatRedBall.Content.Graph;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Input;
-using FlatRedBall.Instructions.Reflection;
 using FlatRedBall.Math;
 using FlatRedBall.Math.Geometry;
-using FlatRedBall.Performance.Measurement;
-using FlatRedBall.Utilities;
-using FlatRedBall.Math.Splines;
-using FlatRedBall.ManagedSpriteGroups;
-using FlatRedBall.Math.Statistics;
 
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall.Content;
@@ -25,7 +16,6 @@ using FlatRedBall.Content.Particle;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.Polygon;
 using FlatRedBall.Graphics;
-using FlatRedBall.Localization;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 {

@@ -6,7 +6,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD {
     /// Loads the three-emitter cutscene effect: a beam, an impact burst and a bloom, listed in that
     /// order under the "Content/EMX/TMD/carrion_valkyl_01_cutscene" source name.
     /// </summary>
-    public class Emittercarrion_valkyl_01_cutscene : Evveria.AssetLoader.Prototype.EmitterListLoader
+    public class Emittercarrion_valkyl_01_cutscene : global::Evveria.AssetLoader.Prototype.EmitterListLoader
     {
         
         #region Method: Load
@@ -15,9 +15,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD {
         /// between loads. The method takes no input and has no failure path of its own; a wrong
         /// texture path only shows up when the game's effect system resolves it.
         /// </summary>
-        protected override Evveria.AssetLoader.Prototype.EmitterListModel Load()
+        protected override global::Evveria.AssetLoader.Prototype.EmitterListModel Load()
         {
-            Evveria.AssetLoader.Prototype.EmitterListModel modelToReturn = new Evveria.AssetLoader.Prototype.EmitterListModel();
+            global::Evveria.AssetLoader.Prototype.EmitterListModel modelToReturn = new global::Evveria.AssetLoader.Prototype.EmitterListModel();
             // Emitters keep list order: beam, impact, bloom. The beam has zero velocity of every
             // kind, so its particles stay where they spawn and only fade; its 1-by-160 scale makes
             // a tall thin strip. A TintRed of -255 under the "Add" colour operation takes red out

@@ -9,9 +9,7 @@ using FlatRedBall.Math;
 using FlatRedBall.Math.Geometry;
 
 using FlatRedBall.Content.Particle;
-using FlatRedBall.Content.AI.Pathfinding;
 using FlatRedBall.Graphics.Particle;
-using FlatRedBall.Instructions;
 
 using Evveria.AssetLoader.Prototype;
 

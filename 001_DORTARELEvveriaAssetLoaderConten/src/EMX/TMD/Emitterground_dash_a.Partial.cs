@@ -6,8 +6,6 @@ using Microsoft.Xna.Framework;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Graphics;
 using FlatRedBall.Graphics.Particle;
-using FlatRedBall.Graphics.Model;
-using FlatRedBall.Math.Splines;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 {

@@ -11,8 +11,6 @@ using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.Particle;
 using FlatRedBall.Content.Polygon;
 using FlatRedBall.Math.Geometry;
-using FlatRedBall.ManagedSpriteGroups;
-using FlatRedBall.Content.EntityMetadata;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 {

@@ -9,7 +9,6 @@ using FlatRedBall.Math.Geometry;
 using FlatRedBall.Content.Polygon;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.Instructions;
-using FlatRedBall.Performance.Measurement;
 
 using SpriteSave = FlatRedBall.Content.Scene.SpriteSave;
 

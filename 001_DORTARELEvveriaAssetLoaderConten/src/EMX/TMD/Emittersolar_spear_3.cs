@@ -1,4 +1,3 @@
-using FlatRedBall.Content.AnimationChain;
 using FlatRedBall.Content.Scene;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Linq;
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall.Content.Particle;
 using FlatRedBall.Graphics.Particle;
-using FlatRedBall.Instructions;
 using FlatRedBall.Content.Instructions;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.Polygon;

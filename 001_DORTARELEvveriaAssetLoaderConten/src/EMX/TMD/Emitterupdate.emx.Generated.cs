@@ -3,13 +3,10 @@ using System.Linq;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Content.Particle;
 using FlatRedBall.Math;
-using FlatRedBall.Instructions;
 using System.Collections.Generic;
 using FlatRedBall.Content.Instructions;
-using FlatRedBall.Utilities;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using FlatRedBall.Content.Math.Geometry;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Content.Polygon;
 

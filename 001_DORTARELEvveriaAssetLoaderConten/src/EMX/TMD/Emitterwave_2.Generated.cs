@@ -16,8 +16,6 @@ using Color = System.Drawing.Color;
 #endif
 
 using Microsoft.Xna.Framework;
-using FlatRedBall.IO;
-using FlatRedBall.Utilities;
 using Point = FlatRedBall.Math.Geometry.Point;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD

@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Content.Particle;
-using DORTAREL.Evveria.Particle;
 using System;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.Polygon;

@@ -9,8 +9,6 @@ using Color = System.Drawing.Color;
 #endif
 
 using Microsoft.Xna.Framework;
-using FlatRedBall.IO;
-using FlatRedBall.Utilities;
 using Evveria.AssetLoader;
 using Evveria.AssetLoader.Prototype;
 
