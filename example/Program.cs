@@ -3,6 +3,7 @@ using DORTAREL.FRB;
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall;
 using FlatRedBall.Graphics;
+using FlatRedBall.Graphics.Particle;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 
@@ -68,7 +69,19 @@ namespace Evveria.Example
                 return;
             }
             Type output = loader.GetOutputType();
-            Console.WriteLine(name + ": no Get method for " + output.Name);
+            if (output == typeof(EmitterListModel))
+            {
+                EmitterList emitters = ((EmitterListLoader)loader).GetEmitterList(ContentManagerName);
+                Console.WriteLine(name + ": " + emitters.Count + " emitters");
+                foreach (Emitter emitter in emitters)
+                {
+                    Console.WriteLine("  " + emitter.Name + ": particle texture " + emitter.ParticleBlueprint.Texture.Name);
+                }
+            }
+            else
+            {
+                Console.WriteLine(name + ": no Get method for " + output.Name);
+            }
         }
 
         protected override void Update(GameTime gameTime)
