@@ -42,5 +42,10 @@ namespace FlatRedBall.Content.Scene
         public string ColorOperation;
         public string BlendOperation;
         public string AnimationChainsFile;
+
+        public float LeftTextureCoordinate;
+        public float RightTextureCoordinate;
+        public float TopTextureCoordinate;
+        public float BottomTextureCoordinate;
     }
 }
