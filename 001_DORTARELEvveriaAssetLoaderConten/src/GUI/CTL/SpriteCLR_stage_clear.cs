@@ -1,8 +1,6 @@
 namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 	using System.Collections.Generic;
 	using Vector2 = Microsoft.Xna.Framework.Vector2;
-	using Texture2D = FlatRedBall.Texture2D;
-	using FlatRedBall.Graphics.Animation;
 	using Microsoft.Xna.Framework;
 	using FlatRedBall.Content.Scene;
 	/// <summary>

@@ -6,14 +6,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 	using FlatRedBall.Graphics;
 	using FlatRedBall.Math;
 	using FlatRedBall.Math.Geometry;
-	using FlatRedBall.Instructions;
-	using FlatRedBall.Instructions.Reflection;
 	using FlatRedBall.Content.SpriteRig;
 	using FlatRedBall.Content.Scene;
 	using FlatRedBall.ManagedSpriteGroups;
-	using FlatRedBall.Content.AnimationChain;
-	using FlatRedBall.Content.Math.Geometry;
-	using FlatRedBall.Content.Polygon;
 	using global::Evveria.AssetLoader.Prototype;
 	/// <summary>
 	/// Builds the acquisition rig from hard-coded data. Joint, body sprite and pose data must stay

@@ -4,7 +4,6 @@ using Evveria.AssetLoader.Prototype;
 using FlatRedBall;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;
-using FlatRedBall.Content.Polygon;
 using FlatRedBall.Math;
 using FlatRedBall.Content.SpriteRig;
 using FlatRedBall.ManagedSpriteGroups;
@@ -15,8 +14,6 @@ using Color = System.Drawing.Color;
 #endif
 
 using Microsoft.Xna.Framework;
-using FlatRedBall.IO;
-using FlatRedBall.Utilities;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 {

@@ -9,8 +9,6 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
     using FlatRedBall;
     using FlatRedBall.ManagedSpriteGroups; 
     using FlatRedBall.Content.SpriteRig;
-    using FlatRedBall.Graphics.Animation; 
-    using FlatRedBall.Utilities; 
     using FlatRedBall.Content;
     using FlatRedBall.Content.Scene;
 

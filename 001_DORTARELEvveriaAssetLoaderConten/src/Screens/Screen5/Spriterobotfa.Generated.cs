@@ -3,7 +3,6 @@ using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;
-using FlatRedBall.Content.Polygon;
 using FlatRedBall.Math;
 using FlatRedBall.Content.SpriteRig;
 using FlatRedBall.ManagedSpriteGroups;
@@ -14,8 +13,6 @@ using Color = System.Drawing.Color;
 #endif
 
 using Microsoft.Xna.Framework;
-using FlatRedBall.IO;
-using FlatRedBall.Utilities;
 using Evveria.AssetLoader;
 using Evveria.AssetLoader.Prototype;
 

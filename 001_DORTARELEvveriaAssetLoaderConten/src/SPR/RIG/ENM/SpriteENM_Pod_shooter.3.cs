@@ -1,7 +1,5 @@
-using FlatRedBall.Graphics.Animation;
 using Microsoft.Xna.Framework.Graphics;
 using Evveria.AssetLoader.Prototype;
-using Evveria.AssetLoader.Prototype.Content;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 {

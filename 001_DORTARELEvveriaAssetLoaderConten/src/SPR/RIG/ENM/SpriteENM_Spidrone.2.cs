@@ -1,4 +1,3 @@
-using FlatRedBall.Content.AnimationChain;
 using Evveria.AssetLoader.Prototype;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM

@@ -9,7 +9,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
     /// Loads sprite-rig data for the Spidrone enemy. The method shown adds one pose chain,
     /// "attack", to the rig model it is given.
     /// </summary>
-    public class SpriteENM_Spidrone : SpriteRigLoader
+    public partial class SpriteENM_Spidrone : SpriteRigLoader
 	{
 	
 		/// <summary>

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FlatRedBall;
-using FlatRedBall.Instructions;
-using FlatRedBall.Graphics.Particle;
 using Microsoft.Xna.Framework.Graphics;
 
 
@@ -12,7 +10,7 @@ using DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 {
-    public class SpriteENM_bomber : SpriteRigLoader
+    public partial class SpriteENM_bomber : SpriteRigLoader
     {
         protected override SpriteRigModel Load()
         {

@@ -1,14 +1,11 @@
 using System.Collections.Generic;
-using FlatRedBall.Content.Math.Geometry;
 using FlatRedBall.Content.SpriteRig;
 using FlatRedBall.Content.Scene;
-using FlatRedBall.Content.Math.Collision;
-using FlatRedBall.Content.Entities;
 using Evveria.AssetLoader.Prototype;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 {
-    public partial class SpriteENM_boss_lv2_carrion_worm : Evveria.AssetLoader.Prototype.SpriteRigLoader
+    public partial class SpriteENM_boss_lv2_carrion_worm : global::Evveria.AssetLoader.Prototype.SpriteRigLoader
     {
         /// <summary>
         /// Builds the pose chain "Sub_merge_still" from a single pose and appends it to the rig's
@@ -16,7 +13,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
         /// second chain with the same name, because Add does not check for one that is already
         /// there.
         /// </summary>
-        private void Load11(Evveria.AssetLoader.Prototype.SpriteRigModel spriteRigModel1)
+        private void Load11(global::Evveria.AssetLoader.Prototype.SpriteRigModel spriteRigModel1)
         {
             global::FlatRedBall.Content.SpriteRig.PoseChainSave poseChainSave1 = new global::FlatRedBall.Content.SpriteRig.PoseChainSave();
             System.Collections.Generic.List<global::FlatRedBall.ManagedSpriteGroups.Pose> pose1 = new System.Collections.Generic.List<global::FlatRedBall.ManagedSpriteGroups.Pose>();

@@ -1,5 +1,4 @@
 using FlatRedBall;
-using FlatRedBall.Content.AnimationChain;
 using DORTAREL.Evveria.AssetLoader.Content.SPR;
 using Evveria.AssetLoader.Prototype;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FlatRedBall.Content.SpriteRig;
-using FlatRedBall.Utilities;
 using Microsoft.Xna.Framework;
 using Color = Microsoft.Xna.Framework.Color;
 using FlatRedBall;

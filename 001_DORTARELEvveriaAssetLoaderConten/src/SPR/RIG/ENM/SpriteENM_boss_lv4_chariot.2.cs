@@ -5,17 +5,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM {
     using Microsoft.Xna.Framework.Audio;
     using FlatRedBall;
     using FlatRedBall.Input;
-    using FlatRedBall.Instructions;
-    using FlatRedBall.Gui;
-    using FlatRedBall.AI.Pathfinding;
-    using FlatRedBall.Audio;
     using FlatRedBall.Graphics;
-    using FlatRedBall.Graphics.Animation;
-    using FlatRedBall.Graphics.Particle;
     using FlatRedBall.Math;
-    using FlatRedBall.Math.Splines;
     using FlatRedBall.Math.Geometry;
-    using FlatRedBall.Localization;
 
     public partial class SpriteENM_boss_lv4_chariot : global::Evveria.AssetLoader.Prototype.SpriteRigLoader {
         /// <summary>

@@ -1,8 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall;
-using FlatRedBall.Instructions;
-using FlatRedBall.Graphics.Animation;
 using FlatRedBall.Graphics;
 using Evveria.AssetLoader.Prototype;
 

@@ -7,8 +7,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
 using FlatRedBall.Math;
-using FlatRedBall.Utilities;
-using FlatRedBall.Scene;
 
 using Vector2 = Microsoft.Xna.Framework.Vector2;
 using Evveria.AssetLoader.Prototype;

@@ -1,18 +1,9 @@
-using FlatRedBall.IO;
-using FlatRedBall.Utilities;
-using FlatRedBall.TileGraphics;
-using FlatRedBall.Graphics.Animation;
-using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math;
-using FlatRedBall.Math.Collision;
-using FlatRedBall.Math.Splines;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-using FlatRedBallAnimation = FlatRedBall.Graphics.Animation.Animation;
-using FlatRedBallAnimationFrame = FlatRedBall.Graphics.Animation.AnimationFrame;
 
 using Evveria.AssetLoader.Prototype;
 

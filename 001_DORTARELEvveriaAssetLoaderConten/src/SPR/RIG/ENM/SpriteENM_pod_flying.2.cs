@@ -6,19 +6,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
   using Microsoft.Xna.Framework.Graphics;
 
   using FlatRedBall;
-  using FlatRedBall.IO;
-  using FlatRedBall.Screens;
   using FlatRedBall.Content;
-  using FlatRedBall.Graphics.Animation;
-  using FlatRedBall.Graphics.Model;
   using FlatRedBall.Math.Geometry;
-  using FlatRedBall.Instructions;
-  using FlatRedBall.Content.Polygon;
-  using FlatRedBall.Content.SpriteSheetAnimation;
-  using FlatRedBall.Content.Model;
   using FlatRedBall.Content.SpriteRig;
   using FlatRedBall.Graphics;
-  using FlatRedBall.Math.Splines;
   using FlatRedBall.Math;
   using FlatRedBall.ManagedSpriteGroups;
 

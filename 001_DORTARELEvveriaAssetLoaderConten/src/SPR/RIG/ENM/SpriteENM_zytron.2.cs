@@ -3,9 +3,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using FlatRedBall;
 using FlatRedBall.Input;
-using FlatRedBall.Instructions;
-using FlatRedBall.AI.Pathfinding;
-using FlatRedBall.Graphics.Particle;
 using Evveria.AssetLoader.Prototype;
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 {
