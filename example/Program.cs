@@ -68,6 +68,14 @@ namespace Evveria.Example
                 return;
             }
             Type output = loader.GetOutputType();
+            if (output == typeof(SpriteRigModel))
+            {
+                FlatRedBall.ManagedSpriteGroups.SpriteRig rig = ((SpriteRigLoader)loader).ParseSpriteRig(ContentManagerName);
+                Console.WriteLine(name + ": sprite rig, root " + (rig.Root == null ? "(none)" : rig.Root.Name) + ", "
+                    + rig.Joints.Count + " joints, " + rig.BodySprites.Count + " body sprites, pose chains: "
+                    + string.Join(", ", rig.PoseChains.ConvertAll(chain => chain.Name)));
+                return;
+            }
             Console.WriteLine(name + ": no Get method for " + output.Name);
         }
 

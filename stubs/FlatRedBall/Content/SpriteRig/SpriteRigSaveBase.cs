@@ -8,7 +8,7 @@ namespace FlatRedBall.Content.SpriteRig
         public List<T> BodySprites = new List<T>();
         public List<T> Joints = new List<T>();
 
-        protected List<PoseChainSave> mPoseChains;
+        protected List<PoseChainSave> mPoseChains = new List<PoseChainSave>();
 
         public List<PoseChainSave> PoseChains
         {
