@@ -81,6 +81,13 @@ namespace Evveria.Example
                     Console.WriteLine("  " + emitter.Name + ": particle texture " + emitter.ParticleBlueprint.Texture.Name);
                 }
             }
+            else if (output == typeof(SpriteRigModel))
+            {
+                FlatRedBall.ManagedSpriteGroups.SpriteRig rig = ((SpriteRigLoader)loader).ParseSpriteRig(ContentManagerName);
+                Console.WriteLine(name + ": sprite rig, root " + (rig.Root == null ? "(none)" : rig.Root.Name) + ", "
+                    + rig.Joints.Count + " joints, " + rig.BodySprites.Count + " body sprites, pose chains: "
+                    + string.Join(", ", rig.PoseChains.ConvertAll(chain => chain.Name)));
+            }
             else
             {
                 Console.WriteLine(name + ": no Get method for " + output.Name);
