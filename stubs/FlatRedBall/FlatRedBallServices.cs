@@ -63,6 +63,12 @@ namespace FlatRedBall
             {
                 return new BitmapFont(assetName);
             }
+            if (type == typeof(Model))
+            {
+                Model model = new Model(GraphicsDevice, new List<ModelBone>(), new List<ModelMesh>());
+                model.Tag = assetName;
+                return model;
+            }
             throw new NotSupportedException("No placeholder for content of type " + type.Name);
         }
 

@@ -1,10 +1,14 @@
 // Stand-in for the FlatRedBall engine (SpriteEditorScene): a saved scene, as plain data.
 using System.Collections.Generic;
+using FlatRedBall.Content.Model;
+using FlatRedBall.Content.Saves;
 using FlatRedBall.Content.Scene;
+using FlatRedBall.Content.SpriteFrame;
+using FlatRedBall.Content.SpriteGrid;
 
 namespace FlatRedBall.Content
 {
-    public class SpriteEditorScene
+    public class SpriteEditorScene : SpriteEditorSceneBase<SpriteSave, SpriteGridSave, PositionedModelSave, SpriteFrameSave, TextSave>
     {
         /// <summary>
         /// Joins each built sprite to the sprite that its save names as Parent, keeping the

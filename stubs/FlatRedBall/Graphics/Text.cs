@@ -11,6 +11,12 @@ namespace FlatRedBall.Graphics
 
         public BitmapFont Font { get; set; }
 
+        public float NewLineDistance { get; set; }
+
+        public VerticalAlignment VerticalAlignment { get; set; }
+
+        public bool Visible { get; set; } = true;
+
         public Text() : this(TextManager.DefaultFont)
         {
         }

@@ -9,10 +9,7 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using FlatRedBall;
 using FlatRedBall.Input;
-using FlatRedBall.Instructions;
-using FlatRedBall.AI.Pathfinding;
 using FlatRedBall.Graphics;
-using FlatRedBall.Localization;
 using Evveria.AssetLoader.Prototype;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP

@@ -2,7 +2,6 @@ using FlatRedBall.Content.Scene;
 
 using FlatRedBall;
 using FlatRedBall.Content;
-using FlatRedBall.Content.Particle;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;

@@ -3,7 +3,6 @@ using FlatRedBall;
 using FlatRedBall.Content;
 using FlatRedBall.Content.Model;
 using Microsoft.Xna.Framework.Graphics;
-using Texture2D = FlatRedBall.Texture2D;
 using FlatRedBall.Content.SpriteFrame;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.SpriteGrid;

@@ -9,7 +9,6 @@ using FlatRedBall;
 using FlatRedBall.Content.Model;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using XUI = FlatRedBall.Gui;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.SCN.CSN
 {

@@ -24,6 +24,9 @@ namespace FlatRedBall.Content.Scene
         public float ScaleX = 1;
         public float ScaleY = 1;
 
+        public float LeftTextureCoordinate;
+        public float RightTextureCoordinate = 1;
+
         public bool Visible = true;
         public bool Active;
         public bool Animate;

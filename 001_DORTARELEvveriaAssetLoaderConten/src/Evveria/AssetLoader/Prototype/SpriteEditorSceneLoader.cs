@@ -1,17 +1,10 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using FlatRedBall;
-using FlatRedBall.Content.Instructions;
-using FlatRedBall.Content.Math.Geometry;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;
-using FlatRedBall.Screens;
-using FlatRedBall.Content.Polygon;
-using Cursor = FlatRedBall.Gui.Cursor;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content;
-using FlatRedBall.Graphics.Animation;
-using FlatRedBall.IO;
 using FlatRedBall.Content.Saves;
 using FlatRedBall.Content.Model;
 using FlatRedBall.Content.SpriteFrame;
