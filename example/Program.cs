@@ -68,6 +68,14 @@ namespace Evveria.Example
                 return;
             }
             Type output = loader.GetOutputType();
+            if (output == typeof(SpriteEditorSceneModel))
+            {
+                Scene scene = ((SpriteEditorSceneLoader)loader).GetScene(ContentManagerName);
+                Console.WriteLine(name + ": scene " + scene.Name + ", " + scene.Sprites.Count + " sprites, "
+                    + scene.SpriteGrids.Count + " sprite grids, " + scene.PositionedModels.Count + " models, "
+                    + scene.SpriteFrames.Count + " sprite frames, " + scene.Texts.Count + " texts");
+                return;
+            }
             Console.WriteLine(name + ": no Get method for " + output.Name);
         }
 

@@ -2,7 +2,6 @@
 // SpriteGrid.
 using System.Collections.Generic;
 using FlatRedBall.Content.Scene;
-using FlatRedBall.ManagedSpriteGroups;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace FlatRedBall.Content.SpriteGrid
