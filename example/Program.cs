@@ -88,6 +88,13 @@ namespace Evveria.Example
                     + rig.Joints.Count + " joints, " + rig.BodySprites.Count + " body sprites, pose chains: "
                     + string.Join(", ", rig.PoseChains.ConvertAll(chain => chain.Name)));
             }
+            else if (output == typeof(SpriteEditorSceneModel))
+            {
+                Scene scene = ((SpriteEditorSceneLoader)loader).GetScene(ContentManagerName);
+                Console.WriteLine(name + ": scene " + scene.Name + ", " + scene.Sprites.Count + " sprites, "
+                    + scene.SpriteGrids.Count + " sprite grids, " + scene.PositionedModels.Count + " models, "
+                    + scene.SpriteFrames.Count + " sprite frames, " + scene.Texts.Count + " texts");
+            }
             else
             {
                 Console.WriteLine(name + ": no Get method for " + output.Name);

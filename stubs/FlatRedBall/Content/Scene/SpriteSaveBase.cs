@@ -44,8 +44,8 @@ namespace FlatRedBall.Content.Scene
         public string AnimationChainsFile;
 
         public float LeftTextureCoordinate;
-        public float RightTextureCoordinate;
+        public float RightTextureCoordinate = 1;
         public float TopTextureCoordinate;
-        public float BottomTextureCoordinate;
+        public float BottomTextureCoordinate = 1;
     }
 }
