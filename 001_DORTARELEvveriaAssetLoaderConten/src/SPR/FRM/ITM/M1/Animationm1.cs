@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using FlatRedBall;
-using FlatRedBall.Screens;
-using FlatRedBall.Graphics.Model;
-using Cursor = FlatRedBall.Gui.Cursor;
-using GuiManager = FlatRedBall.Gui.GuiManager;
 using FlatRedBall.Graphics.Animation;
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall.Content.AnimationChain;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FlatRedBall.Content.AnimationChain.Entities;
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.FRM.ITM.SP
 {
 	/// <summary>
