@@ -68,6 +68,16 @@ namespace Evveria.Example
                 return;
             }
             Type output = loader.GetOutputType();
+            if (output == typeof(AnimationChainListModel))
+            {
+                FlatRedBall.Graphics.Animation.AnimationChainList list = ((AnimationChainListLoader)loader).GetAnimationChainList(ContentManagerName);
+                Console.WriteLine(name + ": animation list " + list.Name);
+                foreach (FlatRedBall.Graphics.Animation.AnimationChain chain in list)
+                {
+                    Console.WriteLine("  chain " + chain.Name + ": " + chain.Count + " frames");
+                }
+                return;
+            }
             Console.WriteLine(name + ": no Get method for " + output.Name);
         }
 
