@@ -95,6 +95,15 @@ namespace Evveria.Example
                     + scene.SpriteGrids.Count + " sprite grids, " + scene.PositionedModels.Count + " models, "
                     + scene.SpriteFrames.Count + " sprite frames, " + scene.Texts.Count + " texts");
             }
+            else if (output == typeof(AnimationChainListModel))
+            {
+                FlatRedBall.Graphics.Animation.AnimationChainList list = ((AnimationChainListLoader)loader).GetAnimationChainList(ContentManagerName);
+                Console.WriteLine(name + ": animation list " + list.Name);
+                foreach (FlatRedBall.Graphics.Animation.AnimationChain chain in list)
+                {
+                    Console.WriteLine("  chain " + chain.Name + ": " + chain.Count + " frames");
+                }
+            }
             else
             {
                 Console.WriteLine(name + ": no Get method for " + output.Name);
