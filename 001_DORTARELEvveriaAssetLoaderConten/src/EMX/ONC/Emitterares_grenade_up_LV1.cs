@@ -10,6 +10,7 @@ using FlatRedBall.Content.Instructions;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Math;
 using FlatRedBall.Graphics;
+using FlatRedBall.Graphics.Animation;
 using Point = FlatRedBall.Math.Geometry.Point;
 
 

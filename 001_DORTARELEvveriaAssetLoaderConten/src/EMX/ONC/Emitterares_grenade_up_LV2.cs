@@ -1,6 +1,8 @@
 using System;
 using FlatRedBall;
 using System.Collections.Generic;
+using FlatRedBall.Graphics.Animation;
+using FlatRedBall.Graphics.Model;
 #if XNA4 || WINDOWS_8
 using Color = Microsoft.Xna.Framework.Color;
 #else

@@ -8,6 +8,7 @@ using FlatRedBall.Graphics.Particle;
 using EmitterRangeType = FlatRedBall.Graphics.Particle.RangeType;
 using FlatRedBall.Content.Instructions;
 using InstructionSave = FlatRedBall.Content.Instructions.InstructionSave;
+using FlatRedBall.Graphics.Animation;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Vector3 = Microsoft.Xna.Framework.Vector3;

@@ -1,5 +1,6 @@
 using FlatRedBall;
 using FlatRedBall.Input;
+using FlatRedBall.Graphics.Animation;
 using DORTAREL.Evveria.AssetLoader.Content.EMX.TMD;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Graphics.Particle;

@@ -8,6 +8,7 @@ using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Input;
 using FlatRedBall.Math;
 using FlatRedBall.Math.Geometry;
+using FlatRedBall.ManagedSpriteGroups;
 
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall.Content;

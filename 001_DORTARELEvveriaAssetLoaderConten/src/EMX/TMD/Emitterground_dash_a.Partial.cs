@@ -6,6 +6,7 @@ using Microsoft.Xna.Framework;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Graphics;
 using FlatRedBall.Graphics.Particle;
+using FlatRedBall.Graphics.Model;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 {

@@ -11,6 +11,7 @@ using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.Particle;
 using FlatRedBall.Content.Polygon;
 using FlatRedBall.Math.Geometry;
+using FlatRedBall.ManagedSpriteGroups;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 {

@@ -1,3 +1,4 @@
+using FlatRedBall.Content.AnimationChain;
 using FlatRedBall.Content.Scene;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using System;
 using FlatRedBall;
 using FlatRedBall.Input;
+using FlatRedBall.Graphics.Animation;
 using DORTAREL.Evveria.AssetLoader.Content.EMX.TMD;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Graphics.Particle;

@@ -1,6 +1,7 @@
 namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 	using System.Collections.Generic;
 	using Vector2 = Microsoft.Xna.Framework.Vector2;
+	using FlatRedBall.Graphics.Animation;
 	using Microsoft.Xna.Framework;
 	using FlatRedBall.Content.Scene;
 	/// <summary>

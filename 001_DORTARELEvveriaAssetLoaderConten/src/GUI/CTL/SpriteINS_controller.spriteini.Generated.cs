@@ -3,6 +3,7 @@ using FlatRedBall.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall.Math.Geometry;
+using FlatRedBall.Content.Instructions;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
 {

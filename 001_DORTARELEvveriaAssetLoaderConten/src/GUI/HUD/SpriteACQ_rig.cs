@@ -9,6 +9,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 	using FlatRedBall.Content.SpriteRig;
 	using FlatRedBall.Content.Scene;
 	using FlatRedBall.ManagedSpriteGroups;
+	using FlatRedBall.Content.AnimationChain;
+	using FlatRedBall.Content.Polygon;
 	using global::Evveria.AssetLoader.Prototype;
 	/// <summary>
 	/// Builds the acquisition rig from hard-coded data. Joint, body sprite and pose data must stay

@@ -4,6 +4,7 @@ using Evveria.AssetLoader.Prototype;
 using FlatRedBall;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;
+using FlatRedBall.Content.Polygon;
 using FlatRedBall.Math;
 using FlatRedBall.Content.SpriteRig;
 using FlatRedBall.ManagedSpriteGroups;

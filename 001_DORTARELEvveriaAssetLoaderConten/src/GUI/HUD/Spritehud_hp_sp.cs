@@ -9,6 +9,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
     using FlatRedBall;
     using FlatRedBall.ManagedSpriteGroups; 
     using FlatRedBall.Content.SpriteRig;
+    using FlatRedBall.Graphics.Animation; 
     using FlatRedBall.Content;
     using FlatRedBall.Content.Scene;
 

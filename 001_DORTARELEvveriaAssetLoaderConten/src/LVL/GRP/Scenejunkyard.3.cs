@@ -2,6 +2,7 @@ using FlatRedBall.Content.Scene;
 
 using FlatRedBall;
 using FlatRedBall.Content;
+using FlatRedBall.Content.Particle;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;

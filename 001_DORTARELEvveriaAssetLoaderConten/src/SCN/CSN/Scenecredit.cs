@@ -4,6 +4,8 @@ using Evveria.AssetLoader.Prototype;
 using FlatRedBall;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content.SpriteGrid;
+using FlatRedBall.Graphics.Animation;
+using FlatRedBall.Graphics.Particle;
 using Microsoft.Xna.Framework;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Graphics;

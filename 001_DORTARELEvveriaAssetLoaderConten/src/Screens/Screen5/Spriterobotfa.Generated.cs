@@ -3,6 +3,7 @@ using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;
+using FlatRedBall.Content.Polygon;
 using FlatRedBall.Math;
 using FlatRedBall.Content.SpriteRig;
 using FlatRedBall.ManagedSpriteGroups;

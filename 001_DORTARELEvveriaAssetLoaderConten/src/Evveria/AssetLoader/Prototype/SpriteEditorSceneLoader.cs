@@ -1,10 +1,13 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using FlatRedBall;
+using FlatRedBall.Content.Instructions;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;
+using FlatRedBall.Content.Polygon;
 using FlatRedBall.Content.Scene;
 using FlatRedBall.Content;
+using FlatRedBall.Graphics.Animation;
 using FlatRedBall.Content.Saves;
 using FlatRedBall.Content.Model;
 using FlatRedBall.Content.SpriteFrame;

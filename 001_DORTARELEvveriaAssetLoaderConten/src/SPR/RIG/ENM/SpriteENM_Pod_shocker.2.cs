@@ -6,6 +6,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
     using FlatRedBall.Graphics;
     using FlatRedBall.Math;
     using FlatRedBall.Content;
+    using FlatRedBall.Graphics.Animation;
     using FlatRedBall.Content.SpriteRig;
 
     public partial class SpriteENM_Pod_shocker : global::Evveria.AssetLoader.Prototype.SpriteRigLoader

@@ -1,3 +1,4 @@
+using FlatRedBall.Graphics.Animation;
 using Microsoft.Xna.Framework.Graphics;
 using Evveria.AssetLoader.Prototype;
 

@@ -1,3 +1,4 @@
+using FlatRedBall.Content.AnimationChain;
 using Evveria.AssetLoader.Prototype;
 
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM

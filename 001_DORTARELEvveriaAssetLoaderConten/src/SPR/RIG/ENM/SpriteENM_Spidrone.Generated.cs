@@ -5,7 +5,9 @@ using BlendMode = Microsoft.DirectX.Direct3D.Blend;
 #elif FRB_XNA
 using Microsoft.Xna.Framework.Graphics;
 #endif
+using FlatRedBall.Graphics.Animation;
 #if !SILVERLIGHT
+using FlatRedBall.Content.AnimationChain;
 using Texture2D = Microsoft.Xna.Framework.Graphics.Texture2D;
 #endif
 using FlatRedBall.Graphics;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using FlatRedBall;
+using FlatRedBall.Graphics.Particle;
 using Microsoft.Xna.Framework.Graphics;
 
 

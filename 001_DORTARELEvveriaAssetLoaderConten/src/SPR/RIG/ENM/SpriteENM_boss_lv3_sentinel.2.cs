@@ -1,4 +1,5 @@
 using FlatRedBall;
+using FlatRedBall.Content.AnimationChain;
 using DORTAREL.Evveria.AssetLoader.Content.SPR;
 using Evveria.AssetLoader.Prototype;
 

@@ -6,6 +6,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM {
     using FlatRedBall;
     using FlatRedBall.Input;
     using FlatRedBall.Graphics;
+    using FlatRedBall.Graphics.Animation;
+    using FlatRedBall.Graphics.Particle;
     using FlatRedBall.Math;
     using FlatRedBall.Math.Geometry;
 

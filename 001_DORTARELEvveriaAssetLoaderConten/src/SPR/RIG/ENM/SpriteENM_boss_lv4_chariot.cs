@@ -1,6 +1,7 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall;
+using FlatRedBall.Graphics.Animation;
 using FlatRedBall.Graphics;
 using Evveria.AssetLoader.Prototype;
 

@@ -1,9 +1,12 @@
+using FlatRedBall.Graphics.Animation;
+using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
+using FlatRedBallAnimationFrame = FlatRedBall.Graphics.Animation.AnimationFrame;
 
 using Evveria.AssetLoader.Prototype;
 

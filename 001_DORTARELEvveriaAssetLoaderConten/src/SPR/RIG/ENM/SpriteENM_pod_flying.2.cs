@@ -7,7 +7,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 
   using FlatRedBall;
   using FlatRedBall.Content;
+  using FlatRedBall.Graphics.Animation;
+  using FlatRedBall.Graphics.Model;
   using FlatRedBall.Math.Geometry;
+  using FlatRedBall.Content.Polygon;
+  using FlatRedBall.Content.Model;
   using FlatRedBall.Content.SpriteRig;
   using FlatRedBall.Graphics;
   using FlatRedBall.Math;

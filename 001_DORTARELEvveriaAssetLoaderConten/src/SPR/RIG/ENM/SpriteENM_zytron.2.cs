@@ -3,6 +3,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using FlatRedBall;
 using FlatRedBall.Input;
+using FlatRedBall.Graphics.Particle;
 using Evveria.AssetLoader.Prototype;
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 {

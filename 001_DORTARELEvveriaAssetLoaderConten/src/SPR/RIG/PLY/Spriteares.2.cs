@@ -4,6 +4,7 @@ using FlatRedBall.ManagedSpriteGroups;
 using System.Linq.Expressions;
 using FlatRedBall.Content.SpriteRig;
 using FlatRedBall.Content.Scene;
+using FlatRedBall.Content.Instructions;
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.PLY
 {
     public partial class Spriteares : global::Evveria.AssetLoader.Prototype.SpriteRigLoader

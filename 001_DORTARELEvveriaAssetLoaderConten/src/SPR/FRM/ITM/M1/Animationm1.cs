@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using FlatRedBall;
+using FlatRedBall.Graphics.Model;
 using FlatRedBall.Graphics.Animation;
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall.Content.AnimationChain;
