@@ -5,6 +5,7 @@ using System.Threading;
 using FlatRedBall;
 using FlatRedBall.Input;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 
 // The engine stand-in and the libraries keep static state, so tests run one at a time.
@@ -60,6 +61,13 @@ namespace Evveria.Tests
                 done.Wait();
             }
             failure?.Throw();
+        }
+
+        /// <summary>The window pixel under a world position (one unit a pixel, origin at the centre, y up).</summary>
+        public static Point Pixel(float worldX, float worldY)
+        {
+            Viewport viewport = FlatRedBallServices.GraphicsDevice.Viewport;
+            return new Point((int)(viewport.Width / 2f + worldX), (int)(viewport.Height / 2f - worldY));
         }
 
         /// <summary>One input frame with the mouse at a window pixel and the keys given down.</summary>
