@@ -130,6 +130,24 @@ namespace Evveria.Tests
         }
 
         [Fact]
+        public void TheFieldsShapesComeWithItsRegistrationAndGoWithItsRemoval()
+        {
+            Engine.Run(() =>
+            {
+                int rectangles = ShapeManager.AxisAlignedRectangles.Count, lines = ShapeManager.Lines.Count;
+                EditableText field = Field(20);
+                Assert.Equal(rectangles + 1, ShapeManager.AxisAlignedRectangles.Count);
+                Assert.Equal(lines + 1, ShapeManager.Lines.Count);
+
+                ProcessManager.RemoveProcess(field);
+                ProcessManager.Process();
+                Assert.Equal(rectangles, ShapeManager.AxisAlignedRectangles.Count);
+                Assert.Equal(lines, ShapeManager.Lines.Count);
+                Assert.Equal(ProcessStatus.InActive, field.Status);
+            });
+        }
+
+        [Fact]
         public void AClickOnTheFieldFocusesItForTyping()
         {
             Engine.Run(() =>
