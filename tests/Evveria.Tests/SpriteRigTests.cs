@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using DORTAREL.Evveria.AssetLoader.Content.GUI.CTL;
 using DORTAREL.Evveria.AssetLoader.Content.GUI.HUD;
 using DORTAREL.Evveria.AssetLoader.Content.SCN.SCR;
@@ -19,13 +18,10 @@ namespace Evveria.Tests
         [Fact]
         public void EveryRigClassLoads()
         {
-            // The rig classes that describe a rig override Load; SpriteINS_controller and
-            // Spritetitle_rig_ares declare nothing (see README).
             Type[] rigs = typeof(SpriteRigLoader).Assembly.GetTypes()
-                .Where(type => type.IsSubclassOf(typeof(SpriteRigLoader))
-                    && type.GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) != null)
+                .Where(type => type.IsSubclassOf(typeof(SpriteRigLoader)))
                 .ToArray();
-            Assert.Equal(34, rigs.Length);
+            Assert.Equal(36, rigs.Length);
             Engine.Run(() =>
             {
                 foreach (Type type in rigs)
