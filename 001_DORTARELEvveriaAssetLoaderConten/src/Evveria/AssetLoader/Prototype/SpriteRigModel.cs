@@ -71,7 +71,7 @@ namespace Evveria.AssetLoader.Prototype
 			#endregion
 
 			// Pose times stored in milliseconds are turned into seconds here; 250 becomes 0.25.
-			if (this.TimeMeasurementUnit == FlatRedBall.TimeMeasurementUnit.Millisecond)
+			if (this.TimeMeasurementUnit == FlatRedBall.TimeMeasurementUnit.Millisecond && this.mPoseChains != null)
 			{
 				foreach (FlatRedBall.ManagedSpriteGroups.PoseChain chain in mPoseChains)
 				{
