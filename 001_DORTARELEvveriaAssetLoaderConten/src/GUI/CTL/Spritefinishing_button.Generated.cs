@@ -152,8 +152,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                         item2.IgnoredInAnimation = false;
                         item1.BodySpriteStates.Add(item2);
                     }
-                    // Unlike the other times here, this one is written without the f suffix.
-                    item1.Time = 0.25;
+                    item1.Time = 0.25f;
                     item.Poses.Add(item1);
                 }
                 {
@@ -254,7 +253,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                         item2.IgnoredInAnimation = false;
                         item1.BodySpriteStates.Add(item2);
                     }
-                    item1.Time = 0.25;
+                    item1.Time = 0.25f;
                     item.Poses.Add(item1);
                 }
                 {
