@@ -74,9 +74,10 @@ namespace DORTAREL.FRB {
                 ++_cursorIndex;
             }
             // If the click lies in the left half of the last stepped character, the cursor snaps
-            // back before it; the index is not moved back with it.
-            if (mouseX - X - pos < (_cursor.RelativeX - pos) / 2) {
+            // back before it; the index is moved back with it.
+            if (_cursorIndex > 0 && mouseX - X - pos < (_cursor.RelativeX - pos) / 2) {
                 _cursor.RelativeX = pos;
+                --_cursorIndex;
             }
         }
     

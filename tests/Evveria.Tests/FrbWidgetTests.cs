@@ -182,10 +182,15 @@ namespace Evveria.Tests
                 Type("X");
                 Assert.Equal("abXcd", field.DisplayText);
 
+                // In the left half of "b": the cursor goes before it.
+                Click(-140, 100);
+                Type("W");
+                Assert.Equal("aWbXcd", field.DisplayText);
+
                 // Past the end of the text.
                 Click(100, 100);
                 Type("Y");
-                Assert.Equal("abXcdY", field.DisplayText);
+                Assert.Equal("aWbXcdY", field.DisplayText);
             });
         }
 
