@@ -212,7 +212,8 @@ namespace DORTAREL.FRB
                         p.OnRemove();
                         _processList.Remove(p);
                     }
-                    foreach (IProcessable p in _addedProcess) {
+                    for (int i = 0; i < _addedProcess.Count; ++i) {
+                        IProcessable p = _addedProcess[i];
                         // Ids grow by one per registration and restart from 0 only after
                         // ClearProcess.
                         p.OnRegister(_currentProcessID);

@@ -12,6 +12,7 @@ namespace Evveria.Tests
         {
             private readonly string mName;
             private readonly List<string> mLog;
+            public Action OnRegistered;
             public Action OnUpdate;
             public Action OnPausedUpdate;
 
@@ -24,7 +25,7 @@ namespace Evveria.Tests
             public int ProcessID { get; private set; }
             public ProcessStatus Status { get; private set; }
 
-            public void OnRegister(int id) { ProcessID = id; Status = ProcessStatus.Running; mLog.Add(mName + ".OnRegister(" + id + ")"); }
+            public void OnRegister(int id) { ProcessID = id; Status = ProcessStatus.Running; mLog.Add(mName + ".OnRegister(" + id + ")"); OnRegistered?.Invoke(); }
             public void OnPause() { mLog.Add(mName + ".OnPause"); }
             public void OnResume() { mLog.Add(mName + ".OnResume"); }
             public void OnRemove() { mLog.Add(mName + ".OnRemove"); }
@@ -73,6 +74,17 @@ namespace Evveria.Tests
             Assert.Equal(new[] { "a.OnRegister(0)", "b.OnRegister(1)" }, Frame());
             Assert.Equal(2, ProcessManager.ProcessCount);
             Assert.Equal(ProcessStatus.Running, a.Status);
+        }
+
+        [Fact]
+        public void AProcessAddedFromOnRegisterIsRegisteredInTheSamePass()
+        {
+            Probe a = new Probe("a", mLog), b = new Probe("b", mLog);
+            a.OnRegistered = () => ProcessManager.AddProcess(b);
+            ProcessManager.AddProcess(a);
+
+            Assert.Equal(new[] { "a.OnRegister(0)", "b.OnRegister(1)" }, Frame());
+            Assert.Equal(2, ProcessManager.ProcessCount);
         }
 
         [Fact]
