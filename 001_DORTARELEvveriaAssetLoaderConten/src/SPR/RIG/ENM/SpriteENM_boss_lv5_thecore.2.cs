@@ -10,7 +10,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
     /// <summary>
     /// Declares no members, so every behaviour of this rig comes from SpriteRigLoader.
     /// </summary>
-    public class SpriteENM_boss_lv5_thecore : SpriteRigLoader
+    public partial class SpriteENM_boss_lv5_thecore : SpriteRigLoader
     {
     }
 }
