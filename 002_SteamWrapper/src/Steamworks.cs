@@ -46,18 +46,15 @@ namespace SteamWrapper {
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool CheckAchievement(int id) {
-			bool result = Dll.CheckAchievement(pGameWrapper, id);
-			return result;
+			return Dll.CheckAchievement(pGameWrapper, id);
 		}
 
 		public unsafe sbyte* GetCurrentGameLanguage() {
-			sbyte* result = Dll.GetCurrentGameLanguage(pGameWrapper);
-			return result;
+			return Dll.GetCurrentGameLanguage(pGameWrapper);
 		}
 		
 		public unsafe void* FileRead(sbyte* fileName) {
-			void* result = Dll.FileRead(pGameWrapper, fileName);
-			return result;
+			return Dll.FileRead(pGameWrapper, fileName);
 		}
 		
 		public unsafe void FileWrite(sbyte* fileName, void* data, int length) {
@@ -66,8 +63,7 @@ namespace SteamWrapper {
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool FileDelete(sbyte* fileName) {
-			bool result = Dll.FileDelete(pGameWrapper, fileName);
-			return result;
+			return Dll.FileDelete(pGameWrapper, fileName);
 		}
 		
 		public unsafe int FileSize(int iFile) {
@@ -75,18 +71,15 @@ namespace SteamWrapper {
 			// The size comes back through an out pointer; it stays 0 if the native call leaves it
 			// unwritten.
 			Dll.FileSize(pGameWrapper, iFile, &aSize);
-			int result = aSize;
-			return result;
+			return aSize;
 		}
 		
 		public unsafe long FileTime(sbyte* fileName) {
-			long result = Dll.FileTime(pGameWrapper, fileName);
-			return result;
+			return Dll.FileTime(pGameWrapper, fileName);
 		}
 		
 		public unsafe int FileCount() {
-			int result = Dll.FileCount(pGameWrapper);
-			return result;
+			return Dll.FileCount(pGameWrapper);
 		}
 		
 		public unsafe void ToStore(int id) {
@@ -95,8 +88,7 @@ namespace SteamWrapper {
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsDLCInstalled(int id) {
-			bool result = Dll.IsDLCInstalled(pGameWrapper, id);
-			return result;
+			return Dll.IsDLCInstalled(pGameWrapper, id);
 		}
 		
 		/// <summary>
