@@ -24,7 +24,7 @@ namespace DORTAREL.FRB {
                 return false;
             }
 
-            _typeList.Add(name, System.Convert.ToUInt32(1u << _typeList.Count));
+            _typeList.Add(name, 1u << _typeList.Count);
             return true;
         }
 
