@@ -111,11 +111,11 @@ namespace SteamWrapper {
 			CSteamWrapper* pWrapper = pGameWrapper;
 			// Only the local copy is nulled by the delete helper; pGameWrapper keeps the old
 			// address, so no wrapper call may follow Shutdown.
-			delete_p0_CSteamWrapper(ref pWrapper);
+			DeleteWrapper(ref pWrapper);
 			Dll.SteamAPI_Shutdown();
 		}
 		
-		unsafe void delete_p0_CSteamWrapper(ref CSteamWrapper* p) {
+		unsafe void DeleteWrapper(ref CSteamWrapper* p) {
 			if (p != null) Operators.Delete_scalar_CSteamWrapper(p, 1);
 			p = null;
 		}
