@@ -14,7 +14,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.FRM.ITM.E2
 			AnimationChainListModel lanimationChainListReference = new AnimationChainListModel();
 			// Texture paths are marked as relative to the file.
 			lanimationChainListReference.FileRelativeTextures = true;
-			lanimationChainListReference.TimeMeasurementUnit = (FlatRedBall.TimeMeasurementUnit)(0x2);
+			lanimationChainListReference.TimeMeasurementUnit = FlatRedBall.TimeMeasurementUnit.Second;
 			#region Create List<AnimationChainSave>
 			List<AnimationChainSave> lanimationChainListList = new List<AnimationChainSave>();
 			#region Create AnimationChainSave and assign its properties
