@@ -48,7 +48,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			// appended through the model's list, so this list must be assigned before those Adds.
 			BodySprites0.Add(item0);
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites = BodySprites0;
-			((List<FlatRedBall.Content.Scene.SpriteSave>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites) .Add(new FlatRedBall.Content.Scene.SpriteSave());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites.Add(new FlatRedBall.Content.Scene.SpriteSave());
 			// The index literals below must equal the position of the sprite just appended.
 			// Inserting or reordering an Add shifts every later index and leaves settings on the
 			// wrong sprite.
@@ -70,7 +70,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Visible = true;
 			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).FlipHorizontal = false;
 			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).FlipVertical = false;
-			((List<FlatRedBall.Content.Scene.SpriteSave>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites) .Add(new FlatRedBall.Content.Scene.SpriteSave());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites.Add(new FlatRedBall.Content.Scene.SpriteSave());
 			// This sprite is named "root". The Parent fields above and RootName below must match
 			// this name exactly, or the icons lose their parent.
 			int index1 = 2;
@@ -118,7 +118,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			// Pose "1" is assigned this local list. Its second state is then appended through the
 			// pose, so the assignment has to come first.
 			item2.BodySpriteStates = BodySpriteStates0;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)item2.BodySpriteStates).Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			item2.BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			// State 1 sets only RelativeZ here. Its scale is left as the BodySpriteState default,
 			// unlike the selected sprite, which is explicitly given scale 0.
 			int index2 = 1;
@@ -130,7 +130,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			item2.Time = 0.0;
 			Poses0.Add(item2);
 			item1.Poses = Poses0;
-			((List<FlatRedBall.ManagedSpriteGroups.Pose>)item1.Poses).Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			item1.Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			// Pose "2" takes index 1 because pose "1" was added first.
 			int index3 = 1;
 			item1.Poses[index3].Name = "2";
@@ -140,7 +140,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			item1.Poses[index3].BodySpriteStates[index4].ScaleX = 2.6096013E+00F;
 			item1.Poses[index3].BodySpriteStates[index4].ScaleY = 2.6403027E+00F;
 			item1.Poses[index3].BodySpriteStates[index4].IgnoredInAnimation = false;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)item1.Poses[index3].BodySpriteStates) .Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			item1.Poses[index3].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index5 = 1;
 			item1.Poses[index3].BodySpriteStates[index5].ScaleX = 5.1941266E+00F;
 			item1.Poses[index3].BodySpriteStates[index5].ScaleY = 4.862752E+00F;
@@ -149,7 +149,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			// This is 0.0828 s into the chain, the peak of the pop. The "deselected" chain's
 			// second pose uses nearly the same time, 0.0828 s.
 			item1.Poses[index3].Time = 8.284269273281097E-02;
-			((List<FlatRedBall.ManagedSpriteGroups.Pose>)item1.Poses) .Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			item1.Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			int index6 = 2;
 			item1.Poses[index6].Name = "3";
 			item1.Poses[index6].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
@@ -158,7 +158,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			item1.Poses[index6].BodySpriteStates[index7].ScaleX = 2.6096013E+00F;
 			item1.Poses[index6].BodySpriteStates[index7].ScaleY = 2.6403027E+00F;
 			item1.Poses[index6].BodySpriteStates[index7].IgnoredInAnimation = false;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)item1.Poses[index6].BodySpriteStates) .Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			item1.Poses[index6].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index8 = 1;
 			item1.Poses[index6].BodySpriteStates[index8].ScaleX = 2.736456E+00F;
 			item1.Poses[index6].BodySpriteStates[index8].ScaleY = 2.736456E+00F;
@@ -170,11 +170,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			item1.Name = "selected";
 			PoseChains0.Add(item1);
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains = PoseChains0;
-			((List<FlatRedBall.Content.SpriteRig.PoseChainSave>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains) .Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains.Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
 			// "deselected" is appended as chain 1, right after "selected" was added as chain 0.
 			int index9 = 1;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
-			((List<FlatRedBall.ManagedSpriteGroups.Pose>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses) .Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			// In "deselected", the selected icon starts at the resting 2.736 scale from "active"
 			// and peaks at 5.19 x 4.86 at about 0.083 s. By 0.152 s it has no scale set, matching
 			// "inactive".
@@ -186,14 +186,14 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index11].ScaleX = 2.6096013E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index11].ScaleY = 2.6403027E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index11].IgnoredInAnimation = false;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates) .Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index12 = 1;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].ScaleX = 2.736456E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].ScaleY = 2.736456E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].RelativeZ = -0.099999994F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].IgnoredInAnimation = false;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].Time = 0.0;
-			((List<FlatRedBall.ManagedSpriteGroups.Pose>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses) .Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			int index13 = 1;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].Name = "2";
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
@@ -202,14 +202,14 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index14].ScaleX = 2.6096013E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index14].ScaleY = 2.6403027E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index14].IgnoredInAnimation = false;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates) .Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index15 = 1;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].ScaleX = 5.1941266E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].ScaleY = 4.862752E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].RelativeZ = -0.099999994F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].IgnoredInAnimation = false;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].Time = 8.284267783164978E-02;
-			((List<FlatRedBall.ManagedSpriteGroups.Pose>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses) .Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			// Pose "3" sets only depth for the selected icon. Its scale comes from the
 			// BodySpriteState default.
 			int index16 = 2;
@@ -220,7 +220,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index17].ScaleX = 2.6096013E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index17].ScaleY = 2.6403027E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index17].IgnoredInAnimation = false;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates) .Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index18 = 1;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index18].RelativeZ = -0.099999994F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index18].IgnoredInAnimation = false;
@@ -242,7 +242,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			item20.IgnoredInAnimation = false;
 			BodySpriteStates1.Add(item20);
 			item19.BodySpriteStates = BodySpriteStates1;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)item19.BodySpriteStates).Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			item19.BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index19 = 1;
 			item19.BodySpriteStates[index19].ScaleX = 2.736456E+00F;
 			item19.BodySpriteStates[index19].ScaleY = 2.736456E+00F;
@@ -255,12 +255,12 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			FlatRedBall.Content.SpriteRig.PoseChainSave item21 = new FlatRedBall.Content.SpriteRig.PoseChainSave();
 			item21.Poses = Poses1;
 			item21.Name = "active";
-			((List<FlatRedBall.Content.SpriteRig.PoseChainSave>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains) .Add(item21);
-			((List<FlatRedBall.Content.SpriteRig.PoseChainSave>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains) .Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains.Add(item21);
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains.Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
 			// Index 3 must follow the three chains added before it.
 			int index20 = 3;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
-			((List<FlatRedBall.ManagedSpriteGroups.Pose>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses) .Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			int index21 = 0;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].Name = "1";
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
@@ -272,7 +272,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index22].ScaleX = 2.6096013E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index22].ScaleY = 2.6403027E+00F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index22].IgnoredInAnimation = false;
-			((List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates) .Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index23 = 1;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index23].RelativeZ = -0.099999994F;
 			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index23].IgnoredInAnimation = false;
