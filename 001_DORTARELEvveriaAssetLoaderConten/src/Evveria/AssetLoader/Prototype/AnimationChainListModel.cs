@@ -31,9 +31,8 @@ namespace Evveria.AssetLoader.Prototype
 			__result.Name = mFileName;
 			for (int __i = 0; __i < this.AnimationChains.Count; __i++)
 			{
-				FlatRedBall.Content.AnimationChain.AnimationChainSave item = AnimationChains[__i];
 				// Chains are converted in saved order, all with the list's time unit.
-				FlatRedBall.Graphics.Animation.AnimationChain item2 = item.ToAnimationChain(contentManagerName, TimeMeasurementUnit);
+				FlatRedBall.Graphics.Animation.AnimationChain item2 = AnimationChains[__i].ToAnimationChain(contentManagerName, TimeMeasurementUnit);
 				item2.ParentAchxFileName = mFileName;
 				__result.Add(item2);
 			}

@@ -86,14 +86,12 @@ namespace Evveria.AssetLoader.Prototype
 			// name.
 			foreach (FlatRedBall.Content.Scene.SpriteSave ss in Joints)
 			{
-				FlatRedBall.Sprite spriteInternal = ss.ToSprite(contentManagerName);
-				toReturn.Joints.Add(spriteInternal);
+				toReturn.Joints.Add(ss.ToSprite(contentManagerName));
 			}
 
 			foreach (FlatRedBall.Content.Scene.SpriteSave ss in BodySprites)
 			{
-				FlatRedBall.Sprite spriteInternal = ss.ToSprite(contentManagerName);
-				toReturn.BodySprites.Add(spriteInternal);
+				toReturn.BodySprites.Add(ss.ToSprite(contentManagerName));
 			}
 
 			if (this.mPoseChains != null)
