@@ -15,8 +15,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
         /// </summary>
         protected override global::Evveria.AssetLoader.Prototype.SpriteRigModel Load()
         {
-            var file = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
-            file.BodySprites = new List<FlatRedBall.Content.Scene.SpriteSave>();
+            var model = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
+            model.BodySprites = new List<FlatRedBall.Content.Scene.SpriteSave>();
             {
                 var item = new FlatRedBall.Content.Scene.SpriteSave();
                 item.RotationY = 0f;
@@ -39,7 +39,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                 item.Visible = true;
                 item.FlipHorizontal = false;
                 item.FlipVertical = false;
-                file.BodySprites.Add(item);
+                model.BodySprites.Add(item);
             }
             {
                 var item = new FlatRedBall.Content.Scene.SpriteSave();
@@ -53,21 +53,21 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                 item.Visible = true;
                 item.FlipHorizontal = false;
                 item.FlipVertical = false;
-                file.BodySprites.Add(item);
+                model.BodySprites.Add(item);
             }
             // This must match the Name of one of the BodySprites entries, which here is the second
             // sprite.
-            file.RootName = @"root";
-            file.RootVisible = true;
-            file.JointsVisible = true;
+            model.RootName = @"root";
+            model.RootVisible = true;
+            model.JointsVisible = true;
             // Texture paths in this rig are read against the rig's own location because this flag
             // is set.
-            file.AssetsRelativeToFile = true;
-            file.RightHandedCoordinateSystem = false;
+            model.AssetsRelativeToFile = true;
+            model.RightHandedCoordinateSystem = false;
             // Every pose Time in this rig is read in seconds under this setting. Changing the unit
             // would rescale all four pulses.
-            file.TimeMeasurementUnit = FlatRedBall.TimeMeasurementUnit.Second;
-            file.PoseChains = new List<FlatRedBall.Content.SpriteRig.PoseChainSave>();
+            model.TimeMeasurementUnit = FlatRedBall.TimeMeasurementUnit.Second;
+            model.PoseChains = new List<FlatRedBall.Content.SpriteRig.PoseChainSave>();
             {
                 var item = new FlatRedBall.Content.SpriteRig.PoseChainSave();
                 item.Poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
@@ -122,7 +122,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                 // The quick pulse is even. The scale goes 4, 5, 4 at 0, 0.07 and 0.14 seconds, so
                 // growing and shrinking each take 0.07 seconds.
                 item.Name = @"Rush";
-                file.PoseChains.Add(item);
+                model.PoseChains.Add(item);
             }
             {
                 var item = new FlatRedBall.Content.SpriteRig.PoseChainSave();
@@ -172,7 +172,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                 // The slow pulse is uneven. It takes 0.25 seconds to swell from 4 to 5 and only
                 // 0.08 seconds to drop back to 4.
                 item.Name = @"Push";
-                file.PoseChains.Add(item);
+                model.PoseChains.Add(item);
             }
             {
                 var item = new FlatRedBall.Content.SpriteRig.PoseChainSave();
@@ -223,7 +223,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                 // from an 8 by 4 scale. It peaks at 9.2 by 5, so X grows by 1.2 (15%) while Y
                 // grows by 1 (25%), and the prompt gets relatively taller at the peak.
                 item.Name = @"Rush_l";
-                file.PoseChains.Add(item);
+                model.PoseChains.Add(item);
             }
             {
                 var item = new FlatRedBall.Content.SpriteRig.PoseChainSave();
@@ -274,12 +274,12 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL
                 // by 4 to 9.2 by 5 scales. Keep the two wide chains in step with the square ones
                 // if either pair is retimed.
                 item.Name = @"Push_l";
-                file.PoseChains.Add(item);
+                model.PoseChains.Add(item);
             }
             // This records where the rig's data came from. It has the same folder as the textures,
             // which matters while AssetsRelativeToFile is true.
-            file.SourceFileName = "Content/GUI/CTL/finishing_button";
-            return file;
+            model.SourceFileName = "Content/GUI/CTL/finishing_button";
+            return model;
         }
     }
 }

@@ -9,16 +9,16 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 		/// </summary>
 		protected override global::Evveria.AssetLoader.Prototype.SpriteRigModel Load() 
 		{
-			global::Evveria.AssetLoader.Prototype.SpriteRigModel  sRM = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
-						Load1(sRM);
-			Load2(sRM);
-			Load3(sRM);
+			global::Evveria.AssetLoader.Prototype.SpriteRigModel  model = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
+						Load1(model);
+			Load2(model);
+			Load3(model);
 			
 
            // Records which content asset this rig came from.
-           sRM.SourceFileName = @"Content/SPR/RIG/ENM/ENM_cerberus";
+           model.SourceFileName = @"Content/SPR/RIG/ENM/ENM_cerberus";
 
-			return sRM ;
+			return model ;
 		}
 	}
 }

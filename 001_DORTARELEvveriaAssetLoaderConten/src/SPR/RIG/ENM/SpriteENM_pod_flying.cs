@@ -8,13 +8,13 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
         /// </summary>
         protected override global::Evveria.AssetLoader.Prototype.SpriteRigModel Load()
         {
-            global::Evveria.AssetLoader.Prototype.SpriteRigModel m = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
-            Load1(m);
-            Load2(m);
-            Load3(m);
+            global::Evveria.AssetLoader.Prototype.SpriteRigModel model = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
+            Load1(model);
+            Load2(model);
+            Load3(model);
             // Path has no file extension and is only recorded on the model.
-            m.SourceFileName = "Content/SPR/RIG/ENM/ENM_pod_flying";
-            return m;
+            model.SourceFileName = "Content/SPR/RIG/ENM/ENM_pod_flying";
+            return model;
         }
     }
 }

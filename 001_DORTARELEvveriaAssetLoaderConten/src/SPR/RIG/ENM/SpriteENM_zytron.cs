@@ -9,15 +9,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 		/// </summary>
 		protected override SpriteRigModel Load()
 		{
-			var t = new SpriteRigModel();
-			Load1(t);
-			Load2(t);
-			Load3(t);
-			Load4(t);
-			Load5(t);
+			var model = new SpriteRigModel();
+			Load1(model);
+			Load2(model);
+			Load3(model);
+			Load4(model);
+			Load5(model);
 			// Records the content path the rig was built from.
-			t.SourceFileName = "Content/SPR/RIG/ENM/ENM_zytron";
-			return t;
+			model.SourceFileName = "Content/SPR/RIG/ENM/ENM_zytron";
+			return model;
 		}
 	}
 }
