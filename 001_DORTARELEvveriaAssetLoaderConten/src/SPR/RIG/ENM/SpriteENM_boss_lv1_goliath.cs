@@ -1,12 +1,12 @@
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM {
-    using Of = global::Evveria.AssetLoader.Prototype;
-    public partial class SpriteENM_boss_lv1_goliath : Of.SpriteRigLoader {
+    using Prototype = global::Evveria.AssetLoader.Prototype;
+    public partial class SpriteENM_boss_lv1_goliath : Prototype.SpriteRigLoader {
         /// <summary>
         /// Each LoadN step adds to the one shared model, so every step sees the changes made by the
         /// steps before it.
         /// </summary>
-        protected override Of.SpriteRigModel Load() {
-            Of.SpriteRigModel Model = new Of.SpriteRigModel();
+        protected override Prototype.SpriteRigModel Load() {
+            Prototype.SpriteRigModel Model = new Prototype.SpriteRigModel();
             this.Load1(Model);
             this.Load2(Model);
             this.Load3(Model);
