@@ -18,7 +18,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
             global::Evveria.AssetLoader.Prototype.SpriteRigModel contents = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
 
             {
-                var poses = new List<global::FlatRedBall.Content.Scene.SpriteSave>();
+                var joints = new List<global::FlatRedBall.Content.Scene.SpriteSave>();
                 
                 {
                     var item = new global::FlatRedBall.Content.Scene.SpriteSave();
@@ -67,10 +67,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
                     
                     item.FlipVertical = false;
                     
-                    poses.Add(item);
+                    joints.Add(item);
                 }
                 
-                contents.Joints = poses;
+                contents.Joints = joints;
                 
                 {
                     var item = new global::FlatRedBall.Content.Scene.SpriteSave();
@@ -470,7 +470,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
             }
             
             {
-                var poses = new List<global::FlatRedBall.Content.Scene.SpriteSave>();
+                var bodySprites = new List<global::FlatRedBall.Content.Scene.SpriteSave>();
                 
                 {
                     var item = new global::FlatRedBall.Content.Scene.SpriteSave();
@@ -521,10 +521,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
                     
                     item.FlipVertical = false;
                     
-                    poses.Add(item);
+                    bodySprites.Add(item);
                 }
                 
-                contents.BodySprites = poses;
+                contents.BodySprites = bodySprites;
                 
                 {
                     var item = new global::FlatRedBall.Content.Scene.SpriteSave();
