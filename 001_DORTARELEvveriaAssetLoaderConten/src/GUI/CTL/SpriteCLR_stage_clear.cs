@@ -214,7 +214,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 				// others enlarged, so between the two poses they slide and shrink into the resting
 				// layout.
 				var pcs = new FlatRedBall.Content.SpriteRig.PoseChainSave();
-				List<FlatRedBall.ManagedSpriteGroups.Pose> posess = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
+				List<FlatRedBall.ManagedSpriteGroups.Pose> poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
 				{
 					var ps = new FlatRedBall.ManagedSpriteGroups.Pose();
 					ps.Name = "1";
@@ -283,7 +283,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 						ps.BodySpriteStates.Add(bs);
 					}
 					ps.Time = 0;
-					posess.Add(ps);
+					poses.Add(ps);
 				}
 				{
 					var ps = new FlatRedBall.ManagedSpriteGroups.Pose();
@@ -355,9 +355,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 						ps.BodySpriteStates.Add(bs);
 					}
 					ps.Time = 0.23126937448978424;
-					posess.Add(ps);
+					poses.Add(ps);
 				}
-				pcs.Poses = posess;
+				pcs.Poses = poses;
 				pcs.Name = "Clear_in";
 				poseChainSaves.Add(pcs);
 			}			
@@ -368,7 +368,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 				// "template" is a single pose at time 0 that equals the resting layout. It is a
 				// static hold rather than a motion.
 				var pcs = new FlatRedBall.Content.SpriteRig.PoseChainSave();
-				List<FlatRedBall.ManagedSpriteGroups.Pose> posess = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
+				List<FlatRedBall.ManagedSpriteGroups.Pose> poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
 				{
 					var ps = new FlatRedBall.ManagedSpriteGroups.Pose();
 					ps.Name = "1";
@@ -434,9 +434,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 						ps.BodySpriteStates.Add(bs);
 					}
 					ps.Time = 0;
-					posess.Add(ps);
+					poses.Add(ps);
 				}
-				pcs.Poses = posess;
+				pcs.Poses = poses;
 				pcs.Name = "template";
 				srm.PoseChains.Add(pcs);
 			}			
@@ -445,7 +445,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 				// layout. Steps: pose "2" at about 0.231 s (0.231 s long), pose "3" at about 0.466
 				// s (0.235 s long), and pose "4" at 0.680 s (0.214 s long).
 				var pcs = new FlatRedBall.Content.SpriteRig.PoseChainSave();
-				List<FlatRedBall.ManagedSpriteGroups.Pose> posess = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
+				List<FlatRedBall.ManagedSpriteGroups.Pose> poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
 				{
 					var ps = new FlatRedBall.ManagedSpriteGroups.Pose();
 					ps.Name = "1";
@@ -511,7 +511,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 						ps.BodySpriteStates.Add(bs);
 					}
 					ps.Time = 0;
-					posess.Add(ps);
+					poses.Add(ps);
 				}
 				{
 					var ps = new FlatRedBall.ManagedSpriteGroups.Pose();
@@ -581,7 +581,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 						ps.BodySpriteStates.Add(bs);
 					}
 					ps.Time = 0.23126937448978424;
-					posess.Add(ps);
+					poses.Add(ps);
 				}
 				{
 					var ps = new FlatRedBall.ManagedSpriteGroups.Pose();
@@ -652,7 +652,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 						ps.BodySpriteStates.Add(bs);
 					}
 					ps.Time = 0.4659903943538666;
-					posess.Add(ps);
+					poses.Add(ps);
 				}
 				{
 					var ps = new FlatRedBall.ManagedSpriteGroups.Pose();
@@ -724,9 +724,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.CTL {
 					// Times must increase within a chain. Each gap between poses is the length of
 					// that step.
 					ps.Time = 0.6800012588500977;
-					posess.Add(ps);
+					poses.Add(ps);
 				}
-				pcs.Poses = posess;
+				pcs.Poses = poses;
 				pcs.Name = "Clear_out";
 				srm.PoseChains.Add(pcs);
 			}			
