@@ -465,7 +465,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP
 					positionedModelSave73.CursorSelectable = true;
 					positionedModelSave73.IsAutomaticallyUpdated = false;
 					spriteEditorSceneModel1.PositionedModels.Add(positionedModelSave73);
-					((FlatRedBall.Content.SpriteEditorSceneBase<FlatRedBall.Content.Scene.SpriteSave, FlatRedBall.Content.SpriteGrid.SpriteGridSave, FlatRedBall.Content.Model.PositionedModelSave, FlatRedBall.Content.SpriteFrame.SpriteFrameSave, FlatRedBall.Content.Saves.TextSave>)spriteEditorSceneModel1).AssetsRelativeToSceneFile = true;
+					spriteEditorSceneModel1.AssetsRelativeToSceneFile = true;
 		}
 	}
 }

@@ -3148,7 +3148,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP
             positionedModelSave200.CursorSelectable = true;
             positionedModelSave200.IsAutomaticallyUpdated = false;
             spriteEditorSceneModel1.PositionedModels.Add(positionedModelSave200);
-            ((FlatRedBall.Content.SpriteEditorSceneBase<FlatRedBall.Content.Scene.SpriteSave, FlatRedBall.Content.SpriteGrid.SpriteGridSave, FlatRedBall.Content.Model.PositionedModelSave, FlatRedBall.Content.SpriteFrame.SpriteFrameSave, FlatRedBall.Content.Saves.TextSave>)spriteEditorSceneModel1).AssetsRelativeToSceneFile = true;
+            spriteEditorSceneModel1.AssetsRelativeToSceneFile = true;
         }
     }
 }

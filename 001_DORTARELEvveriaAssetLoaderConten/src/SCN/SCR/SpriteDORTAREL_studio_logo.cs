@@ -949,7 +949,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SCN.SCR
             Pose2.BodySpriteStates.Add(BodySpriteState29);
             // "base" has one pose at time 0, so there is nothing to blend between. It is a fixed
             // pose.
-            Pose2.Time = (double)0F;
+            Pose2.Time = 0F;
             Pose1.Add(Pose2);
             PoseChainSave2.Poses = Pose1;
             PoseChainSave2.Name = "base";
@@ -1118,7 +1118,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SCN.SCR
             BodySpriteState58.RelativeZ = -0.99999994F;
             BodySpriteState58.IgnoredInAnimation = false;
             Pose4.BodySpriteStates.Add(BodySpriteState58);
-            Pose4.Time = (double)0F;
+            Pose4.Time = 0F;
             Pose3.Add(Pose4);
             // The same all-hidden layout as "0a", placed at 0.5 s. The pose holds the hidden state
             // up to that time. Changing its time moves the start of the first wave.
@@ -1276,7 +1276,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SCN.SCR
             Pose5.BodySpriteStates.Add(BodySpriteState87);
             // Time is stored as a double but written as a float literal, so values are limited to
             // float precision. 0.5 is exact in both types.
-            Pose5.Time = (double)0.5F;
+            Pose5.Time = 0.5F;
             Pose3.Add(Pose5);
             // First wave, 0.08 s after "0". The four inner-ring pieces and the logo jump past
             // their resting size. All other pieces are still at zero.

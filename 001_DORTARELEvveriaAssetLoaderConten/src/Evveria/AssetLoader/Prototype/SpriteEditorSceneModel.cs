@@ -102,7 +102,7 @@ namespace Evveria.AssetLoader.Prototype
 				// unique, since lookup is by name.
 				if (!string.IsNullOrEmpty(sprite.Parent))
 				{
-					((FlatRedBall.PositionedObject)toReturn.Sprites.FindByName(sprite.Name)).AttachTo((FlatRedBall.PositionedObject)toReturn.Sprites.FindByName(sprite.Parent), false);
+					toReturn.Sprites.FindByName(sprite.Name).AttachTo(toReturn.Sprites.FindByName(sprite.Parent), false);
 				}
 			}
 			
@@ -112,7 +112,7 @@ namespace Evveria.AssetLoader.Prototype
 			{
 				FlatRedBall.ManagedSpriteGroups.SpriteGrid spriteGrid = save.ToSpriteGrid(FlatRedBall.SpriteManager.Camera, contentManagerName);
 				
-				toReturn.SpriteGrids.Add((FlatRedBall.ManagedSpriteGroups.SpriteGrid)spriteGrid);
+				toReturn.SpriteGrids.Add(spriteGrid);
 			}
 			
 			foreach (var save in PositionedModelSaveList)
@@ -120,19 +120,19 @@ namespace Evveria.AssetLoader.Prototype
 				var positionedModel = new FlatRedBall.Graphics.Model.PositionedModel();
 				positionedModel.XnaModel = FlatRedBall.FlatRedBallServices.Load<Microsoft.Xna.Framework.Graphics.Model>( save.ModelFileName, contentManagerName);
                 		save.CopyPropertiesTo(positionedModel, contentManagerName);
-				toReturn.PositionedModels.Add((FlatRedBall.Graphics.Model.PositionedModel)positionedModel);
+				toReturn.PositionedModels.Add(positionedModel);
 			}
 			
 			foreach (var save in SpriteFrameSaveList)
 			{
 				var sf = save.ToSpriteFrame(contentManagerName);
-				toReturn.SpriteFrames.Add((FlatRedBall.ManagedSpriteGroups.SpriteFrame)sf);
+				toReturn.SpriteFrames.Add(sf);
 			}
 
 			foreach (var save in TextSaveList)
 			{
 				var sf = save.ToText(contentManagerName);
-				toReturn.Texts.Add((FlatRedBall.Graphics.Text)sf);
+				toReturn.Texts.Add(sf);
 			}
 			// Handedness is flipped once, after all objects are added, so every kind of object is
 			// converted together.
