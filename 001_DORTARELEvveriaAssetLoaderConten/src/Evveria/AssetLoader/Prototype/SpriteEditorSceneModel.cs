@@ -110,9 +110,7 @@ namespace Evveria.AssetLoader.Prototype
 			
 			foreach (FlatRedBall.Content.SpriteGrid.SpriteGridSave save in SpriteGridList)
 			{
-				FlatRedBall.ManagedSpriteGroups.SpriteGrid spriteGrid = save.ToSpriteGrid(FlatRedBall.SpriteManager.Camera, contentManagerName);
-				
-				toReturn.SpriteGrids.Add(spriteGrid);
+				toReturn.SpriteGrids.Add(save.ToSpriteGrid(FlatRedBall.SpriteManager.Camera, contentManagerName));
 			}
 			
 			foreach (var save in PositionedModelSaveList)
@@ -125,14 +123,12 @@ namespace Evveria.AssetLoader.Prototype
 			
 			foreach (var save in SpriteFrameSaveList)
 			{
-				var sf = save.ToSpriteFrame(contentManagerName);
-				toReturn.SpriteFrames.Add(sf);
+				toReturn.SpriteFrames.Add(save.ToSpriteFrame(contentManagerName));
 			}
 
 			foreach (var save in TextSaveList)
 			{
-				var sf = save.ToText(contentManagerName);
-				toReturn.Texts.Add(sf);
+				toReturn.Texts.Add(save.ToText(contentManagerName));
 			}
 			// Handedness is flipped once, after all objects are added, so every kind of object is
 			// converted together.
