@@ -13,75 +13,75 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SCN.CSN
 		{
 			var toReturn = new global::Evveria.AssetLoader.Prototype.SpriteRigModel();
 			
-			var mSpriteEditorSceneModelSpriteSaveList = new System.Collections.Generic.List<SpriteSave>();
+			var bodySpriteList = new System.Collections.Generic.List<SpriteSave>();
 			// Both detail sprites start with relative positions equal to absolute ones, since the
 			// root sprite sits at the origin.
-			var spritesaveDetail1Backup = new SpriteSave();
-			spritesaveDetail1Backup.X = -12.275637f;
-			spritesaveDetail1Backup.Y = -1.2671624f;
-			spritesaveDetail1Backup.RotationY = 0f;
-			spritesaveDetail1Backup.ScaleX = 10.59375f;
-			spritesaveDetail1Backup.ScaleY = 13.53125f;
-			spritesaveDetail1Backup.RelativeX = -12.275637f;
-			spritesaveDetail1Backup.RelativeY = -1.2671624f;
-			spritesaveDetail1Backup.RelativeRotationY = 0f;
-			spritesaveDetail1Backup.FadeRate = 0f;
-			spritesaveDetail1Backup.Name = @"detail1_b";
-			spritesaveDetail1Backup.Parent = @"root";
-			spritesaveDetail1Backup.Texture = @"Content/SCN/CSN/mission_detail_01";
-			spritesaveDetail1Backup.Animate = false;
-			spritesaveDetail1Backup.Ordered = true;
-			spritesaveDetail1Backup.Active = true;
-			spritesaveDetail1Backup.ConstantPixelSize = -1f;
-			spritesaveDetail1Backup.Visible = true;
-			spritesaveDetail1Backup.FlipHorizontal = false;
-			spritesaveDetail1Backup.FlipVertical = false;
-			mSpriteEditorSceneModelSpriteSaveList.Add(spritesaveDetail1Backup);
+			var spriteSaveDetail1 = new SpriteSave();
+			spriteSaveDetail1.X = -12.275637f;
+			spriteSaveDetail1.Y = -1.2671624f;
+			spriteSaveDetail1.RotationY = 0f;
+			spriteSaveDetail1.ScaleX = 10.59375f;
+			spriteSaveDetail1.ScaleY = 13.53125f;
+			spriteSaveDetail1.RelativeX = -12.275637f;
+			spriteSaveDetail1.RelativeY = -1.2671624f;
+			spriteSaveDetail1.RelativeRotationY = 0f;
+			spriteSaveDetail1.FadeRate = 0f;
+			spriteSaveDetail1.Name = @"detail1_b";
+			spriteSaveDetail1.Parent = @"root";
+			spriteSaveDetail1.Texture = @"Content/SCN/CSN/mission_detail_01";
+			spriteSaveDetail1.Animate = false;
+			spriteSaveDetail1.Ordered = true;
+			spriteSaveDetail1.Active = true;
+			spriteSaveDetail1.ConstantPixelSize = -1f;
+			spriteSaveDetail1.Visible = true;
+			spriteSaveDetail1.FlipHorizontal = false;
+			spriteSaveDetail1.FlipVertical = false;
+			bodySpriteList.Add(spriteSaveDetail1);
 			// This list is shared with the model, so later Add calls on BodySprites grow the same
 			// list.
-			toReturn.BodySprites = mSpriteEditorSceneModelSpriteSaveList;
-			var spritesaveDetail2Backup = new SpriteSave();
+			toReturn.BodySprites = bodySpriteList;
+			var spriteSaveDetail2 = new SpriteSave();
 			
-			spritesaveDetail2Backup.X = 4.4182773f;
-			spritesaveDetail2Backup.Y = 0.07919766f;
-			spritesaveDetail2Backup.Z = -1.7811188f;
-			spritesaveDetail2Backup.RotationY = 0f;
-			spritesaveDetail2Backup.ScaleX = 21.9375f;
-			spritesaveDetail2Backup.ScaleY = 10.21875f;
-			spritesaveDetail2Backup.RelativeX = 4.4182773f;
-			spritesaveDetail2Backup.RelativeY = 0.07919766f;
-			spritesaveDetail2Backup.RelativeZ = -1.7811188f;
-			spritesaveDetail2Backup.RelativeRotationY = 0f;
-			spritesaveDetail2Backup.FadeRate = 0f;
+			spriteSaveDetail2.X = 4.4182773f;
+			spriteSaveDetail2.Y = 0.07919766f;
+			spriteSaveDetail2.Z = -1.7811188f;
+			spriteSaveDetail2.RotationY = 0f;
+			spriteSaveDetail2.ScaleX = 21.9375f;
+			spriteSaveDetail2.ScaleY = 10.21875f;
+			spriteSaveDetail2.RelativeX = 4.4182773f;
+			spriteSaveDetail2.RelativeY = 0.07919766f;
+			spriteSaveDetail2.RelativeZ = -1.7811188f;
+			spriteSaveDetail2.RelativeRotationY = 0f;
+			spriteSaveDetail2.FadeRate = 0f;
 			
 			// Additive blending means this sprite brightens whatever is drawn behind it.
-			spritesaveDetail2Backup.BlendOperation = "ADD";
-			spritesaveDetail2Backup.Name = @"detail2_b";
-			spritesaveDetail2Backup.Parent = @"root";
-			spritesaveDetail2Backup.Texture = @"Content/SCN/CSN/mission_detail_02";
-			spritesaveDetail2Backup.Animate = false;
-			spritesaveDetail2Backup.Ordered = true;
-			spritesaveDetail2Backup.Active = true;
-			spritesaveDetail2Backup.ConstantPixelSize = -1f;
-			spritesaveDetail2Backup.Visible = true;
-			spritesaveDetail2Backup.FlipHorizontal = false;
-			spritesaveDetail2Backup.FlipVertical = false;
-			toReturn.BodySprites.Add(spritesaveDetail2Backup);
+			spriteSaveDetail2.BlendOperation = "ADD";
+			spriteSaveDetail2.Name = @"detail2_b";
+			spriteSaveDetail2.Parent = @"root";
+			spriteSaveDetail2.Texture = @"Content/SCN/CSN/mission_detail_02";
+			spriteSaveDetail2.Animate = false;
+			spriteSaveDetail2.Ordered = true;
+			spriteSaveDetail2.Active = true;
+			spriteSaveDetail2.ConstantPixelSize = -1f;
+			spriteSaveDetail2.Visible = true;
+			spriteSaveDetail2.FlipHorizontal = false;
+			spriteSaveDetail2.FlipVertical = false;
+			toReturn.BodySprites.Add(spriteSaveDetail2);
 			// The root sprite is added last; parent links are made after all sprites exist, so its
 			// place in the list does not matter.
-			var spritesave01Backup = new SpriteSave();
+			var spriteSaveRoot = new SpriteSave();
 			
-			spritesave01Backup.FadeRate = 0f;
-			spritesave01Backup.Name = @"root";
-			spritesave01Backup.Texture = @"Content/SCN/CSN/redball";
-			spritesave01Backup.Animate = false;
-			spritesave01Backup.Ordered = true;
-			spritesave01Backup.Active = true;
-			spritesave01Backup.ConstantPixelSize = -1f;
-			spritesave01Backup.Visible = true;
-			spritesave01Backup.FlipHorizontal = false;
-			spritesave01Backup.FlipVertical = false;
-			toReturn.BodySprites.Add(spritesave01Backup);
+			spriteSaveRoot.FadeRate = 0f;
+			spriteSaveRoot.Name = @"root";
+			spriteSaveRoot.Texture = @"Content/SCN/CSN/redball";
+			spriteSaveRoot.Animate = false;
+			spriteSaveRoot.Ordered = true;
+			spriteSaveRoot.Active = true;
+			spriteSaveRoot.ConstantPixelSize = -1f;
+			spriteSaveRoot.Visible = true;
+			spriteSaveRoot.FlipHorizontal = false;
+			spriteSaveRoot.FlipVertical = false;
+			toReturn.BodySprites.Add(spriteSaveRoot);
 			// Must match the Name of the root sprite and the Parent of both detail sprites.
 			toReturn.RootName = @"root";
 			toReturn.RootVisible = true;
@@ -91,174 +91,174 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SCN.CSN
 			toReturn.RightHandedCoordinateSystem = false;
 			// Pose times below are read in seconds, for example 0.34 is 340 milliseconds.
 			toReturn.TimeMeasurementUnit = FlatRedBall.TimeMeasurementUnit.Second;
-			var mSpriteEditorSceneModelPoseChainSaveList = new System.Collections.Generic.List<PoseChainSave>();
-			var posechainshowBackup = new PoseChainSave();
+			var poseChainList = new System.Collections.Generic.List<PoseChainSave>();
+			var poseChainShow = new PoseChainSave();
 			var mPoseChainSavePoseList = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.Pose>();
 			// The single pose of "show" holds the rest layout of both detail sprites at time 0.
-			var pose1Backup = new FlatRedBall.ManagedSpriteGroups.Pose();
-			pose1Backup.Name = "1";
+			var pose1 = new FlatRedBall.ManagedSpriteGroups.Pose();
+			pose1.Name = "1";
 			
 			// Body sprite states are matched to body sprites by position in the list: first
 			// detail1_b, then detail2_b.
 			var mPose1BodySpriteStateList = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			var bodyspritestate1Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
-			bodyspritestate1Backup.ScaleX = 10.59375f;
-			bodyspritestate1Backup.ScaleY = 13.53125f;
-			bodyspritestate1Backup.RelativeX = -12.275637f;
-			bodyspritestate1Backup.RelativeY = -1.2671624f;
-			bodyspritestate1Backup.IgnoredInAnimation = false;
-			mPose1BodySpriteStateList.Add(bodyspritestate1Backup);
-			pose1Backup.BodySpriteStates = mPose1BodySpriteStateList;
-			var bodyspritestate2Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			var bodySpriteState1 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			bodySpriteState1.ScaleX = 10.59375f;
+			bodySpriteState1.ScaleY = 13.53125f;
+			bodySpriteState1.RelativeX = -12.275637f;
+			bodySpriteState1.RelativeY = -1.2671624f;
+			bodySpriteState1.IgnoredInAnimation = false;
+			mPose1BodySpriteStateList.Add(bodySpriteState1);
+			pose1.BodySpriteStates = mPose1BodySpriteStateList;
+			var bodySpriteState2 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate2Backup.ScaleX = 21.9375f;
-			bodyspritestate2Backup.ScaleY = 10.21875f;
-			bodyspritestate2Backup.RelativeX = 4.4182773f;
-			bodyspritestate2Backup.RelativeY = 0.07919766f;
-			bodyspritestate2Backup.RelativeZ = -1.7811188f;
-			bodyspritestate2Backup.IgnoredInAnimation = false;
-			pose1Backup.BodySpriteStates.Add(bodyspritestate2Backup);
-			pose1Backup.Time = 0;
-			mPoseChainSavePoseList.Add(pose1Backup);
-			posechainshowBackup.Poses = mPoseChainSavePoseList;
-			posechainshowBackup.Name = @"show";
-			mSpriteEditorSceneModelPoseChainSaveList.Add(posechainshowBackup);
-			toReturn.PoseChains  = mSpriteEditorSceneModelPoseChainSaveList;
-			var posechaininBackup = new PoseChainSave();
+			bodySpriteState2.ScaleX = 21.9375f;
+			bodySpriteState2.ScaleY = 10.21875f;
+			bodySpriteState2.RelativeX = 4.4182773f;
+			bodySpriteState2.RelativeY = 0.07919766f;
+			bodySpriteState2.RelativeZ = -1.7811188f;
+			bodySpriteState2.IgnoredInAnimation = false;
+			pose1.BodySpriteStates.Add(bodySpriteState2);
+			pose1.Time = 0;
+			mPoseChainSavePoseList.Add(pose1);
+			poseChainShow.Poses = mPoseChainSavePoseList;
+			poseChainShow.Name = @"show";
+			poseChainList.Add(poseChainShow);
+			toReturn.PoseChains  = poseChainList;
+			var poseChainIn = new PoseChainSave();
 			
 			var mPoseChainSavePoseList1 = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.Pose>();
-			var pose2Backup = new FlatRedBall.ManagedSpriteGroups.Pose();
-			pose2Backup.Name = "1";
+			var pose2 = new FlatRedBall.ManagedSpriteGroups.Pose();
+			pose2.Name = "1";
 			var mPose2BodySpriteStateList = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
 			// The first pose of "in" sets positions only, so scale stays as it was at that key.
-			var bodyspritestateCopy = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
-			bodyspritestateCopy.RelativeX = -12.275637f;
-			bodyspritestateCopy.RelativeY = -1.2671624f;
-			bodyspritestateCopy.IgnoredInAnimation = false;
-			mPose2BodySpriteStateList.Add(bodyspritestateCopy);
-			pose2Backup.BodySpriteStates = mPose2BodySpriteStateList;
-			var bodyspritestate3Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			var bodySpriteState8 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			bodySpriteState8.RelativeX = -12.275637f;
+			bodySpriteState8.RelativeY = -1.2671624f;
+			bodySpriteState8.IgnoredInAnimation = false;
+			mPose2BodySpriteStateList.Add(bodySpriteState8);
+			pose2.BodySpriteStates = mPose2BodySpriteStateList;
+			var bodySpriteState3 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate3Backup.RelativeX = 4.4182773f;
-			bodyspritestate3Backup.RelativeY = 0.07919766f;
-			bodyspritestate3Backup.RelativeZ = -1.7811188f;
-			bodyspritestate3Backup.IgnoredInAnimation = false;
-			pose2Backup.BodySpriteStates.Add(bodyspritestate3Backup);
-			pose2Backup.Time = 0;
-			mPoseChainSavePoseList1.Add(pose2Backup);
+			bodySpriteState3.RelativeX = 4.4182773f;
+			bodySpriteState3.RelativeY = 0.07919766f;
+			bodySpriteState3.RelativeZ = -1.7811188f;
+			bodySpriteState3.IgnoredInAnimation = false;
+			pose2.BodySpriteStates.Add(bodySpriteState3);
+			pose2.Time = 0;
+			mPoseChainSavePoseList1.Add(pose2);
 			// Pose "2" at 0.1 s squashes detail2_b to a thin bar, ScaleY 10.22 down to 0.64, while
 			// ScaleX widens to 26.3.
-			var pose3Backup = new FlatRedBall.ManagedSpriteGroups.Pose();
+			var pose3 = new FlatRedBall.ManagedSpriteGroups.Pose();
 			
-			pose3Backup.Name = "2";
+			pose3.Name = "2";
 			var mPose3BodySpriteStateList = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			var bodyspritestate7Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
-			bodyspritestate7Backup.RelativeX = -12.275637f;
-			bodyspritestate7Backup.RelativeY = -1.2671624f;
-			bodyspritestate7Backup.IgnoredInAnimation = false;
-			mPose3BodySpriteStateList.Add(bodyspritestate7Backup);
-			pose3Backup.BodySpriteStates = mPose3BodySpriteStateList;
-			var bodyspritestateBackup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			var bodySpriteState7 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			bodySpriteState7.RelativeX = -12.275637f;
+			bodySpriteState7.RelativeY = -1.2671624f;
+			bodySpriteState7.IgnoredInAnimation = false;
+			mPose3BodySpriteStateList.Add(bodySpriteState7);
+			pose3.BodySpriteStates = mPose3BodySpriteStateList;
+			var bodySpriteState9 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestateBackup.ScaleX = 26.300575f;
-			bodyspritestateBackup.ScaleY = 0.63660514f;
-			bodyspritestateBackup.RelativeX = 4.4182773f;
-			bodyspritestateBackup.RelativeY = 0.07919766f;
-			bodyspritestateBackup.RelativeZ = -1.7811188f;
-			bodyspritestateBackup.IgnoredInAnimation = false;
-			pose3Backup.BodySpriteStates.Add(bodyspritestateBackup);
+			bodySpriteState9.ScaleX = 26.300575f;
+			bodySpriteState9.ScaleY = 0.63660514f;
+			bodySpriteState9.RelativeX = 4.4182773f;
+			bodySpriteState9.RelativeY = 0.07919766f;
+			bodySpriteState9.RelativeZ = -1.7811188f;
+			bodySpriteState9.IgnoredInAnimation = false;
+			pose3.BodySpriteStates.Add(bodySpriteState9);
 			
 			// Times are single precision values widened to double, so 0.1 reads as
 			// 0.10000000149011612.
-			pose3Backup.Time = 0.10000000149011612;
-			mPoseChainSavePoseList1.Add(pose3Backup);
+			pose3.Time = 0.10000000149011612;
+			mPoseChainSavePoseList1.Add(pose3);
 			// Pose "3" at 0.2 s turns detail1_b into a wide thin bar and detail2_b into a tall
 			// narrow one.
-			var pose4Backup = new FlatRedBall.ManagedSpriteGroups.Pose();
+			var pose4 = new FlatRedBall.ManagedSpriteGroups.Pose();
 			
-			pose4Backup.Name = "3";
+			pose4.Name = "3";
 			var mPose4BodySpriteStateList = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			var bodyspritestate4Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			var bodySpriteState4 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate4Backup.ScaleX = 22.205538f;
-			bodyspritestate4Backup.ScaleY = 0.7044346f;
-			bodyspritestate4Backup.RelativeX = -12.275637f;
-			bodyspritestate4Backup.RelativeY = -1.2671624f;
-			bodyspritestate4Backup.IgnoredInAnimation = false;
-			mPose4BodySpriteStateList.Add(bodyspritestate4Backup);
-			pose4Backup.BodySpriteStates = mPose4BodySpriteStateList;
+			bodySpriteState4.ScaleX = 22.205538f;
+			bodySpriteState4.ScaleY = 0.7044346f;
+			bodySpriteState4.RelativeX = -12.275637f;
+			bodySpriteState4.RelativeY = -1.2671624f;
+			bodySpriteState4.IgnoredInAnimation = false;
+			mPose4BodySpriteStateList.Add(bodySpriteState4);
+			pose4.BodySpriteStates = mPose4BodySpriteStateList;
 			// The variable is reused for a new state object, so the state already placed in pose
 			// "1" is not changed.
-			bodyspritestate3Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			bodySpriteState3 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate3Backup.ScaleX = 0.9920946f;
-			bodyspritestate3Backup.ScaleY = 17.57794f;
-			bodyspritestate3Backup.RelativeX = 4.4182773f;
-			bodyspritestate3Backup.RelativeY = 0.07919766f;
-			bodyspritestate3Backup.RelativeZ = -1.7811188f;
-			bodyspritestate3Backup.IgnoredInAnimation = false;
-			pose4Backup.BodySpriteStates.Add(bodyspritestate3Backup);
+			bodySpriteState3.ScaleX = 0.9920946f;
+			bodySpriteState3.ScaleY = 17.57794f;
+			bodySpriteState3.RelativeX = 4.4182773f;
+			bodySpriteState3.RelativeY = 0.07919766f;
+			bodySpriteState3.RelativeZ = -1.7811188f;
+			bodySpriteState3.IgnoredInAnimation = false;
+			pose4.BodySpriteStates.Add(bodySpriteState3);
 			
-			pose4Backup.Time = 0.20000000298023224;
-			mPoseChainSavePoseList1.Add(pose4Backup);
+			pose4.Time = 0.20000000298023224;
+			mPoseChainSavePoseList1.Add(pose4);
 			// Pose "4" at 0.3 s brings detail2_b back to its rest scale while detail1_b is still a
 			// narrow tall bar.
-			var pose5Backup = new FlatRedBall.ManagedSpriteGroups.Pose();
+			var pose5 = new FlatRedBall.ManagedSpriteGroups.Pose();
 			
-			pose5Backup.Name = "4";
+			pose5.Name = "4";
 			var mPose5BodySpriteStateList = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			var bodyspritestate10Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			var bodySpriteState10 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate10Backup.ScaleX = 0.8873437f;
-			bodyspritestate10Backup.ScaleY = 18.764133f;
-			bodyspritestate10Backup.RelativeX = -12.275637f;
-			bodyspritestate10Backup.RelativeY = -1.2671624f;
-			bodyspritestate10Backup.IgnoredInAnimation = false;
-			mPose5BodySpriteStateList.Add(bodyspritestate10Backup);
-			pose5Backup.BodySpriteStates = mPose5BodySpriteStateList;
-			var bodyspritestate11Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			bodySpriteState10.ScaleX = 0.8873437f;
+			bodySpriteState10.ScaleY = 18.764133f;
+			bodySpriteState10.RelativeX = -12.275637f;
+			bodySpriteState10.RelativeY = -1.2671624f;
+			bodySpriteState10.IgnoredInAnimation = false;
+			mPose5BodySpriteStateList.Add(bodySpriteState10);
+			pose5.BodySpriteStates = mPose5BodySpriteStateList;
+			var bodySpriteState11 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate11Backup.ScaleX = 21.9375f;
-			bodyspritestate11Backup.ScaleY = 10.21875f;
-			bodyspritestate11Backup.RelativeX = 4.4182773f;
-			bodyspritestate11Backup.RelativeY = 0.07919766f;
-			bodyspritestate11Backup.RelativeZ = -1.7811188f;
-			bodyspritestate11Backup.IgnoredInAnimation = false;
-			pose5Backup.BodySpriteStates.Add(bodyspritestate11Backup);
+			bodySpriteState11.ScaleX = 21.9375f;
+			bodySpriteState11.ScaleY = 10.21875f;
+			bodySpriteState11.RelativeX = 4.4182773f;
+			bodySpriteState11.RelativeY = 0.07919766f;
+			bodySpriteState11.RelativeZ = -1.7811188f;
+			bodySpriteState11.IgnoredInAnimation = false;
+			pose5.BodySpriteStates.Add(bodySpriteState11);
 			
-			pose5Backup.Time = 0.30000001192092896;
-			mPoseChainSavePoseList1.Add(pose5Backup);
+			pose5.Time = 0.30000001192092896;
+			mPoseChainSavePoseList1.Add(pose5);
 			// Pose "5" at 0.34 s puts both sprites back to the same scale as the "show" pose, so
 			// the chain ends at rest.
-			var pose6Backup = new FlatRedBall.ManagedSpriteGroups.Pose();
+			var pose6 = new FlatRedBall.ManagedSpriteGroups.Pose();
 			
-			pose6Backup.Name = "5";
+			pose6.Name = "5";
 			var mPose6BodySpriteStateList = new System.Collections.Generic.List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			var bodyspritestate5Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			var bodySpriteState5 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate5Backup.ScaleX = 10.59375f;
-			bodyspritestate5Backup.ScaleY = 13.53125f;
-			bodyspritestate5Backup.RelativeX = -12.275637f;
-			bodyspritestate5Backup.RelativeY = -1.2671624f;
-			bodyspritestate5Backup.IgnoredInAnimation = false;
-			mPose6BodySpriteStateList.Add(bodyspritestate5Backup);
-			pose6Backup.BodySpriteStates = mPose6BodySpriteStateList;
-			var bodyspritestate6Backup = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
+			bodySpriteState5.ScaleX = 10.59375f;
+			bodySpriteState5.ScaleY = 13.53125f;
+			bodySpriteState5.RelativeX = -12.275637f;
+			bodySpriteState5.RelativeY = -1.2671624f;
+			bodySpriteState5.IgnoredInAnimation = false;
+			mPose6BodySpriteStateList.Add(bodySpriteState5);
+			pose6.BodySpriteStates = mPose6BodySpriteStateList;
+			var bodySpriteState6 = new FlatRedBall.ManagedSpriteGroups.BodySpriteState();
 			
-			bodyspritestate6Backup.ScaleX = 21.9375f;
-			bodyspritestate6Backup.ScaleY = 10.21875f;
-			bodyspritestate6Backup.RelativeX = 4.4182773f;
-			bodyspritestate6Backup.RelativeY = 0.07919766f;
-			bodyspritestate6Backup.RelativeZ = -1.7811188f;
-			bodyspritestate6Backup.IgnoredInAnimation = false;
-			pose6Backup.BodySpriteStates.Add(bodyspritestate6Backup);
+			bodySpriteState6.ScaleX = 21.9375f;
+			bodySpriteState6.ScaleY = 10.21875f;
+			bodySpriteState6.RelativeX = 4.4182773f;
+			bodySpriteState6.RelativeY = 0.07919766f;
+			bodySpriteState6.RelativeZ = -1.7811188f;
+			bodySpriteState6.IgnoredInAnimation = false;
+			pose6.BodySpriteStates.Add(bodySpriteState6);
 			
-			pose6Backup.Time = 0.3400000035762787;
-			mPoseChainSavePoseList1.Add(pose6Backup);
-			posechaininBackup.Poses = mPoseChainSavePoseList1;
-			posechaininBackup.Name = @"in";
+			pose6.Time = 0.3400000035762787;
+			mPoseChainSavePoseList1.Add(pose6);
+			poseChainIn.Poses = mPoseChainSavePoseList1;
+			poseChainIn.Name = @"in";
 			// "in" follows "show" in the same list, so chain order is "show", then "in".
-			toReturn.PoseChains.Add(posechaininBackup);
+			toReturn.PoseChains.Add(poseChainIn);
 			
 			toReturn.SourceFileName = "Content/SCN/CSN/mission_detail";
 			return toReturn;
