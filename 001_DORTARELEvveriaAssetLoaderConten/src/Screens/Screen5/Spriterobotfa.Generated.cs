@@ -29,7 +29,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.Screens.Screen5
 
 			{ // SpriteSave Eyes
 				SpriteSave spriteSave = new SpriteSave();
-				SpriteSaveBase ssb = spriteSave as SpriteSaveBase;
+				SpriteSaveBase ssb = spriteSave;
 				ssb.X = 40.51341f;
 				ssb.Y = 134.0955f;
 				ssb.Z = 0f;
@@ -57,7 +57,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.Screens.Screen5
 
 			{ // SpriteSave cabeza
 				SpriteSave spriteSave = new SpriteSave();
-				SpriteSaveBase ssb = spriteSave as SpriteSaveBase;
+				SpriteSaveBase ssb = spriteSave;
 				ssb.X = 40.51341f;
 				ssb.Y = 134.0955f;
 				ssb.Z = 0f;
@@ -85,7 +85,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.Screens.Screen5
 
 			{ // SpriteSave Pechera
 				SpriteSave spriteSave = new SpriteSave();
-				SpriteSaveBase ssb = spriteSave as SpriteSaveBase;
+				SpriteSaveBase ssb = spriteSave;
 				ssb.X = 0f;
 				ssb.Y = 0f;
 				ssb.Z = 0f;
@@ -113,7 +113,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.Screens.Screen5
 
 			{ // SpriteSave PecheraCHica
 				SpriteSave spriteSave = new SpriteSave();
-				SpriteSaveBase ssb = spriteSave as SpriteSaveBase;
+				SpriteSaveBase ssb = spriteSave;
 				ssb.X = 84.47316f;
 				ssb.Y = -92.43091f;
 				ssb.Z = 0f;
