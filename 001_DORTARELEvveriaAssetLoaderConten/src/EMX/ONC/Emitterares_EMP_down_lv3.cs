@@ -38,7 +38,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			item.ScaleX = 44.40495f;
 			item.AreaEmissionType = "Rectangle";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			emissionSettings.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)3;
+			emissionSettings.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Radial;
 			emissionSettings.RadialVelocity = 100f;
 			emissionSettings.RadialVelocityRange = 150f;
 			emissionSettings.XVelocity = 0f;
@@ -172,7 +172,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			item7.ScaleZ = 14.6769705f;
 			item7.AreaEmissionType = "Rectangle";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			emissionSettings2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)3;
+			emissionSettings2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Radial;
 			emissionSettings2.RadialVelocity = 400f;
 			emissionSettings2.RadialVelocityRange = 0f;
 			emissionSettings2.XVelocity = 0f;
@@ -294,7 +294,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// sized by their ScaleX and ScaleY.
 			item13.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings3 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			emissionSettings3.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+			emissionSettings3.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			emissionSettings3.RadialVelocity = 40f;
 			emissionSettings3.RadialVelocityRange = 0f;
 			emissionSettings3.XVelocity = 0f;
@@ -408,7 +408,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			item19.ScaleZ = 14.6769705f;
 			item19.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings4 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			emissionSettings4.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+			emissionSettings4.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
 			emissionSettings4.RadialVelocity = 40f;
 			emissionSettings4.RadialVelocityRange = 0f;
 			emissionSettings4.XVelocity = 0f;

@@ -24,7 +24,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			lemitterSaveListMember0.AreaEmissionType = @"Rectangle";
 			#region Create EmissionSettingsSave and assign its properties
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave lemitterSaveListMember0Member0 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			lemitterSaveListMember0Member0.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0x1);
+			lemitterSaveListMember0Member0.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// A radial speed of 5 throws sparks outward from their spawn points.
 			lemitterSaveListMember0Member0.RadialVelocity =  5;
 			lemitterSaveListMember0Member0.RadialVelocityRange =  0;

@@ -53,7 +53,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Rectangle",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform,
                         RadialVelocity = -300f,
                         RadialVelocityRange = 200f,
                         XVelocity = 500f,
@@ -161,7 +161,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 40f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -268,7 +268,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 50f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -375,7 +375,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 200f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -480,7 +480,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 40f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -584,7 +584,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 50f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -686,7 +686,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 150f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -789,7 +789,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 40f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -892,7 +892,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 50f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,
@@ -994,7 +994,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     AreaEmissionType = "Point",
                     EmissionSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave() 
                     {
-                        VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1,
+                        VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component,
                         RadialVelocity = 250f,
                         RadialVelocityRange = 0f,
                         XVelocity = 0f,

@@ -43,11 +43,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// not reset. If the previous object were reused and changed, emitters already in the
 			// list would pick up the new values too.
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			// The impact emitter is the only one with RangeType 0, and the only one that uses X
-			// velocity, wedge and negative radial values. The other emitters use RangeType 1 with
+			// The impact emitter is the only one with RangeType Uniform, and the only one that uses X
+			// velocity, wedge and negative radial values. The other emitters use RangeType Component with
 			// a positive RadialVelocity and zero component velocities. Keep each emitter's
 			// velocity fields in step with its range type.
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(-300);
 			_emissionSettingsSave.RadialVelocityRange = System.Convert.ToSingle(200);
 			_emissionSettingsSave.XVelocity = System.Convert.ToSingle(500);
@@ -211,9 +211,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// spawn position. Particle size comes only from the EmissionSettings scale values.
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			// RangeType 1 combined with a RadialVelocity of 40 and zero component velocities sends
+			// RangeType Component combined with a RadialVelocity of 40 and zero component velocities sends
 			// boom particles outward from the point.
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// At 40 per second with no drag, a boom particle covers about 40 × 0.193 ≈ 7.7 units
 			// before its timed removal.
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(40);
@@ -351,7 +351,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(14.6769704818726);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// With velocity-proportional drag of 3.38, the 50 outward speed carries a smoke puff
 			// roughly 50 / 3.38 ≈ 15 units. That is about twice the boom's 7.7.
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(50);
@@ -476,7 +476,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(14.6769704818726);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// Drag of 15.8 stops the 200 outward speed within about 200 / 15.8 ≈ 12.7 units. The
 			// blast is a fast burst that halts sharply.
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(200);
@@ -599,7 +599,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(16.2371788024902);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(40);
 			_emissionSettingsSave.RadialVelocityRange = System.Convert.ToSingle(0);
 			_emissionSettingsSave.XVelocity = System.Convert.ToSingle(0);
@@ -716,7 +716,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(14.6769704818726);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(50);
 			_emissionSettingsSave.RadialVelocityRange = System.Convert.ToSingle(0);
 			_emissionSettingsSave.XVelocity = System.Convert.ToSingle(0);
@@ -828,7 +828,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(14.6769704818726);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// With the same 15.8 drag, 150 outward speed gives about 150 / 15.8 ≈ 9.5 units of
 			// travel.
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(150);
@@ -943,7 +943,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(16.2371788024902);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(40);
 			_emissionSettingsSave.RadialVelocityRange = System.Convert.ToSingle(0);
 			_emissionSettingsSave.XVelocity = System.Convert.ToSingle(0);
@@ -1057,7 +1057,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(14.6769704818726);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(50);
 			_emissionSettingsSave.RadialVelocityRange = System.Convert.ToSingle(0);
 			_emissionSettingsSave.XVelocity = System.Convert.ToSingle(0);
@@ -1167,7 +1167,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			tempEmitterSave.ScaleZ = System.Convert.ToSingle(14.6769704818726);
 			tempEmitterSave.AreaEmissionType = "Point";
 			_emissionSettingsSave = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			_emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+			_emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// 250 outward speed against 15.8 drag carries it about 250 / 15.8 ≈ 15.8 units, the
 			// widest blast.
 			_emissionSettingsSave.RadialVelocity = System.Convert.ToSingle(250);

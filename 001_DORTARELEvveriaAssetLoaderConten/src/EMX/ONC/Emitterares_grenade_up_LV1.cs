@@ -43,10 +43,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				// 16.96 and the unset ScaleY. The other three emit from a single point.
 				EmitterSaveInstance.AreaEmissionType = "Rectangle";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				// Range type 0 here, while the other three emitters use 1. That changes how
-				// RadialVelocity and its range are read, so the radial values below cannot be
-				// copied between emitters without also copying this cast.
-				EmissionSettingsSaveInstance.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 0;
+				// Range type Uniform here, while the other three emitters use Component. That changes
+				// how RadialVelocity and its range are read, so the radial values below cannot be
+				// copied between emitters without also copying this range type.
+				EmissionSettingsSaveInstance.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Uniform;
 				// Radial speed -300 with range 200 means each particle's radial speed spans 200
 				// from that base, together with the straight-up YVelocity of 500.
 				EmissionSettingsSaveInstance.RadialVelocity = -300f;
@@ -199,9 +199,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				// own scale values do not spread the spawn points.
 				EmitterSaveInstance6.AreaEmissionType = "Point";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance7 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				// Range type 1 makes RadialVelocity 40 an outward speed in all directions from the
+				// Range type Component makes RadialVelocity 40 an outward speed in all directions from the
 				// point.
-				EmissionSettingsSaveInstance7.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 1;
+				EmissionSettingsSaveInstance7.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Component;
 				EmissionSettingsSaveInstance7.RadialVelocity = 40f;
 				EmissionSettingsSaveInstance7.RadialVelocityRange = 0f;
 				EmissionSettingsSaveInstance7.XVelocity = 0f;
@@ -336,7 +336,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				EmitterSaveInstance18.ScaleZ = 14.6769705f;
 				EmitterSaveInstance18.AreaEmissionType = "Point";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance19 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				EmissionSettingsSaveInstance19.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 1;
+				EmissionSettingsSaveInstance19.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Component;
 				EmissionSettingsSaveInstance19.RadialVelocity = 50f;
 				EmissionSettingsSaveInstance19.RadialVelocityRange = 0f;
 				EmissionSettingsSaveInstance19.XVelocity = 0f;
@@ -459,7 +459,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				EmitterSaveInstance30.ScaleZ = 14.6769705f;
 				EmitterSaveInstance30.AreaEmissionType = "Point";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance31 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				EmissionSettingsSaveInstance31.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 1;
+				EmissionSettingsSaveInstance31.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Component;
 				EmissionSettingsSaveInstance31.RadialVelocity = 150f;
 				EmissionSettingsSaveInstance31.RadialVelocityRange = 0f;
 				EmissionSettingsSaveInstance31.XVelocity = 0f;

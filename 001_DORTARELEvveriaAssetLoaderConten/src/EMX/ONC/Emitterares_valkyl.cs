@@ -26,7 +26,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			lemitterSaveListMember0.AreaEmissionType = @"Point";
 			#region Create EmissionSettingsSave and assign its properties
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave lemitterSaveListMember0Member0 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			lemitterSaveListMember0Member0.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0x1);
+			lemitterSaveListMember0Member0.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// A radial speed of 1 with no range gives every particle the same slow outward drift.
 			lemitterSaveListMember0Member0.RadialVelocity =  1;
 			lemitterSaveListMember0Member0.RadialVelocityRange =  0;

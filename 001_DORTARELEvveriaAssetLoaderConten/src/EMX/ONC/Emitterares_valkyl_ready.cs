@@ -17,9 +17,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			__EmitterSave2.Z = -2.968531f;
 			__EmitterSave2.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave __EmissionSettings3 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			// The range type here is 1, where the ring uses 0; every velocity and velocity range
+			// The range type here is Component, where the ring uses Uniform; every velocity and velocity range
 			// is 0, so sparks do not move apart and vary only in spin.
-			__EmissionSettings3.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+			__EmissionSettings3.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			__EmissionSettings3.RadialVelocity = 0f;
 			__EmissionSettings3.RadialVelocityRange = 0f;
 			__EmissionSettings3.XVelocity = 0f;

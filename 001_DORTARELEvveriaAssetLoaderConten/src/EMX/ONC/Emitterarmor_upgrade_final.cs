@@ -35,9 +35,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             emitterSave1.AreaEmissionType = "Point";
             
             EmissionSettingsSave emissionSettingsSave0 = new EmissionSettingsSave();
-            // Range type 1 is cast from a bare number. Together with RadialVelocity of 1 and a
+            // Range type Component. Together with RadialVelocity of 1 and a
             // zero range, particles leave the point with a speed of 1 and almost no drift.
-            emissionSettingsSave0.VelocityRangeType = (EmitterRangeType)(1);
+            emissionSettingsSave0.VelocityRangeType = EmitterRangeType.Component;
             emissionSettingsSave0.RadialVelocity = 1F;
             emissionSettingsSave0.RadialVelocityRange = 0F;
             emissionSettingsSave0.XVelocity = 0F;
@@ -231,7 +231,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             EmissionSettingsSave emissionSettingsSave1 = new EmissionSettingsSave();
             // Lightning particles use the same slow radial launch as the blast, so they stay near
             // the emitter.
-            emissionSettingsSave1.VelocityRangeType = (EmitterRangeType)(1);
+            emissionSettingsSave1.VelocityRangeType = EmitterRangeType.Component;
             emissionSettingsSave1.RadialVelocity = 1F;
             emissionSettingsSave1.RadialVelocityRange = 0F;
             emissionSettingsSave1.XVelocity = 0F;

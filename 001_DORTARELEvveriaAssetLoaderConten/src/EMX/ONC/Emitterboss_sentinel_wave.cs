@@ -34,7 +34,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             blast2Emitter.ScaleZ = 14.6769705f;
             blast2Emitter.AreaEmissionType = "Point";
             EmissionSettingsSave blast2Settings = new EmissionSettingsSave();
-            blast2Settings.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(0));
+            blast2Settings.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
 
             blast2Settings.RadialVelocity = 40f;
             blast2Settings.RadialVelocityRange = 0f;
@@ -165,7 +165,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             blast3Emitter.ScaleZ = 14.6769705f;
             blast3Emitter.AreaEmissionType = "Point";
             EmissionSettingsSave blast3Settings = new EmissionSettingsSave();
-            blast3Settings.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(4));
+            blast3Settings.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Spherical;
 
             blast3Settings.RadialVelocity = 0f;
             blast3Settings.RadialVelocityRange = 0f;
@@ -176,7 +176,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             blast3Settings.YVelocityRange = 0f;
             blast3Settings.ZVelocityRange = 0f;
             blast3Settings.WedgeAngle = 0f;
-            // VelocityRangeType 4 is used with all velocities at zero, so the wedge spread of
+            // VelocityRangeType Spherical is used with all velocities at zero, so the wedge spread of
             // about 3.47 radians gives no outward motion to this emitter.
             blast3Settings.WedgeSpread = 3.4655857f;
             blast3Settings.RotationX = 0f;
@@ -285,7 +285,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             blast4Emitter.ScaleZ = 14.6769705f;
             blast4Emitter.AreaEmissionType = "Point";
             EmissionSettingsSave blast4Settings = new EmissionSettingsSave();
-            blast4Settings.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(4));
+            blast4Settings.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Spherical;
 
             // This layer combines a radial speed of 250 in a 2.2 radian wedge around straight up
             // (π/2) with a flat upward speed of 500.

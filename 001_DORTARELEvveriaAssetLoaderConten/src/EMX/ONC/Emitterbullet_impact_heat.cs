@@ -19,9 +19,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             // scorch mark fixed where it spawns.
             newEmitterSave.AreaEmissionType = "Point"; // Generated value
             FlatRedBall.Graphics.Particle.EmissionSettingsSave newEmissionSetting = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            // The range type is cast from the integer 1, which differs from the dash effect's 0.
+            // The range type is Component, which differs from the dash effect's Uniform.
             // Both emitters in this effect use it.
-            newEmissionSetting.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(1)); // Generated value
+            newEmissionSetting.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component; // Generated value
             newEmissionSetting.RadialVelocity = 0f; // Generated value
             newEmissionSetting.RadialVelocityRange = 0f; // Generated value
             newEmissionSetting.XVelocity = 0f; // Generated value
@@ -148,7 +148,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             // The heat glow shares the hole's point origin, so the two overlap at the impact.
             newEmitterSave1.AreaEmissionType = "Point"; // Generated value
             FlatRedBall.Graphics.Particle.EmissionSettingsSave newEmissionSetting1 = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            newEmissionSetting1.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(1)); // Generated value
+            newEmissionSetting1.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component; // Generated value
             newEmissionSetting1.RadialVelocity = 0f; // Generated value
             newEmissionSetting1.RadialVelocityRange = 0f; // Generated value
             newEmissionSetting1.XVelocity = 0f; // Generated value

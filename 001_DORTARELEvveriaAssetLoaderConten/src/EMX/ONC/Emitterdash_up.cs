@@ -26,9 +26,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             // ring emitter below spreads particles over an area.
             newEmitterSave.AreaEmissionType = "Point"; // Generated value
             FlatRedBall.Graphics.Particle.EmissionSettingsSave newEmissionSetting = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            // The range type is set from its raw integer value. The ring emitter uses the same
+            // The range type is Uniform. The ring emitter uses the same
             // value, while the heat-impact effect uses a different one.
-            newEmissionSetting.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(0)); // Generated value
+            newEmissionSetting.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform; // Generated value
             newEmissionSetting.RadialVelocity = 0f; // Generated value
             newEmissionSetting.RadialVelocityRange = 0f; // Generated value
             // With XVelocity -10 and XVelocityRange 20, the horizontal speed varies around a
@@ -177,7 +177,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             newEmitterSave1.ScaleY = 16f; // Generated value
             newEmitterSave1.AreaEmissionType = "Rectangle"; // Generated value
             FlatRedBall.Graphics.Particle.EmissionSettingsSave newEmissionSetting1 = new global::FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            newEmissionSetting1.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(0)); // Generated value
+            newEmissionSetting1.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform; // Generated value
             newEmissionSetting1.RadialVelocity = 0f; // Generated value
             newEmissionSetting1.RadialVelocityRange = 0f; // Generated value
             newEmissionSetting1.XVelocity = 0f; // Generated value

@@ -29,10 +29,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// only from velocity and wedge settings.
 			EmitterSave1.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings1 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			// Emitters 1, 2, 3 and 8 use range type 1, while the four streaks use range type 3.
+			// Emitters 1, 2, 3 and 8 use range type Component, while the four streaks use Radial.
 			// Those streaks also set RadialVelocity and component velocities together, so changing
-			// this cast changes which of those values take effect.
-			ListOfParticleSettings1.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+			// this range type changes which of those values take effect.
+			ListOfParticleSettings1.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// With a range of 100, the radial speed varies per particle around 150 instead of
 			// being fixed, so the sparks leave at uneven speeds.
 			ListOfParticleSettings1.RadialVelocity = 150;
@@ -135,7 +135,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			EmitterSave2.ScaleZ = 3.27228737f;
 			EmitterSave2.AreaEmissionType = "Cube";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			ListOfParticleSettings2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+			ListOfParticleSettings2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// A radial speed of 5 is barely any motion. This emitter reads as a growing glow, not
 			// as flying debris.
 			ListOfParticleSettings2.RadialVelocity = 5;
@@ -215,7 +215,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			FlatRedBall.Content.Particle.EmitterSave EmitterSave3 = new FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSave3.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings3 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			ListOfParticleSettings3.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+			ListOfParticleSettings3.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// A radial speed of 1 keeps these particles almost stationary at the hit point.
 			ListOfParticleSettings3.RadialVelocity = 1;
 			ListOfParticleSettings3.RadialVelocityRange = 0;
@@ -295,9 +295,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			FlatRedBall.Content.Particle.EmitterSave EmitterSave4 = new FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSave4.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings4 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			// Range type 3 is shared by the four streaks, impact1 to impact4. Each streak has
+			// Range type Radial is shared by the four streaks, impact1 to impact4. Each streak has
 			// WedgeSpread set to 0, so all particles of one streak fly in the same direction.
-			ListOfParticleSettings4.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)3;
+			ListOfParticleSettings4.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Radial;
 			ListOfParticleSettings4.RadialVelocity = 200;
 			ListOfParticleSettings4.RadialVelocityRange = 0;
 			// Component velocities of 50 on X and Y are set next to the radial 200. Which of them
@@ -386,7 +386,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			FlatRedBall.Content.Particle.EmitterSave EmitterSave5 = new FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSave5.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings5 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			ListOfParticleSettings5.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)3;
+			ListOfParticleSettings5.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Radial;
 			ListOfParticleSettings5.RadialVelocity = 200;
 			ListOfParticleSettings5.RadialVelocityRange = 0;
 			ListOfParticleSettings5.XVelocity = 50;
@@ -463,7 +463,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			FlatRedBall.Content.Particle.EmitterSave EmitterSave6 = new FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSave6.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings6 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			ListOfParticleSettings6.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)3;
+			ListOfParticleSettings6.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Radial;
 			ListOfParticleSettings6.RadialVelocity = 200;
 			ListOfParticleSettings6.RadialVelocityRange = 0;
 			ListOfParticleSettings6.XVelocity = 50;
@@ -538,7 +538,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			FlatRedBall.Content.Particle.EmitterSave EmitterSave7 = new FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSave7.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings7 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			ListOfParticleSettings7.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)3;
+			ListOfParticleSettings7.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Radial;
 			ListOfParticleSettings7.RadialVelocity = 200;
 			ListOfParticleSettings7.RadialVelocityRange = 0;
 			ListOfParticleSettings7.XVelocity = 50;
@@ -614,7 +614,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			FlatRedBall.Content.Particle.EmitterSave EmitterSave8 = new FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSave8.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave ListOfParticleSettings8 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			ListOfParticleSettings8.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+			ListOfParticleSettings8.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 			// Every velocity is zero, so the ring stays centred on the emitter while it grows.
 			ListOfParticleSettings8.RadialVelocity = 0;
 			ListOfParticleSettings8.RadialVelocityRange = 0;

@@ -28,10 +28,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             EmitterSave sparkEmitter = new EmitterSave();
             sparkEmitter.AreaEmissionType = "Point";
             EmissionSettingsSave sparkSettings = new EmissionSettingsSave();
-            // The range type is set by its numeric value rather than by name, so the meaning
-            // depends on the order of the RangeType enum; this differs from the 0 and 4 used by
+            // The range type is Radial; this differs from the Uniform and Spherical used by
             // the boss wave emitters.
-            sparkSettings.VelocityRangeType = ((FlatRedBall.Graphics.Particle.RangeType)(3));
+            sparkSettings.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Radial;
 
             sparkSettings.RadialVelocity = 50f;
             sparkSettings.RadialVelocityRange = 6f;

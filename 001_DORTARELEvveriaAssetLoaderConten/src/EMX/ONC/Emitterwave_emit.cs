@@ -15,7 +15,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			FlatRedBall.Content.Particle.EmitterSave __EmitterSave2 = new FlatRedBall.Content.Particle.EmitterSave();
 			__EmitterSave2.AreaEmissionType = "Point";
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave __EmissionSettings3 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-			__EmissionSettings3.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+			__EmissionSettings3.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
 			__EmissionSettings3.RadialVelocity = 0f;
 			__EmissionSettings3.RadialVelocityRange = 0f;
 			// Each ring drifts along X at 80 units per second while it grows; no other velocity or

@@ -34,8 +34,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsItemEmitterSaves = new
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave();
 
-			// Raw enum value for the range type, the same value as in the medium preset.
-			EmissionSettingsItemEmitterSaves.VelocityRangeType= ((FlatRedBall.Graphics.Particle.RangeType)(3));
+			// The range type is the same as in the medium preset.
+			EmissionSettingsItemEmitterSaves.VelocityRangeType= FlatRedBall.Graphics.Particle.RangeType.Radial;
 			// Base radial speed is 180 with a range of 40, both faster than the medium preset's 90
 			// and 30.
 			EmissionSettingsItemEmitterSaves.RadialVelocity= 179.99998f;

@@ -35,9 +35,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsItemEmitterSaves = new
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave();
 
-			// The range type is kept as the raw enum value, so the same value is written in both
-			// presets.
-			EmissionSettingsItemEmitterSaves.VelocityRangeType= ((FlatRedBall.Graphics.Particle.RangeType)(3));
+			// The range type is the same in both presets.
+			EmissionSettingsItemEmitterSaves.VelocityRangeType= FlatRedBall.Graphics.Particle.RangeType.Radial;
 			// Base radial speed is 90, half the large preset's 180, with a range of 30 against the
 			// large preset's 40.
 			EmissionSettingsItemEmitterSaves.RadialVelocity= 89.99999f;

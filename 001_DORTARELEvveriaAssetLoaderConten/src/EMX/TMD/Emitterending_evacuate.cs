@@ -24,7 +24,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             emitterSave0.ScaleY = 30;
             emitterSave0.AreaEmissionType = "Rectangle";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave0 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettingsSave0.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+            emissionSettingsSave0.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             emissionSettingsSave0.RadialVelocity = 1;
             emissionSettingsSave0.RadialVelocityRange = 5;
             // Each axis uses a base of -1 with a range of 2. With the range added to the base, the
@@ -166,7 +166,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // comes only from the velocity settings.
             emitterSave1.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave1 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettingsSave1.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+            emissionSettingsSave1.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             // The jets use a radial velocity of 3 against 1 for the smoke, so jet particles leave
             // faster than smoke.
             emissionSettingsSave1.RadialVelocity = 3;
@@ -287,7 +287,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             emitterSave2.Y = -347.2766F;
             emitterSave2.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettingsSave2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+            emissionSettingsSave2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             emissionSettingsSave2.RadialVelocity = 3;
             emissionSettingsSave2.RadialVelocityRange = 5;
             emissionSettingsSave2.XVelocity = -1;

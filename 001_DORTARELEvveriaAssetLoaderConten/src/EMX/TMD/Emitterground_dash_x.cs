@@ -25,9 +25,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).X = -1F;
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            // The range type is stored as the raw enum value 0. It decides how the velocity ranges
-            // below are spread, and the same cast appears on every emitter.
-            emissionSettings2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            // The range type is Uniform. It decides how the velocity ranges
+            // below are spread, and the same range type appears on every emitter.
+            emissionSettings2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings2.RadialVelocity = 0F;
             emissionSettings2.RadialVelocityRange = 0F;
             emissionSettings2.XVelocity = -30F;
@@ -169,7 +169,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).X = 6F;
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings16 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettings16.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            emissionSettings16.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings16.RadialVelocity = 0F;
             emissionSettings16.RadialVelocityRange = 0F;
             emissionSettings16.XVelocity = -80F;
@@ -334,7 +334,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).ScaleZ = 12F;
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).AreaEmissionType = "Cube";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings33 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettings33.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            emissionSettings33.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings33.RadialVelocity = 1F;
             emissionSettings33.RadialVelocityRange = 0F;
             emissionSettings33.XVelocity = -200F;
@@ -453,7 +453,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).X = -4F;
             ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings45 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettings45.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            emissionSettings45.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings45.RadialVelocity = 1F;
             emissionSettings45.RadialVelocityRange = 0F;
             emissionSettings45.XVelocity = -10F;
@@ -471,7 +471,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             emissionSettings45.RotationY = 0F;
             emissionSettings45.RotationYVelocity = 20F;
             // The random Y rotation of up to π, plus a spin of 20, makes spark sprites face
-            // different ways. The cast on the line above sets how that range is applied.
+            // different ways. The range type set at the top of this block sets how that range is applied.
             emissionSettings45.RotationYRange = 3.1415927F;
             emissionSettings45.RotationYVelocityRange = 0F;
             emissionSettings45.RotationZ = -1.5707964F;

@@ -13,9 +13,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 		FlatRedBall.Content.Particle.EmitterSave emitterSave1 = new FlatRedBall.Content.Particle.EmitterSave();
 		emitterSave1.AreaEmissionType = @"Point";
 		FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-		// A range type of 0 with a RadialVelocity of 1 and a WedgeSpread of 0.7853982, a quarter
+		// A range type of Uniform with a RadialVelocity of 1 and a WedgeSpread of 0.7853982, a quarter
 		// of pi, gives each beam a slow start within an eighth of a turn.
-		emissionSettings2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+		emissionSettings2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
 		emissionSettings2.RadialVelocity = 1f;
 		emissionSettings2.RadialVelocityRange = 0f;
 		emissionSettings2.XVelocity = 0f;

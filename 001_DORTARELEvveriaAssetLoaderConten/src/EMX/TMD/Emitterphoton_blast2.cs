@@ -17,9 +17,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 		FlatRedBall.Content.Particle.EmitterSave emitterSave1 = new FlatRedBall.Content.Particle.EmitterSave();
 		emitterSave1.AreaEmissionType = @"Point";
 		FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-		// The range type is cast from its integer value rather than named, so it must stay in step
-		// with the enum in FlatRedBall.Graphics.Particle.
-		emissionSettings2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+		emissionSettings2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 		emissionSettings2.RadialVelocity = 0f;
 		emissionSettings2.RadialVelocityRange = 0f;
 		emissionSettings2.XVelocity = 0f;
@@ -138,7 +136,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 		FlatRedBall.Content.Particle.EmitterSave emitterSave13 = new FlatRedBall.Content.Particle.EmitterSave();
 		emitterSave13.AreaEmissionType = @"Point";
 		FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings14 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-		emissionSettings14.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+		emissionSettings14.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 		emissionSettings14.RadialVelocity = 0f;
 		emissionSettings14.RadialVelocityRange = 0f;
 		emissionSettings14.XVelocity = 0f;
@@ -245,7 +243,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 		FlatRedBall.Content.Particle.EmitterSave emitterSave25 = new FlatRedBall.Content.Particle.EmitterSave();
 		emitterSave25.AreaEmissionType = @"Point";
 		FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings26 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-		emissionSettings26.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(1);
+		emissionSettings26.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
 		emissionSettings26.RadialVelocity = 0f;
 		emissionSettings26.RadialVelocityRange = 0f;
 		emissionSettings26.XVelocity = 0f;

@@ -17,7 +17,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             FlatRedBall.Content.Particle.EmitterSave emitterSave = new FlatRedBall.Content.Particle.EmitterSave();
             emitterSave.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettingsSave.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            emissionSettingsSave.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettingsSave.RadialVelocity = (float)0;
             emissionSettingsSave.RadialVelocityRange = (float)0;
             emissionSettingsSave.XVelocity = (float)0;
@@ -153,7 +153,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             FlatRedBall.Content.Particle.EmitterSave emitterSave1 = new FlatRedBall.Content.Particle.EmitterSave();
             emitterSave1.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave1 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettingsSave1.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            emissionSettingsSave1.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettingsSave1.RadialVelocity = (float)0;
             emissionSettingsSave1.RadialVelocityRange = (float)0;
             emissionSettingsSave1.XVelocity = (float)0;
@@ -265,7 +265,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             emitterSave2.ScaleZ = (float)6;
             emitterSave2.AreaEmissionType = "Cube";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettingsSave2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            emissionSettingsSave2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettingsSave2.RadialVelocity = (float)0;
             emissionSettingsSave2.RadialVelocityRange = (float)0;
             emissionSettingsSave2.XVelocity = (float)0;

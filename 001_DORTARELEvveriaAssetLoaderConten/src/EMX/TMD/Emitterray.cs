@@ -30,9 +30,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			item = new EmitterSave();
 			item.AreaEmissionType = "Point";
 			EmissionSettingsSave emitterItem4 = new EmissionSettingsSave();
-			// The velocity range type is set by its numeric value; which RangeType member 3 maps
-			// to is defined by the enum, not here.
-			emitterItem4.VelocityRangeType = (RangeType) 3;
+			emitterItem4.VelocityRangeType = RangeType.Radial;
 			emitterItem4.RadialVelocity = 100;
 			emitterItem4.RadialVelocityRange = 0;
 			// With each velocity at -1 and each range at 2, a component falls between -1 and +1,

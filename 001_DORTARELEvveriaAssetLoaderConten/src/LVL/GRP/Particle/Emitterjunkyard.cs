@@ -38,11 +38,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_0.Z = 156.7938f;
             tempItem0_0.AreaEmissionType = "Point";
             var tempItem0_0_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            // The RangeType is cast from a bare integer. Every smoke emitter uses 1 and drives
+            // Every smoke emitter uses RangeType Component and drives
             // speed through RadialVelocity and RadialVelocityRange, with X, Y and Z velocity all
-            // at 0. The lasers use 0 and set XVelocity and WedgeSpread instead. Keep the velocity
+            // at 0. The lasers use Uniform and set XVelocity and WedgeSpread instead. Keep the velocity
             // fields in step with the type you pick.
-            tempItem0_0_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_0_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_0_eps.RadialVelocity = 4.1894374f;
             tempItem0_0_eps.RadialVelocityRange = 1.5878212f;
             tempItem0_0_eps.XVelocity = 0;
@@ -204,7 +204,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_1.ScaleZ = 3.301725f;
             tempItem0_1.AreaEmissionType = "Rectangle";
             var tempItem0_1_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_1_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_1_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_1_eps.RadialVelocity = 4.1894374f;
             tempItem0_1_eps.RadialVelocityRange = 1.5878212f;
             tempItem0_1_eps.XVelocity = 0;
@@ -328,7 +328,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_2.ScaleZ = 3.301725f;
             tempItem0_2.AreaEmissionType = "Rectangle";
             var tempItem0_2_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_2_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_2_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             // A RadialVelocity of 1 is the only change from its two row neighbours, which use
             // 4.19. With the same 1.59 range, the middle of the row throws its particles out more
             // slowly.
@@ -445,7 +445,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_3.ScaleZ = 3.301725f;
             tempItem0_3.AreaEmissionType = "Rectangle";
             var tempItem0_3_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_3_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_3_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_3_eps.RadialVelocity = 4.1894374f;
             tempItem0_3_eps.RadialVelocityRange = 1.5878212f;
             tempItem0_3_eps.XVelocity = 0;
@@ -558,7 +558,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_4.ScaleZ = 3.301725f;
             tempItem0_4.AreaEmissionType = "Rectangle";
             var tempItem0_4_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_4_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_4_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_4_eps.RadialVelocity = 1f;
             tempItem0_4_eps.RadialVelocityRange = 2f;
             tempItem0_4_eps.XVelocity = 0;
@@ -686,7 +686,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_5.ScaleZ = 5f;
             tempItem0_5.AreaEmissionType = "Point";
             var tempItem0_5_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_5_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_5_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_5_eps.RadialVelocity = 4.1894374f;
             tempItem0_5_eps.RadialVelocityRange = 1.5878212f;
             tempItem0_5_eps.XVelocity = 0;
@@ -800,7 +800,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_6.ScaleZ = 5f;
             tempItem0_6.AreaEmissionType = "Point";
             var tempItem0_6_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_6_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_6_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_6_eps.RadialVelocity = 4.1894374f;
             tempItem0_6_eps.RadialVelocityRange = 1.5878212f;
             tempItem0_6_eps.XVelocity = 0;
@@ -913,7 +913,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_7.ScaleZ = 3.301725f;
             tempItem0_7.AreaEmissionType = "Rectangle";
             var tempItem0_7_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_7_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_7_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_7_eps.RadialVelocity = 1f;
             tempItem0_7_eps.RadialVelocityRange = 2f;
             tempItem0_7_eps.XVelocity = 0;
@@ -1055,7 +1055,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_8.ScaleZ = 3.301725f;
             tempItem0_8.AreaEmissionType = "Rectangle";
             var tempItem0_8_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_8_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_8_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_8_eps.RadialVelocity = 1f;
             tempItem0_8_eps.RadialVelocityRange = 2f;
             tempItem0_8_eps.XVelocity = 0;
@@ -1172,7 +1172,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_9.ScaleZ = 3.301725f;
             tempItem0_9.AreaEmissionType = "Rectangle";
             var tempItem0_9_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_9_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_9_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_9_eps.RadialVelocity = 1f;
             tempItem0_9_eps.RadialVelocityRange = 2f;
             tempItem0_9_eps.XVelocity = 0;
@@ -1303,7 +1303,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_10.ScaleZ = 3.301725f;
             tempItem0_10.AreaEmissionType = "Rectangle";
             var tempItem0_10_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_10_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_10_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_10_eps.RadialVelocity = 1f;
             tempItem0_10_eps.RadialVelocityRange = 2f;
             tempItem0_10_eps.XVelocity = 0;
@@ -1433,7 +1433,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_11.ScaleZ = 3.301725f;
             tempItem0_11.AreaEmissionType = "Rectangle";
             var tempItem0_11_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_11_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_11_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_11_eps.RadialVelocity = 1f;
             tempItem0_11_eps.RadialVelocityRange = 2f;
             tempItem0_11_eps.XVelocity = 0;
@@ -1563,7 +1563,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_12.ScaleZ = 3.301725f;
             tempItem0_12.AreaEmissionType = "Rectangle";
             var tempItem0_12_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_12_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_12_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_12_eps.RadialVelocity = 1f;
             tempItem0_12_eps.RadialVelocityRange = 2f;
             tempItem0_12_eps.XVelocity = 0;
@@ -1679,7 +1679,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_13.ScaleZ = 5f;
             tempItem0_13.AreaEmissionType = "Point";
             var tempItem0_13_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_13_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_13_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_13_eps.RadialVelocity = 4.1894374f;
             tempItem0_13_eps.RadialVelocityRange = 1.5878212f;
             tempItem0_13_eps.XVelocity = 0;
@@ -1799,7 +1799,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_14.ScaleZ = 3.301725f;
             tempItem0_14.AreaEmissionType = "Rectangle";
             var tempItem0_14_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_14_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)1;
+            tempItem0_14_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Component;
             tempItem0_14_eps.RadialVelocity = 1f;
             tempItem0_14_eps.RadialVelocityRange = 2f;
             tempItem0_14_eps.XVelocity = 0;
@@ -1915,9 +1915,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             // emitters, so a change meant for every laser has to be repeated in each of the six
             // blocks.
             var tempItem0_15_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            // Lasers use range type 0. Their speed comes from XVelocity with its range and
+            // Lasers use range type Uniform. Their speed comes from XVelocity with its range and
             // WedgeSpread, not from RadialVelocity.
-            tempItem0_15_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            tempItem0_15_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             tempItem0_15_eps.RadialVelocity = 1f;
             tempItem0_15_eps.RadialVelocityRange = 0;
             // The base X speed is -1 with a range of 2. If the range is added to the base, laser
@@ -2059,7 +2059,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_16.Z = 14f;
             tempItem0_16.AreaEmissionType = "Point";
             var tempItem0_16_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_16_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            tempItem0_16_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             tempItem0_16_eps.RadialVelocity = 1f;
             tempItem0_16_eps.RadialVelocityRange = 0;
             tempItem0_16_eps.XVelocity = -1f;
@@ -2167,7 +2167,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_17.Z = 14f;
             tempItem0_17.AreaEmissionType = "Point";
             var tempItem0_17_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_17_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            tempItem0_17_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             tempItem0_17_eps.RadialVelocity = 1f;
             tempItem0_17_eps.RadialVelocityRange = 0;
             tempItem0_17_eps.XVelocity = -1f;
@@ -2275,7 +2275,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_18.Z = 8f;
             tempItem0_18.AreaEmissionType = "Point";
             var tempItem0_18_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_18_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            tempItem0_18_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             tempItem0_18_eps.RadialVelocity = 1f;
             tempItem0_18_eps.RadialVelocityRange = 0;
             tempItem0_18_eps.XVelocity = -1f;
@@ -2383,7 +2383,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_19.Z = 8f;
             tempItem0_19.AreaEmissionType = "Point";
             var tempItem0_19_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_19_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            tempItem0_19_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             tempItem0_19_eps.RadialVelocity = 1f;
             tempItem0_19_eps.RadialVelocityRange = 0;
             tempItem0_19_eps.XVelocity = -1f;
@@ -2491,7 +2491,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_20.Z = 2f;
             tempItem0_20.AreaEmissionType = "Point";
             var tempItem0_20_eps = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            tempItem0_20_eps.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)0;
+            tempItem0_20_eps.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             tempItem0_20_eps.RadialVelocity = 1f;
             tempItem0_20_eps.RadialVelocityRange = 0;
             tempItem0_20_eps.XVelocity = -1f;
