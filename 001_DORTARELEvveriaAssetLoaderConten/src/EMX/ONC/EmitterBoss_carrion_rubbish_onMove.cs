@@ -22,7 +22,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             System.Collections.Generic.List<FlatRedBall.Content.Particle.EmitterSave> emitterSaveList = new System.Collections.Generic.List<FlatRedBall.Content.Particle.EmitterSave>();
 
             EmitterSave emitterSave0 = new EmitterSave();
-            emitterSave0.AssetsRelativeToFile = (bool)false;
+            emitterSave0.AssetsRelativeToFile = false;
             emitterSave0.Z = (float)5.067214;
             emitterSave0.ScaleX = 3.6450815f;
             emitterSave0.ScaleZ = 2.3334036f;
@@ -91,7 +91,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             emissionSettingsSave.TintBlueRate = 0f;
             emissionSettingsSave.BlendOperation = "REGULAR";
             emissionSettingsSave.ColorOperation = "SelectArg1";
-            emissionSettingsSave.Animate = (bool)false;
+            emissionSettingsSave.Animate = false;
 
             InstructionBlueprintListSave instructionBlueprintListSave = new InstructionBlueprintListSave();
 
@@ -111,16 +111,16 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             // Texture path is given from the content root because AssetsRelativeToFile is false
             // for this emitter.
             spriteSave.Texture = "Content/EMX/ONC/spr_junk_01";
-            spriteSave.Animate = (bool)false;
+            spriteSave.Animate = false;
             spriteSave.Ordered = true;
             spriteSave.Active = true;
 
             // -1 turns constant pixel size off, so the sprite scales with the emission scale set
             // above.
             spriteSave.ConstantPixelSize = -1f;
-            spriteSave.Visible = (bool)true;
-            spriteSave.FlipHorizontal = (bool)false;
-            spriteSave.FlipVertical = (bool)false;
+            spriteSave.Visible = true;
+            spriteSave.FlipHorizontal = false;
+            spriteSave.FlipVertical = false;
 
             emitterSave0.ParticleBlueprint = spriteSave;
             // Particles have no fade or lifetime set, so leaving the screen is their only removal;
@@ -130,10 +130,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             emitterSave0.NumberPerEmission = 10;
             // With timed emission off, SecondFrequency is kept but does not drive emission;
             // something else must trigger each burst of NumberPerEmission particles.
-            emitterSave0.TimedEmission = (bool)false;
+            emitterSave0.TimedEmission = false;
             // With this on, the parent's movement changes the launch velocity, so debris thrown
             // while the boss moves carries its motion.
-            emitterSave0.ParentVelocityChangesEmissionVelocity = (bool)true;
+            emitterSave0.ParentVelocityChangesEmissionVelocity = true;
             emitterSaveList.Add(emitterSave0);
 
             // The list is attached before emitterSave1 exists, so line 197 adds through
@@ -141,7 +141,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             // drop emitterSave1.
             toReturn.EmitterSaves = emitterSaveList;
             EmitterSave emitterSave1 = new EmitterSave();
-            emitterSave1.AssetsRelativeToFile = (bool)false;
+            emitterSave1.AssetsRelativeToFile = false;
             emitterSave1.Z = (float)5.1224394;
             emitterSave1.AreaEmissionType = "Point";
 
@@ -197,7 +197,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             emissionSettingsSave0.TintBlueRate = 0f;
             emissionSettingsSave0.BlendOperation = "REGULAR";
             emissionSettingsSave0.ColorOperation = "SelectArg1";
-            emissionSettingsSave0.Animate = (bool)false;
+            emissionSettingsSave0.Animate = false;
 
             InstructionBlueprintListSave instructionBlueprintListSave0 = new InstructionBlueprintListSave();
 
@@ -213,21 +213,21 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             spriteSave0.FadeRate = 0f;
             spriteSave0.Name = "";
             spriteSave0.Texture = "Content/EMX/ONC/spr_junk_01";
-            spriteSave0.Animate = (bool)false;
+            spriteSave0.Animate = false;
             spriteSave0.Ordered = true;
             spriteSave0.Active = true;
 
             spriteSave0.ConstantPixelSize = -1f;
-            spriteSave0.Visible = (bool)true;
-            spriteSave0.FlipHorizontal = (bool)false;
-            spriteSave0.FlipVertical = (bool)false;
+            spriteSave0.Visible = true;
+            spriteSave0.FlipHorizontal = false;
+            spriteSave0.FlipVertical = false;
 
             emitterSave1.ParticleBlueprint = spriteSave0;
             emitterSave1.RemovalEvent = "OutOfScreen";
             emitterSave1.SecondFrequency = (float)1.0414207;
             emitterSave1.NumberPerEmission = 11;
-            emitterSave1.TimedEmission = (bool)false;
-            emitterSave1.ParentVelocityChangesEmissionVelocity = (bool)true;
+            emitterSave1.TimedEmission = false;
+            emitterSave1.ParentVelocityChangesEmissionVelocity = true;
             // Goes through the model's EmitterSaves, which still refers to emitterSaveList from
             // line 110, so both emitters land in one list in order "rubbish", then "rubbish1".
             toReturn.EmitterSaves.Add(emitterSave1);

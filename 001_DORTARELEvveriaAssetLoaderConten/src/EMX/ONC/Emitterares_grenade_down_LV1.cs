@@ -138,7 +138,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             mPointList9.Add(item14);
             // The point list is copied into an array, so adding to the list after this line does
             // not change the polygon.
-            mPolygonSave8.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList9)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave8.Points = mPointList9.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave0.EmissionBoundary = mPolygonSave8;
             // The name identifies this emitter inside the effect. Every emitter in this list has a
             // different name.
@@ -288,7 +288,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item26.X = -32f;
             item26.Y = 32f;
             mPointList21.Add(item26);
-            mPolygonSave20.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList21)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave20.Points = mPointList21.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave16.EmissionBoundary = mPolygonSave20;
             mEmitterSave16.Name = "boom_2";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave27 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -418,7 +418,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item38.X = -32f;
             item38.Y = 32f;
             mPointList33.Add(item38);
-            mPolygonSave32.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList33)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave32.Points = mPointList33.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave28.EmissionBoundary = mPolygonSave32;
             mEmitterSave28.Name = "smoke_2";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave39 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -541,7 +541,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item50.X = -32f;
             item50.Y = 32f;
             mPointList45.Add(item50);
-            mPolygonSave44.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList45)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave44.Points = mPointList45.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave40.EmissionBoundary = mPolygonSave44;
             mEmitterSave40.Name = "blast_2";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave51 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -660,7 +660,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item62.X = -32f;
             item62.Y = 32f;
             mPointList57.Add(item62);
-            mPolygonSave56.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList57)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave56.Points = mPointList57.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave52.EmissionBoundary = mPolygonSave56;
             mEmitterSave52.Name = "boom_3";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave63 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -778,7 +778,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item74.X = -32f;
             item74.Y = 32f;
             mPointList69.Add(item74);
-            mPolygonSave68.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList69)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave68.Points = mPointList69.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave64.EmissionBoundary = mPolygonSave68;
             mEmitterSave64.Name = "smoke_3";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave75 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -896,7 +896,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item86.X = -32f;
             item86.Y = 32f;
             mPointList81.Add(item86);
-            mPolygonSave80.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList81)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave80.Points = mPointList81.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave76.EmissionBoundary = mPolygonSave80;
             mEmitterSave76.Name = "blast_3";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave87 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -1014,7 +1014,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item98.X = -32f;
             item98.Y = 32f;
             mPointList93.Add(item98);
-            mPolygonSave92.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList93)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave92.Points = mPointList93.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave88.EmissionBoundary = mPolygonSave92;
             mEmitterSave88.Name = "boom_4";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave99 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -1129,7 +1129,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item110.X = -32f;
             item110.Y = 32f;
             mPointList105.Add(item110);
-            mPolygonSave104.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList105)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave104.Points = mPointList105.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave100.EmissionBoundary = mPolygonSave104;
             mEmitterSave100.Name = "smoke_4";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave111 = new FlatRedBall.Content.Scene.SpriteSave();
@@ -1243,7 +1243,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             item122.X = -32f;
             item122.Y = 32f;
             mPointList117.Add(item122);
-            mPolygonSave116.Points = ((System.Collections.Generic.IEnumerable<FlatRedBall.Math.Geometry.Point>)(mPointList117)).ToArray<FlatRedBall.Math.Geometry.Point>();
+            mPolygonSave116.Points = mPointList117.ToArray<FlatRedBall.Math.Geometry.Point>();
             mEmitterSave112.EmissionBoundary = mPolygonSave116;
             mEmitterSave112.Name = "blast_4";
             FlatRedBall.Content.Scene.SpriteSave mSpriteSave123 = new FlatRedBall.Content.Scene.SpriteSave();

@@ -89,7 +89,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// The double literal is the float 0.1 widened to double, so the shrink starts about a
 			// tenth of a second after emission, matching the same delay used on the other two
 			// emitters.
-			vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction0.Time = (double)0.10000000149011612;
+			vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction0.Time = 0.10000000149011612;
 			cEmitter0EmissionSettingsInstructionSavesInstructions.Add(vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction0);
 			global::FlatRedBall.Content.Instructions.InstructionSave vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction1 = new global::FlatRedBall.Content.Instructions.InstructionSave();
 			vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction1.Type = "System.Single";
@@ -98,7 +98,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// The Y instruction mirrors the X one; with MatchScaleXToY set, a mismatch between the
 			// two values would still be overridden on the Y axis, so keep them equal.
 			vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction1.ValueAsFloat = (float)-15;
-			vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction1.Time = (double)0.10000000149011612;
+			vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction1.Time = 0.10000000149011612;
 			cEmitter0EmissionSettingsInstructionSavesInstructions.Add(vEmitter0EmissionSettingsInstructionSavesInstructionsInstruction1);
 			// The instruction list is assigned only after both instructions are added; an emitter
 			// with an empty list simply gets no delayed shrink.
@@ -241,14 +241,14 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction0.TargetName = "FlatRedBall.Sprite";
 			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction0.Member = "ScaleXVelocity";
 			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction0.ValueAsFloat = (float)-25;
-			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction0.Time = (double)0.10000000149011612;
+			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction0.Time = 0.10000000149011612;
 			cEmitter1EmissionSettingsInstructionSavesInstructions.Add(vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction0);
 			global::FlatRedBall.Content.Instructions.InstructionSave vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1 = new global::FlatRedBall.Content.Instructions.InstructionSave();
 			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1.Type = "System.Single";
 			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1.TargetName = "FlatRedBall.Sprite";
 			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1.Member = "ScaleYVelocity";
 			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1.ValueAsFloat = (float)-25;
-			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1.Time = (double)0.10000000149011612;
+			vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1.Time = 0.10000000149011612;
 			cEmitter1EmissionSettingsInstructionSavesInstructions.Add(vEmitter1EmissionSettingsInstructionSavesInstructionsInstruction1);
 			cEmitter1EmissionSettingsInstructionSaves.Instructions = cEmitter1EmissionSettingsInstructionSavesInstructions;
 			vEmitter1EmissionSettings.Instructions = cEmitter1EmissionSettingsInstructionSaves;
@@ -368,14 +368,14 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction0.TargetName = "FlatRedBall.Sprite";
 			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction0.Member = "ScaleXVelocity";
 			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction0.ValueAsFloat = (float)-25;
-			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction0.Time = (double)0.10000000149011612;
+			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction0.Time = 0.10000000149011612;
 			cEmitter2EmissionSettingsInstructionSavesInstructions.Add(vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction0);
 			global::FlatRedBall.Content.Instructions.InstructionSave vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1 = new global::FlatRedBall.Content.Instructions.InstructionSave();
 			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1.Type = "System.Single";
 			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1.TargetName = "FlatRedBall.Sprite";
 			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1.Member = "ScaleYVelocity";
 			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1.ValueAsFloat = (float)-25;
-			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1.Time = (double)0.10000000149011612;
+			vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1.Time = 0.10000000149011612;
 			cEmitter2EmissionSettingsInstructionSavesInstructions.Add(vEmitter2EmissionSettingsInstructionSavesInstructionsInstruction1);
 			cEmitter2EmissionSettingsInstructionSaves.Instructions = cEmitter2EmissionSettingsInstructionSavesInstructions;
 			vEmitter2EmissionSettings.Instructions = cEmitter2EmissionSettingsInstructionSaves;

@@ -13,10 +13,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // Rectangle area emission spreads spawn points across the emitter's scale, 1.5 by 1.5
             // here, instead of one point.
             FlatRedBall.Content.Particle.EmitterSave emitter = new FlatRedBall.Content.Particle.EmitterSave();
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).Z = 0.3F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ScaleX = 1.5F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ScaleY = 1.5F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).AreaEmissionType = "Rectangle";
+            emitter.Z = 0.3F;
+            emitter.ScaleX = 1.5F;
+            emitter.ScaleY = 1.5F;
+            emitter.AreaEmissionType = "Rectangle";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave settings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             // Wedge range type: direction centred at WedgeAngle with a spread of WedgeSpread, both
             // in radians.
@@ -90,8 +90,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructions = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionList.Instructions = instructions;
             settings.Instructions = instructionList;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).EmissionSettings = settings;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).BoundedEmission = false;
+            emitter.EmissionSettings = settings;
+            emitter.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave boundary = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point1;
@@ -120,26 +120,26 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point5.Y = 32;
             points.Add(point5);
             boundary.Points = points.ToArray();
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).EmissionBoundary = boundary;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).Name = "spark";
+            emitter.EmissionBoundary = boundary;
+            emitter.Name = "spark";
             FlatRedBall.Content.Scene.SpriteSave blueprint = new FlatRedBall.Content.Scene.SpriteSave();
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).FadeRate = 0F;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Name = "";
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Texture = "Content/EMX/TMD/smoke_01";
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Animate = false;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Ordered = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Active = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).ConstantPixelSize = -1F;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Visible = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).FlipHorizontal = false;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).FlipVertical = false;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ParticleBlueprint = blueprint;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).RemovalEvent = "Fadeout";
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).SecondFrequency = 0.2F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).NumberPerEmission = 1;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).TimedEmission = true;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ParentVelocityChangesEmissionVelocity = true;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).AssetsRelativeToFile = false;
+            blueprint.FadeRate = 0F;
+            blueprint.Name = "";
+            blueprint.Texture = "Content/EMX/TMD/smoke_01";
+            blueprint.Animate = false;
+            blueprint.Ordered = true;
+            blueprint.Active = true;
+            blueprint.ConstantPixelSize = -1F;
+            blueprint.Visible = true;
+            blueprint.FlipHorizontal = false;
+            blueprint.FlipVertical = false;
+            emitter.ParticleBlueprint = blueprint;
+            emitter.RemovalEvent = "Fadeout";
+            emitter.SecondFrequency = 0.2F;
+            emitter.NumberPerEmission = 1;
+            emitter.TimedEmission = true;
+            emitter.ParentVelocityChangesEmissionVelocity = true;
+            emitter.AssetsRelativeToFile = false;
             emitters.Add(emitter);
             model.EmitterSaves = emitters;
             model.SourceFileName = "Content/EMX/TMD/boss_carrion_enginecrash";

@@ -20,11 +20,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // Emitter Z of -2 places both layers at the same depth; changing one without the other
             // changes which layer draws over the other.
             FlatRedBall.Content.Particle.EmitterSave emitter = new FlatRedBall.Content.Particle.EmitterSave();
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).Z = -2F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ScaleX = 30.513748F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ScaleY = 12.164041F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ScaleZ = 14.6769705F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).AreaEmissionType = "Point";
+            emitter.Z = -2F;
+            emitter.ScaleX = 30.513748F;
+            emitter.ScaleY = 12.164041F;
+            emitter.ScaleZ = 14.6769705F;
+            emitter.AreaEmissionType = "Point";
             // Uniform range type with only RadialVelocity set sends particles outward in any
             // direction at exactly 40 units per second, because the radial range is zero.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave settings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
@@ -99,8 +99,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructions = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionList.Instructions = instructions;
             settings.Instructions = instructionList;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).EmissionSettings = settings;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).BoundedEmission = false;
+            emitter.EmissionSettings = settings;
+            emitter.BoundedEmission = false;
             // Boundary is a closed square of side 64 around the emitter; the fifth point repeats
             // the first to close the polygon.
             FlatRedBall.Content.Polygon.PolygonSave boundary = new FlatRedBall.Content.Polygon.PolygonSave();
@@ -131,28 +131,28 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point5.Y = 32;
             points.Add(point5);
             boundary.Points = points.ToArray();
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).EmissionBoundary = boundary;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).Name = "blast4";
+            emitter.EmissionBoundary = boundary;
+            emitter.Name = "blast4";
             // Blueprint FadeRate stays 0 because fading comes from the emission settings; a
             // nonzero value here would compete with them.
             FlatRedBall.Content.Scene.SpriteSave blueprint = new FlatRedBall.Content.Scene.SpriteSave();
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).FadeRate = 0F;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Name = "";
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Texture = "Content/EMX/TMD/whitecircle";
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Animate = false;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Ordered = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Active = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).ConstantPixelSize = -1F;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).Visible = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).FlipHorizontal = false;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(blueprint))).FlipVertical = false;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ParticleBlueprint = blueprint;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).RemovalEvent = "Fadeout";
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).SecondFrequency = 0.18F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).NumberPerEmission = 2;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).TimedEmission = true;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).ParentVelocityChangesEmissionVelocity = true;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitter))).AssetsRelativeToFile = false;
+            blueprint.FadeRate = 0F;
+            blueprint.Name = "";
+            blueprint.Texture = "Content/EMX/TMD/whitecircle";
+            blueprint.Animate = false;
+            blueprint.Ordered = true;
+            blueprint.Active = true;
+            blueprint.ConstantPixelSize = -1F;
+            blueprint.Visible = true;
+            blueprint.FlipHorizontal = false;
+            blueprint.FlipVertical = false;
+            emitter.ParticleBlueprint = blueprint;
+            emitter.RemovalEvent = "Fadeout";
+            emitter.SecondFrequency = 0.18F;
+            emitter.NumberPerEmission = 2;
+            emitter.TimedEmission = true;
+            emitter.ParentVelocityChangesEmissionVelocity = true;
+            emitter.AssetsRelativeToFile = false;
             // Position and timing on the emitter: one emission every 0.18 seconds with 2
             // particles, about 11 particles per second.
             emitters.Add(emitter);
@@ -160,11 +160,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // The second layer copies the first emitter's transform and area type so both bursts
             // come from the same point.
             FlatRedBall.Content.Particle.EmitterSave secondEmitter = new FlatRedBall.Content.Particle.EmitterSave();
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).Z = -2F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).ScaleX = 30.513748F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).ScaleY = 12.164041F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).ScaleZ = 14.6769705F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).AreaEmissionType = "Point";
+            secondEmitter.Z = -2F;
+            secondEmitter.ScaleX = 30.513748F;
+            secondEmitter.ScaleY = 12.164041F;
+            secondEmitter.ScaleZ = 14.6769705F;
+            secondEmitter.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave secondSettings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             secondSettings.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             secondSettings.RadialVelocity = 40F;
@@ -230,8 +230,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> secondInstructions = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             secondInstructionList.Instructions = secondInstructions;
             secondSettings.Instructions = secondInstructionList;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).EmissionSettings = secondSettings;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).BoundedEmission = false;
+            secondEmitter.EmissionSettings = secondSettings;
+            secondEmitter.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave secondBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> secondPoints = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point secondPoint1;
@@ -260,26 +260,26 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             secondPoint5.Y = 32;
             secondPoints.Add(secondPoint5);
             secondBoundary.Points = secondPoints.ToArray();
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).EmissionBoundary = secondBoundary;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).Name = "blast5";
+            secondEmitter.EmissionBoundary = secondBoundary;
+            secondEmitter.Name = "blast5";
             FlatRedBall.Content.Scene.SpriteSave secondBlueprint = new FlatRedBall.Content.Scene.SpriteSave();
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).FadeRate = 0F;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).Name = "";
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).Texture = "Content/EMX/TMD/dia_circle_01";
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).Animate = false;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).Ordered = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).Active = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).ConstantPixelSize = -1F;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).Visible = true;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).FlipHorizontal = false;
-            (((FlatRedBall.Content.Scene.SpriteSaveBase)(secondBlueprint))).FlipVertical = false;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).ParticleBlueprint = secondBlueprint;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).RemovalEvent = "Fadeout";
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).SecondFrequency = 0.1F;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).NumberPerEmission = 2;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).TimedEmission = true;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).ParentVelocityChangesEmissionVelocity = true;
-            (((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(secondEmitter))).AssetsRelativeToFile = false;
+            secondBlueprint.FadeRate = 0F;
+            secondBlueprint.Name = "";
+            secondBlueprint.Texture = "Content/EMX/TMD/dia_circle_01";
+            secondBlueprint.Animate = false;
+            secondBlueprint.Ordered = true;
+            secondBlueprint.Active = true;
+            secondBlueprint.ConstantPixelSize = -1F;
+            secondBlueprint.Visible = true;
+            secondBlueprint.FlipHorizontal = false;
+            secondBlueprint.FlipVertical = false;
+            secondEmitter.ParticleBlueprint = secondBlueprint;
+            secondEmitter.RemovalEvent = "Fadeout";
+            secondEmitter.SecondFrequency = 0.1F;
+            secondEmitter.NumberPerEmission = 2;
+            secondEmitter.TimedEmission = true;
+            secondEmitter.ParentVelocityChangesEmissionVelocity = true;
+            secondEmitter.AssetsRelativeToFile = false;
             // Appended through model.EmitterSaves, which is the same list as emitters, so order
             // stays first layer then second.
             model.EmitterSaves.Add(secondEmitter);

@@ -196,15 +196,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
                     // The blueprint itself has no fade rate. Fading comes from the emission
                     // settings' Fade and FadeRate.
                     spriteblueprint.FadeRate = 0F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Name = "";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Texture = "Content/EMX/TMD/electric_node";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Animate = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Ordered = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Active = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).ConstantPixelSize = -1F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Visible = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipHorizontal = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipVertical = false;
+                    spriteblueprint.Name = "";
+                    spriteblueprint.Texture = "Content/EMX/TMD/electric_node";
+                    spriteblueprint.Animate = false;
+                    spriteblueprint.Ordered = true;
+                    spriteblueprint.Active = true;
+                    spriteblueprint.ConstantPixelSize = -1F;
+                    spriteblueprint.Visible = true;
+                    spriteblueprint.FlipHorizontal = false;
+                    spriteblueprint.FlipVertical = false;
                     
                     __emitterSave.ParticleBlueprint = spriteblueprint;
                 }
@@ -363,15 +363,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
                 {
                     var spriteblueprint = new FlatRedBall.Content.Scene.SpriteSave();
                     spriteblueprint.FadeRate = 0F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Name = "";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Texture = "Content/EMX/TMD/electric_node";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Animate = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Ordered = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Active = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).ConstantPixelSize = -1F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Visible = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipHorizontal = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipVertical = false;
+                    spriteblueprint.Name = "";
+                    spriteblueprint.Texture = "Content/EMX/TMD/electric_node";
+                    spriteblueprint.Animate = false;
+                    spriteblueprint.Ordered = true;
+                    spriteblueprint.Active = true;
+                    spriteblueprint.ConstantPixelSize = -1F;
+                    spriteblueprint.Visible = true;
+                    spriteblueprint.FlipHorizontal = false;
+                    spriteblueprint.FlipVertical = false;
                     
                     __emitterSave.ParticleBlueprint = spriteblueprint;
                 }
@@ -514,15 +514,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
                 {
                     var spriteblueprint = new FlatRedBall.Content.Scene.SpriteSave();
                     spriteblueprint.FadeRate = 0F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Name = "";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Texture = "Content/EMX/TMD/electric_node";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Animate = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Ordered = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Active = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).ConstantPixelSize = -1F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Visible = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipHorizontal = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipVertical = false;
+                    spriteblueprint.Name = "";
+                    spriteblueprint.Texture = "Content/EMX/TMD/electric_node";
+                    spriteblueprint.Animate = false;
+                    spriteblueprint.Ordered = true;
+                    spriteblueprint.Active = true;
+                    spriteblueprint.ConstantPixelSize = -1F;
+                    spriteblueprint.Visible = true;
+                    spriteblueprint.FlipHorizontal = false;
+                    spriteblueprint.FlipVertical = false;
                     
                     __emitterSave.ParticleBlueprint = spriteblueprint;
                 }
@@ -664,15 +664,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
                 {
                     var spriteblueprint = new FlatRedBall.Content.Scene.SpriteSave();
                     spriteblueprint.FadeRate = 0F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Name = "";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Texture = "Content/EMX/TMD/electric_node";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Animate = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Ordered = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Active = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).ConstantPixelSize = -1F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Visible = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipHorizontal = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipVertical = false;
+                    spriteblueprint.Name = "";
+                    spriteblueprint.Texture = "Content/EMX/TMD/electric_node";
+                    spriteblueprint.Animate = false;
+                    spriteblueprint.Ordered = true;
+                    spriteblueprint.Active = true;
+                    spriteblueprint.ConstantPixelSize = -1F;
+                    spriteblueprint.Visible = true;
+                    spriteblueprint.FlipHorizontal = false;
+                    spriteblueprint.FlipVertical = false;
                     
                     __emitterSave.ParticleBlueprint = spriteblueprint;
                 }
@@ -814,15 +814,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
                 {
                     var spriteblueprint = new FlatRedBall.Content.Scene.SpriteSave();
                     spriteblueprint.FadeRate = 0F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Name = "";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Texture = "Content/EMX/TMD/electric_node";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Animate = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Ordered = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Active = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).ConstantPixelSize = -1F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Visible = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipHorizontal = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipVertical = false;
+                    spriteblueprint.Name = "";
+                    spriteblueprint.Texture = "Content/EMX/TMD/electric_node";
+                    spriteblueprint.Animate = false;
+                    spriteblueprint.Ordered = true;
+                    spriteblueprint.Active = true;
+                    spriteblueprint.ConstantPixelSize = -1F;
+                    spriteblueprint.Visible = true;
+                    spriteblueprint.FlipHorizontal = false;
+                    spriteblueprint.FlipVertical = false;
                     
                     __emitterSave.ParticleBlueprint = spriteblueprint;
                 }
@@ -965,15 +965,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
                 {
                     var spriteblueprint = new FlatRedBall.Content.Scene.SpriteSave();
                     spriteblueprint.FadeRate = 0F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Name = "";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Texture = "Content/EMX/TMD/electric_node";
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Animate = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Ordered = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Active = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).ConstantPixelSize = -1F;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).Visible = true;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipHorizontal = false;
-                    ((FlatRedBall.Content.Scene.SpriteSaveBase)spriteblueprint).FlipVertical = false;
+                    spriteblueprint.Name = "";
+                    spriteblueprint.Texture = "Content/EMX/TMD/electric_node";
+                    spriteblueprint.Animate = false;
+                    spriteblueprint.Ordered = true;
+                    spriteblueprint.Active = true;
+                    spriteblueprint.ConstantPixelSize = -1F;
+                    spriteblueprint.Visible = true;
+                    spriteblueprint.FlipHorizontal = false;
+                    spriteblueprint.FlipVertical = false;
                     
                     __emitterSave.ParticleBlueprint = spriteblueprint;
                 }

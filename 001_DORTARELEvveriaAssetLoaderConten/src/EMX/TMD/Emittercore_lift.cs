@@ -24,10 +24,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // Emitter1 sits at X = 33 on the +X side of the ring. The pair for the -X side is
             // Emitter2, at X = -33.
             FlatRedBall.Content.Particle.EmitterSave emitterSave_22 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).X = 33;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).ScaleZ = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).AreaEmissionType = "Cube";
+            emitterSave_22.X = 33;
+            emitterSave_22.ScaleY = 144;
+            emitterSave_22.ScaleZ = 12;
+            emitterSave_22.AreaEmissionType = "Cube";
             // These emission settings are repeated field for field in all eight emitters. The one
             // exception is RotationY, which is a quarter turn only on Emitter1 and Emitter2.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_29 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
@@ -120,8 +120,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_32 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_31.Instructions = instructionSaves_32;
             emissionSettingsSave_29.Instructions = instructionBlueprintListSave_31;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).EmissionSettings = emissionSettingsSave_29;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).BoundedEmission = false;
+            emitterSave_22.EmissionSettings = emissionSettingsSave_29;
+            emitterSave_22.BoundedEmission = false;
             // Boundary is a 64 by 64 square, from -32 to 32 on both axes, centred on the emitter.
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_33 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_34 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
@@ -155,29 +155,29 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // The points are copied into an array here, so later changes to the local list would
             // not reach the polygon.
             polygonSave_33.Points = points_34.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).EmissionBoundary = polygonSave_33;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).Name = "Emitter1";
+            emitterSave_22.EmissionBoundary = polygonSave_33;
+            emitterSave_22.Name = "Emitter1";
             // Each emitter gets its own sprite blueprint object instead of sharing one. Editing
             // the blueprint on one emitter leaves the others unchanged.
             FlatRedBall.Content.Scene.SpriteSave spriteSave_40 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_40)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).ParticleBlueprint = spriteSave_40;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_22)).AssetsRelativeToFile = false;
+            spriteSave_40.FadeRate = 0;
+            spriteSave_40.Name = "";
+            spriteSave_40.Texture = "Content/EMX/TMD/blue";
+            spriteSave_40.Animate = false;
+            spriteSave_40.CurrentChain = -1;
+            spriteSave_40.Ordered = true;
+            spriteSave_40.Active = true;
+            spriteSave_40.ConstantPixelSize = -1;
+            spriteSave_40.Visible = true;
+            spriteSave_40.FlipHorizontal = false;
+            spriteSave_40.FlipVertical = false;
+            emitterSave_22.ParticleBlueprint = spriteSave_40;
+            emitterSave_22.RemovalEvent = "Fadeout";
+            emitterSave_22.SecondFrequency = 0.2f;
+            emitterSave_22.NumberPerEmission = 1;
+            emitterSave_22.TimedEmission = true;
+            emitterSave_22.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_22.AssetsRelativeToFile = false;
             // Emitter order in the list is Emitter1 through Emitter8, matching their Name values.
             // Anything that looks emitters up by index depends on this order.
             emitterSaves.Add(emitterSave_22);
@@ -189,10 +189,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // Emitter2 mirrors Emitter1 at X = -33. It has the same ScaleY 144 and ScaleZ 12,
             // which gives a tall box that is thin along Z.
             FlatRedBall.Content.Particle.EmitterSave emitterSave_41 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).X = -33;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).ScaleZ = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).AreaEmissionType = "Cube";
+            emitterSave_41.X = -33;
+            emitterSave_41.ScaleY = 144;
+            emitterSave_41.ScaleZ = 12;
+            emitterSave_41.AreaEmissionType = "Cube";
             // The settings here are identical to Emitter1's, including the quarter turn on Y.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_48 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             emissionSettingsSave_48.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
@@ -252,8 +252,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_51 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_50.Instructions = instructionSaves_51;
             emissionSettingsSave_48.Instructions = instructionBlueprintListSave_50;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).EmissionSettings = emissionSettingsSave_48;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).BoundedEmission = false;
+            emitterSave_41.EmissionSettings = emissionSettingsSave_48;
+            emitterSave_41.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_52 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_53 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point_54;
@@ -282,37 +282,37 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point_58.Y = 32;
             points_53.Add(point_58);
             polygonSave_52.Points = points_53.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).EmissionBoundary = polygonSave_52;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).Name = "Emitter2";
+            emitterSave_41.EmissionBoundary = polygonSave_52;
+            emitterSave_41.Name = "Emitter2";
             FlatRedBall.Content.Scene.SpriteSave spriteSave_59 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_59)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).ParticleBlueprint = spriteSave_59;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_41)).AssetsRelativeToFile = false;
+            spriteSave_59.FadeRate = 0;
+            spriteSave_59.Name = "";
+            spriteSave_59.Texture = "Content/EMX/TMD/blue";
+            spriteSave_59.Animate = false;
+            spriteSave_59.CurrentChain = -1;
+            spriteSave_59.Ordered = true;
+            spriteSave_59.Active = true;
+            spriteSave_59.ConstantPixelSize = -1;
+            spriteSave_59.Visible = true;
+            spriteSave_59.FlipHorizontal = false;
+            spriteSave_59.FlipVertical = false;
+            emitterSave_41.ParticleBlueprint = spriteSave_59;
+            emitterSave_41.RemovalEvent = "Fadeout";
+            emitterSave_41.SecondFrequency = 0.2f;
+            emitterSave_41.NumberPerEmission = 1;
+            emitterSave_41.TimedEmission = true;
+            emitterSave_41.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_41.AssetsRelativeToFile = false;
             // Added after Emitter1, so it sits at index 1.
             model.EmitterSaves.Add(emitterSave_41);
             // Emitter3 is on the +Z side at Z = 33. Its footprint sets ScaleX 12 instead of
             // ScaleZ, which turns the thin side of the box to face the centre, as on the X-axis
             // pair.
             FlatRedBall.Content.Particle.EmitterSave emitterSave_60 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).Z = 33;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).ScaleX = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).AreaEmissionType = "Cube";
+            emitterSave_60.Z = 33;
+            emitterSave_60.ScaleX = 12;
+            emitterSave_60.ScaleY = 144;
+            emitterSave_60.AreaEmissionType = "Cube";
             // The settings match the X-axis emitters except that RotationY is 0.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_67 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             emissionSettingsSave_67.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
@@ -371,8 +371,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_70 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_69.Instructions = instructionSaves_70;
             emissionSettingsSave_67.Instructions = instructionBlueprintListSave_69;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).EmissionSettings = emissionSettingsSave_67;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).BoundedEmission = false;
+            emitterSave_60.EmissionSettings = emissionSettingsSave_67;
+            emitterSave_60.BoundedEmission = false;
             // The same 64 by 64 closed square boundary as the X-axis emitters.
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_71 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_72 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
@@ -402,36 +402,36 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point_77.Y = 32;
             points_72.Add(point_77);
             polygonSave_71.Points = points_72.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).EmissionBoundary = polygonSave_71;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).Name = "Emitter3";
+            emitterSave_60.EmissionBoundary = polygonSave_71;
+            emitterSave_60.Name = "Emitter3";
             // A separate blueprint with the same texture and flags as the other emitters.
             FlatRedBall.Content.Scene.SpriteSave spriteSave_78 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_78)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).ParticleBlueprint = spriteSave_78;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_60)).AssetsRelativeToFile = false;
+            spriteSave_78.FadeRate = 0;
+            spriteSave_78.Name = "";
+            spriteSave_78.Texture = "Content/EMX/TMD/blue";
+            spriteSave_78.Animate = false;
+            spriteSave_78.CurrentChain = -1;
+            spriteSave_78.Ordered = true;
+            spriteSave_78.Active = true;
+            spriteSave_78.ConstantPixelSize = -1;
+            spriteSave_78.Visible = true;
+            spriteSave_78.FlipHorizontal = false;
+            spriteSave_78.FlipVertical = false;
+            emitterSave_60.ParticleBlueprint = spriteSave_78;
+            emitterSave_60.RemovalEvent = "Fadeout";
+            emitterSave_60.SecondFrequency = 0.2f;
+            emitterSave_60.NumberPerEmission = 1;
+            emitterSave_60.TimedEmission = true;
+            emitterSave_60.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_60.AssetsRelativeToFile = false;
             // Added at index 2.
             model.EmitterSaves.Add(emitterSave_60);
             // Emitter4 mirrors Emitter3 at Z = -33, with the same ScaleX 12 footprint.
             FlatRedBall.Content.Particle.EmitterSave emitterSave_79 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).Z = -33;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).ScaleX = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).AreaEmissionType = "Cube";
+            emitterSave_79.Z = -33;
+            emitterSave_79.ScaleX = 12;
+            emitterSave_79.ScaleY = 144;
+            emitterSave_79.AreaEmissionType = "Cube";
             // The settings match Emitter3, with no Y rotation.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_86 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             emissionSettingsSave_86.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
@@ -488,8 +488,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_89 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_88.Instructions = instructionSaves_89;
             emissionSettingsSave_86.Instructions = instructionBlueprintListSave_88;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).EmissionSettings = emissionSettingsSave_86;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).BoundedEmission = false;
+            emitterSave_79.EmissionSettings = emissionSettingsSave_86;
+            emitterSave_79.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_90 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_91 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point_92;
@@ -518,28 +518,28 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point_96.Y = 32;
             points_91.Add(point_96);
             polygonSave_90.Points = points_91.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).EmissionBoundary = polygonSave_90;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).Name = "Emitter4";
+            emitterSave_79.EmissionBoundary = polygonSave_90;
+            emitterSave_79.Name = "Emitter4";
             // A separate blueprint, matching the others.
             FlatRedBall.Content.Scene.SpriteSave spriteSave_97 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_97)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).ParticleBlueprint = spriteSave_97;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_79)).AssetsRelativeToFile = false;
+            spriteSave_97.FadeRate = 0;
+            spriteSave_97.Name = "";
+            spriteSave_97.Texture = "Content/EMX/TMD/blue";
+            spriteSave_97.Animate = false;
+            spriteSave_97.CurrentChain = -1;
+            spriteSave_97.Ordered = true;
+            spriteSave_97.Active = true;
+            spriteSave_97.ConstantPixelSize = -1;
+            spriteSave_97.Visible = true;
+            spriteSave_97.FlipHorizontal = false;
+            spriteSave_97.FlipVertical = false;
+            emitterSave_79.ParticleBlueprint = spriteSave_97;
+            emitterSave_79.RemovalEvent = "Fadeout";
+            emitterSave_79.SecondFrequency = 0.2f;
+            emitterSave_79.NumberPerEmission = 1;
+            emitterSave_79.TimedEmission = true;
+            emitterSave_79.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_79.AssetsRelativeToFile = false;
             // Added at index 3.
             model.EmitterSaves.Add(emitterSave_79);
             // Emitter5 is the first of four diagonal emitters, at (-24.499998, 24.499998) on X/Z.
@@ -547,11 +547,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // than the 33 used by the four emitters on the axes, so moving the axis emitters does
             // not automatically keep the diagonals in line with them.
             FlatRedBall.Content.Particle.EmitterSave emitterSave_98 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).X = -24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).Z = 24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).ScaleX = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).AreaEmissionType = "Cube";
+            emitterSave_98.X = -24.499998f;
+            emitterSave_98.Z = 24.499998f;
+            emitterSave_98.ScaleX = 12;
+            emitterSave_98.ScaleY = 144;
+            emitterSave_98.AreaEmissionType = "Cube";
             // The settings match the others, with RotationY 0.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_105 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             emissionSettingsSave_105.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
@@ -608,8 +608,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_108 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_107.Instructions = instructionSaves_108;
             emissionSettingsSave_105.Instructions = instructionBlueprintListSave_107;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).EmissionSettings = emissionSettingsSave_105;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).BoundedEmission = false;
+            emitterSave_98.EmissionSettings = emissionSettingsSave_105;
+            emitterSave_98.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_109 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_110 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point_111;
@@ -638,37 +638,37 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point_115.Y = 32;
             points_110.Add(point_115);
             polygonSave_109.Points = points_110.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).EmissionBoundary = polygonSave_109;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).Name = "Emitter5";
+            emitterSave_98.EmissionBoundary = polygonSave_109;
+            emitterSave_98.Name = "Emitter5";
             // A separate blueprint, matching the others.
             FlatRedBall.Content.Scene.SpriteSave spriteSave_116 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_116)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).ParticleBlueprint = spriteSave_116;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_98)).AssetsRelativeToFile = false;
+            spriteSave_116.FadeRate = 0;
+            spriteSave_116.Name = "";
+            spriteSave_116.Texture = "Content/EMX/TMD/blue";
+            spriteSave_116.Animate = false;
+            spriteSave_116.CurrentChain = -1;
+            spriteSave_116.Ordered = true;
+            spriteSave_116.Active = true;
+            spriteSave_116.ConstantPixelSize = -1;
+            spriteSave_116.Visible = true;
+            spriteSave_116.FlipHorizontal = false;
+            spriteSave_116.FlipVertical = false;
+            emitterSave_98.ParticleBlueprint = spriteSave_116;
+            emitterSave_98.RemovalEvent = "Fadeout";
+            emitterSave_98.SecondFrequency = 0.2f;
+            emitterSave_98.NumberPerEmission = 1;
+            emitterSave_98.TimedEmission = true;
+            emitterSave_98.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_98.AssetsRelativeToFile = false;
             // Added at index 4.
             model.EmitterSaves.Add(emitterSave_98);
             // Emitter6 sits opposite Emitter5 through the centre, at (24.499998, -24.499998).
             FlatRedBall.Content.Particle.EmitterSave emitterSave_117 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).X = 24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).Z = -24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).ScaleX = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).AreaEmissionType = "Cube";
+            emitterSave_117.X = 24.499998f;
+            emitterSave_117.Z = -24.499998f;
+            emitterSave_117.ScaleX = 12;
+            emitterSave_117.ScaleY = 144;
+            emitterSave_117.AreaEmissionType = "Cube";
             // The settings match the other diagonals.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_124 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             emissionSettingsSave_124.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
@@ -725,8 +725,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_127 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_126.Instructions = instructionSaves_127;
             emissionSettingsSave_124.Instructions = instructionBlueprintListSave_126;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).EmissionSettings = emissionSettingsSave_124;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).BoundedEmission = false;
+            emitterSave_117.EmissionSettings = emissionSettingsSave_124;
+            emitterSave_117.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_128 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_129 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point_130;
@@ -755,38 +755,38 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point_134.Y = 32;
             points_129.Add(point_134);
             polygonSave_128.Points = points_129.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).EmissionBoundary = polygonSave_128;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).Name = "Emitter6";
+            emitterSave_117.EmissionBoundary = polygonSave_128;
+            emitterSave_117.Name = "Emitter6";
             // A separate blueprint, matching the others.
             FlatRedBall.Content.Scene.SpriteSave spriteSave_135 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_135)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).ParticleBlueprint = spriteSave_135;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_117)).AssetsRelativeToFile = false;
+            spriteSave_135.FadeRate = 0;
+            spriteSave_135.Name = "";
+            spriteSave_135.Texture = "Content/EMX/TMD/blue";
+            spriteSave_135.Animate = false;
+            spriteSave_135.CurrentChain = -1;
+            spriteSave_135.Ordered = true;
+            spriteSave_135.Active = true;
+            spriteSave_135.ConstantPixelSize = -1;
+            spriteSave_135.Visible = true;
+            spriteSave_135.FlipHorizontal = false;
+            spriteSave_135.FlipVertical = false;
+            emitterSave_117.ParticleBlueprint = spriteSave_135;
+            emitterSave_117.RemovalEvent = "Fadeout";
+            emitterSave_117.SecondFrequency = 0.2f;
+            emitterSave_117.NumberPerEmission = 1;
+            emitterSave_117.TimedEmission = true;
+            emitterSave_117.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_117.AssetsRelativeToFile = false;
             // Added at index 5.
             model.EmitterSaves.Add(emitterSave_117);
             // Emitter7 is at (24.499998, 24.499998). Only ScaleX 12 is set for the diagonals, so
             // the footprint is not rotated to face the centre.
             FlatRedBall.Content.Particle.EmitterSave emitterSave_136 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).X = 24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).Z = 24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).ScaleX = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).AreaEmissionType = "Cube";
+            emitterSave_136.X = 24.499998f;
+            emitterSave_136.Z = 24.499998f;
+            emitterSave_136.ScaleX = 12;
+            emitterSave_136.ScaleY = 144;
+            emitterSave_136.AreaEmissionType = "Cube";
             // The settings match the other diagonals.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_143 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             emissionSettingsSave_143.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
@@ -843,8 +843,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_146 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_145.Instructions = instructionSaves_146;
             emissionSettingsSave_143.Instructions = instructionBlueprintListSave_145;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).EmissionSettings = emissionSettingsSave_143;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).BoundedEmission = false;
+            emitterSave_136.EmissionSettings = emissionSettingsSave_143;
+            emitterSave_136.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_147 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_148 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point_149;
@@ -873,37 +873,37 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point_153.Y = 32;
             points_148.Add(point_153);
             polygonSave_147.Points = points_148.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).EmissionBoundary = polygonSave_147;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).Name = "Emitter7";
+            emitterSave_136.EmissionBoundary = polygonSave_147;
+            emitterSave_136.Name = "Emitter7";
             // A separate blueprint, matching the others.
             FlatRedBall.Content.Scene.SpriteSave spriteSave_154 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_154)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).ParticleBlueprint = spriteSave_154;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_136)).AssetsRelativeToFile = false;
+            spriteSave_154.FadeRate = 0;
+            spriteSave_154.Name = "";
+            spriteSave_154.Texture = "Content/EMX/TMD/blue";
+            spriteSave_154.Animate = false;
+            spriteSave_154.CurrentChain = -1;
+            spriteSave_154.Ordered = true;
+            spriteSave_154.Active = true;
+            spriteSave_154.ConstantPixelSize = -1;
+            spriteSave_154.Visible = true;
+            spriteSave_154.FlipHorizontal = false;
+            spriteSave_154.FlipVertical = false;
+            emitterSave_136.ParticleBlueprint = spriteSave_154;
+            emitterSave_136.RemovalEvent = "Fadeout";
+            emitterSave_136.SecondFrequency = 0.2f;
+            emitterSave_136.NumberPerEmission = 1;
+            emitterSave_136.TimedEmission = true;
+            emitterSave_136.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_136.AssetsRelativeToFile = false;
             // Added at index 6.
             model.EmitterSaves.Add(emitterSave_136);
             // Emitter8 completes the ring at (-24.499998, -24.499998), opposite Emitter7.
             FlatRedBall.Content.Particle.EmitterSave emitterSave_155 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).X = -24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).Z = -24.499998f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).ScaleX = 12;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).ScaleY = 144;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).AreaEmissionType = "Cube";
+            emitterSave_155.X = -24.499998f;
+            emitterSave_155.Z = -24.499998f;
+            emitterSave_155.ScaleX = 12;
+            emitterSave_155.ScaleY = 144;
+            emitterSave_155.AreaEmissionType = "Cube";
             // The settings match the other diagonals.
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettingsSave_162 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             emissionSettingsSave_162.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
@@ -960,8 +960,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructionSaves_165 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave_164.Instructions = instructionSaves_165;
             emissionSettingsSave_162.Instructions = instructionBlueprintListSave_164;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).EmissionSettings = emissionSettingsSave_162;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).BoundedEmission = false;
+            emitterSave_155.EmissionSettings = emissionSettingsSave_162;
+            emitterSave_155.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave polygonSave_166 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points_167 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point_168;
@@ -990,29 +990,29 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point_172.Y = 32;
             points_167.Add(point_172);
             polygonSave_166.Points = points_167.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).EmissionBoundary = polygonSave_166;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).Name = "Emitter8";
+            emitterSave_155.EmissionBoundary = polygonSave_166;
+            emitterSave_155.Name = "Emitter8";
             // A separate blueprint, matching the others. With this one, all eight emitters draw
             // the same texture.
             FlatRedBall.Content.Scene.SpriteSave spriteSave_173 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).FadeRate = 0;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).Texture = "Content/EMX/TMD/blue";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).ConstantPixelSize = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(spriteSave_173)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).ParticleBlueprint = spriteSave_173;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).SecondFrequency = 0.2f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave_155)).AssetsRelativeToFile = false;
+            spriteSave_173.FadeRate = 0;
+            spriteSave_173.Name = "";
+            spriteSave_173.Texture = "Content/EMX/TMD/blue";
+            spriteSave_173.Animate = false;
+            spriteSave_173.CurrentChain = -1;
+            spriteSave_173.Ordered = true;
+            spriteSave_173.Active = true;
+            spriteSave_173.ConstantPixelSize = -1;
+            spriteSave_173.Visible = true;
+            spriteSave_173.FlipHorizontal = false;
+            spriteSave_173.FlipVertical = false;
+            emitterSave_155.ParticleBlueprint = spriteSave_173;
+            emitterSave_155.RemovalEvent = "Fadeout";
+            emitterSave_155.SecondFrequency = 0.2f;
+            emitterSave_155.NumberPerEmission = 1;
+            emitterSave_155.TimedEmission = true;
+            emitterSave_155.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave_155.AssetsRelativeToFile = false;
             // The last add brings the list to eight. Each emitter releases one particle every 0.2
             // s, which is 5 per second each and 40 per second across the whole ring.
             model.EmitterSaves.Add(emitterSave_155);

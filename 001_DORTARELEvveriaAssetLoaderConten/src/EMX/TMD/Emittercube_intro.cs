@@ -91,7 +91,7 @@ item_1.Member = "AlphaRate";
 // After 0.3 s each particle starts fading at this rate, so the fade begins partway through its
 // life.
 item_1.ValueAsFloat = (float)-510;
-item_1.Time = (double)0.30000001192092896;
+item_1.Time = 0.30000001192092896;
 item.EmissionSettings.Instructions.Instructions.Add(item_1);
 }
 
@@ -210,7 +210,7 @@ item_3.TargetName = "FlatRedBall.Sprite";
 item_3.Member = "AlphaRate";
 item_3.ValueAsFloat = (float)-500;
 // This fade starts 0.1 s later than the ray's 0.3 s.
-item_3.Time = (double)0.4000000059604645;
+item_3.Time = 0.4000000059604645;
 item_2.EmissionSettings.Instructions.Instructions.Add(item_3);
 }
 

@@ -74,26 +74,26 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			// The Subtract color operation, together with additive blending, changes how the shock
 			// texture's colors combine with the tint.
 			element_EmitterSaves_0_1_EmissionSettings_1.ColorOperation = "Subtract";
-			element_EmitterSaves_0_1_EmissionSettings_1.Animate = (bool)false;
+			element_EmitterSaves_0_1_EmissionSettings_1.Animate = false;
 			element_EmitterSaves_0_1.EmissionSettings = element_EmitterSaves_0_1_EmissionSettings_1;
 			element_EmitterSaves_0_1.Name = "EMP";
 			global::FlatRedBall.Content.Scene.SpriteSave element_EmitterSaves_0_1_ParticleBlueprint_2 = new global::FlatRedBall.Content.Scene.SpriteSave ();
 			element_EmitterSaves_0_1_ParticleBlueprint_2.FadeRate = (float)0;
 			element_EmitterSaves_0_1_ParticleBlueprint_2.Name = "";
 			element_EmitterSaves_0_1_ParticleBlueprint_2.Texture = "Content/EMX/TMD/shock";
-			element_EmitterSaves_0_1_ParticleBlueprint_2.Animate = (bool)false;
-			element_EmitterSaves_0_1_ParticleBlueprint_2.Ordered = (bool)true;
-			element_EmitterSaves_0_1_ParticleBlueprint_2.Active = (bool)true;
+			element_EmitterSaves_0_1_ParticleBlueprint_2.Animate = false;
+			element_EmitterSaves_0_1_ParticleBlueprint_2.Ordered = true;
+			element_EmitterSaves_0_1_ParticleBlueprint_2.Active = true;
 			element_EmitterSaves_0_1_ParticleBlueprint_2.ConstantPixelSize = (float)-1;
-			element_EmitterSaves_0_1_ParticleBlueprint_2.Visible = (bool)true;
+			element_EmitterSaves_0_1_ParticleBlueprint_2.Visible = true;
 			element_EmitterSaves_0_1.ParticleBlueprint = element_EmitterSaves_0_1_ParticleBlueprint_2;
 			// Timed removal means SecondsLasting sets particle life, and the FadeRate of 1000 only
 			// shapes the alpha over that window.
 			element_EmitterSaves_0_1.RemovalEvent = "Timed";
-			element_EmitterSaves_0_1.NumberPerEmission = (int)1;
-			element_EmitterSaves_0_1.TimedEmission = (bool)true;
-			element_EmitterSaves_0_1.ParentVelocityChangesEmissionVelocity = (bool)true;
-			element_EmitterSaves_0_1.AssetsRelativeToFile = (bool)false;
+			element_EmitterSaves_0_1.NumberPerEmission = 1;
+			element_EmitterSaves_0_1.TimedEmission = true;
+			element_EmitterSaves_0_1.ParentVelocityChangesEmissionVelocity = true;
+			element_EmitterSaves_0_1.AssetsRelativeToFile = false;
 			// Each shock particle lasts about 0.028 s, so the cloud flickers as particles appear
 			// and disappear.
 			element_EmitterSaves_0_1.SecondsLasting = (float)0.02761432;
@@ -148,7 +148,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			// are removed.
 			element_EmitterSaves_0_7_EmissionSettings_3.BlendOperation = "ADD";
 			element_EmitterSaves_0_7_EmissionSettings_3.ColorOperation = "SelectArg1";
-			element_EmitterSaves_0_7_EmissionSettings_3.Animate = (bool)false;
+			element_EmitterSaves_0_7_EmissionSettings_3.Animate = false;
 			element_EmitterSaves_0_7.EmissionSettings = element_EmitterSaves_0_7_EmissionSettings_3;
 			// Code that looks up this emitter by name depends on "EMP_ball", as it does on "EMP"
 			// above.
@@ -157,18 +157,18 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			element_EmitterSaves_0_7_ParticleBlueprint_5.FadeRate = (float)0;
 			element_EmitterSaves_0_7_ParticleBlueprint_5.Name = "";
 			element_EmitterSaves_0_7_ParticleBlueprint_5.Texture = "Content/EMX/TMD/emp";
-			element_EmitterSaves_0_7_ParticleBlueprint_5.Animate = (bool)false;
-			element_EmitterSaves_0_7_ParticleBlueprint_5.Ordered = (bool)true;
-			element_EmitterSaves_0_7_ParticleBlueprint_5.Active = (bool)true;
+			element_EmitterSaves_0_7_ParticleBlueprint_5.Animate = false;
+			element_EmitterSaves_0_7_ParticleBlueprint_5.Ordered = true;
+			element_EmitterSaves_0_7_ParticleBlueprint_5.Active = true;
 			element_EmitterSaves_0_7_ParticleBlueprint_5.ConstantPixelSize = (float)-1;
-			element_EmitterSaves_0_7_ParticleBlueprint_5.Visible = (bool)true;
+			element_EmitterSaves_0_7_ParticleBlueprint_5.Visible = true;
 			element_EmitterSaves_0_7.ParticleBlueprint = element_EmitterSaves_0_7_ParticleBlueprint_5;
 			// Removal is by time, so SecondsLasting below sets how long each ball particle lives.
 			element_EmitterSaves_0_7.RemovalEvent = "Timed";
-			element_EmitterSaves_0_7.NumberPerEmission = (int)1;
-			element_EmitterSaves_0_7.TimedEmission = (bool)true;
-			element_EmitterSaves_0_7.ParentVelocityChangesEmissionVelocity = (bool)true;
-			element_EmitterSaves_0_7.AssetsRelativeToFile = (bool)false;
+			element_EmitterSaves_0_7.NumberPerEmission = 1;
+			element_EmitterSaves_0_7.TimedEmission = true;
+			element_EmitterSaves_0_7.ParentVelocityChangesEmissionVelocity = true;
+			element_EmitterSaves_0_7.AssetsRelativeToFile = false;
 			element_EmitterSaves_0_7.SecondsLasting = (float)-0.41421354;
 			__model.EmitterSaves.Add(element_EmitterSaves_0_7);
 			

@@ -71,7 +71,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			element_EmitterSaves_0_1_EmissionSettings_1.ScaleYVelocity = (float)0;
 			element_EmitterSaves_0_1_EmissionSettings_1.ScaleXVelocityRange = (float)0;
 			element_EmitterSaves_0_1_EmissionSettings_1.ScaleYVelocityRange = (float)0;
-			element_EmitterSaves_0_1_EmissionSettings_1.MatchScaleXToY = (bool)false;
+			element_EmitterSaves_0_1_EmissionSettings_1.MatchScaleXToY = false;
 			element_EmitterSaves_0_1_EmissionSettings_1.Fade = (float)0;
 			element_EmitterSaves_0_1_EmissionSettings_1.TintRed = (float)0;
 			element_EmitterSaves_0_1_EmissionSettings_1.TintGreen = (float)0;
@@ -87,7 +87,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			// below.
 			element_EmitterSaves_0_1_EmissionSettings_1.BlendOperation = "REGULAR";
 			element_EmitterSaves_0_1_EmissionSettings_1.ColorOperation = "SelectArg1";
-			element_EmitterSaves_0_1_EmissionSettings_1.Animate = (bool)false;
+			element_EmitterSaves_0_1_EmissionSettings_1.Animate = false;
 			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave element_EmitterSaves_0_1_EmissionSettings_1_Instructions_0 = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave ();
 			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> element_EmitterSaves_0_1_EmissionSettings_1_Instructions_0_Instructions_0 = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> ();
 			element_EmitterSaves_0_1_EmissionSettings_1_Instructions_0.Instructions = element_EmitterSaves_0_1_EmissionSettings_1_Instructions_0_Instructions_0;
@@ -95,7 +95,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			element_EmitterSaves_0_1.EmissionSettings = element_EmitterSaves_0_1_EmissionSettings_1;
 			// Bounded emission is off, so the boundary square below does not restrict where
 			// particles appear.
-			element_EmitterSaves_0_1.BoundedEmission = (bool)false;
+			element_EmitterSaves_0_1.BoundedEmission = false;
 			// The boundary repeats the emitter's Y and Z and closes on its first corner (-32, 32),
 			// giving five points for a 64-unit square.
 			global::FlatRedBall.Content.Polygon.PolygonSave element_EmitterSaves_0_1_EmissionBoundary_2 = new global::FlatRedBall.Content.Polygon.PolygonSave ();
@@ -133,24 +133,24 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			// Texture paths are content-root paths, because AssetsRelativeToFile is false further
 			// down.
 			element_EmitterSaves_0_1_ParticleBlueprint_3.Texture = "Content/EMX/TMD/laser2";
-			element_EmitterSaves_0_1_ParticleBlueprint_3.Animate = (bool)false;
-			element_EmitterSaves_0_1_ParticleBlueprint_3.CurrentChain = (int)-1;
-			element_EmitterSaves_0_1_ParticleBlueprint_3.Ordered = (bool)true;
-			element_EmitterSaves_0_1_ParticleBlueprint_3.Active = (bool)true;
+			element_EmitterSaves_0_1_ParticleBlueprint_3.Animate = false;
+			element_EmitterSaves_0_1_ParticleBlueprint_3.CurrentChain = -1;
+			element_EmitterSaves_0_1_ParticleBlueprint_3.Ordered = true;
+			element_EmitterSaves_0_1_ParticleBlueprint_3.Active = true;
 			element_EmitterSaves_0_1_ParticleBlueprint_3.ConstantPixelSize = (float)-1;
-			element_EmitterSaves_0_1_ParticleBlueprint_3.Visible = (bool)true;
-			element_EmitterSaves_0_1_ParticleBlueprint_3.FlipHorizontal = (bool)false;
-			element_EmitterSaves_0_1_ParticleBlueprint_3.FlipVertical = (bool)false;
+			element_EmitterSaves_0_1_ParticleBlueprint_3.Visible = true;
+			element_EmitterSaves_0_1_ParticleBlueprint_3.FlipHorizontal = false;
+			element_EmitterSaves_0_1_ParticleBlueprint_3.FlipVertical = false;
 			element_EmitterSaves_0_1.ParticleBlueprint = element_EmitterSaves_0_1_ParticleBlueprint_3;
 			// Particles are removed when fully faded, so FadeRate alone sets their lifetime.
 			element_EmitterSaves_0_1.RemovalEvent = "Fadeout";
 			// One particle every 0.05 s, about 20 per second; with the fast fade only a few
 			// overlap at any time.
 			element_EmitterSaves_0_1.SecondFrequency = (float)0.05;
-			element_EmitterSaves_0_1.NumberPerEmission = (int)1;
-			element_EmitterSaves_0_1.TimedEmission = (bool)true;
-			element_EmitterSaves_0_1.ParentVelocityChangesEmissionVelocity = (bool)true;
-			element_EmitterSaves_0_1.AssetsRelativeToFile = (bool)false;
+			element_EmitterSaves_0_1.NumberPerEmission = 1;
+			element_EmitterSaves_0_1.TimedEmission = true;
+			element_EmitterSaves_0_1.ParentVelocityChangesEmissionVelocity = true;
+			element_EmitterSaves_0_1.AssetsRelativeToFile = false;
 			element_EmitterSaves_0.Add(element_EmitterSaves_0_1);
 			// The list is attached to the model here, and the second emitter is added through the
 			// model's list, which is the same object.
@@ -202,7 +202,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			element_EmitterSaves_0_4_EmissionSettings_4.ScaleYVelocity = (float)-50;
 			element_EmitterSaves_0_4_EmissionSettings_4.ScaleXVelocityRange = (float)0;
 			element_EmitterSaves_0_4_EmissionSettings_4.ScaleYVelocityRange = (float)0;
-			element_EmitterSaves_0_4_EmissionSettings_4.MatchScaleXToY = (bool)false;
+			element_EmitterSaves_0_4_EmissionSettings_4.MatchScaleXToY = false;
 			element_EmitterSaves_0_4_EmissionSettings_4.Fade = (float)0;
 			element_EmitterSaves_0_4_EmissionSettings_4.TintRed = (float)0;
 			element_EmitterSaves_0_4_EmissionSettings_4.TintGreen = (float)0;
@@ -217,13 +217,13 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			// cover it.
 			element_EmitterSaves_0_4_EmissionSettings_4.BlendOperation = "ADD";
 			element_EmitterSaves_0_4_EmissionSettings_4.ColorOperation = "SelectArg1";
-			element_EmitterSaves_0_4_EmissionSettings_4.Animate = (bool)false;
+			element_EmitterSaves_0_4_EmissionSettings_4.Animate = false;
 			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave element_EmitterSaves_0_4_EmissionSettings_4_Instructions_1 = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave ();
 			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> element_EmitterSaves_0_4_EmissionSettings_4_Instructions_1_Instructions_1 = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> ();
 			element_EmitterSaves_0_4_EmissionSettings_4_Instructions_1.Instructions = element_EmitterSaves_0_4_EmissionSettings_4_Instructions_1_Instructions_1;
 			element_EmitterSaves_0_4_EmissionSettings_4.Instructions = element_EmitterSaves_0_4_EmissionSettings_4_Instructions_1;
 			element_EmitterSaves_0_4.EmissionSettings = element_EmitterSaves_0_4_EmissionSettings_4;
-			element_EmitterSaves_0_4.BoundedEmission = (bool)false;
+			element_EmitterSaves_0_4.BoundedEmission = false;
 			global::FlatRedBall.Content.Polygon.PolygonSave element_EmitterSaves_0_4_EmissionBoundary_5 = new global::FlatRedBall.Content.Polygon.PolygonSave ();
 			element_EmitterSaves_0_4_EmissionBoundary_5.Z = (float)0.1;
 			System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> element_EmitterSaves_0_4_EmissionBoundary_5_Points_2 = new System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> ();
@@ -255,23 +255,23 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			element_EmitterSaves_0_4_ParticleBlueprint_9.FadeRate = (float)0;
 			element_EmitterSaves_0_4_ParticleBlueprint_9.Name = "";
 			element_EmitterSaves_0_4_ParticleBlueprint_9.Texture = "Content/EMX/TMD/red";
-			element_EmitterSaves_0_4_ParticleBlueprint_9.Animate = (bool)false;
-			element_EmitterSaves_0_4_ParticleBlueprint_9.CurrentChain = (int)-1;
-			element_EmitterSaves_0_4_ParticleBlueprint_9.Ordered = (bool)true;
-			element_EmitterSaves_0_4_ParticleBlueprint_9.Active = (bool)true;
+			element_EmitterSaves_0_4_ParticleBlueprint_9.Animate = false;
+			element_EmitterSaves_0_4_ParticleBlueprint_9.CurrentChain = -1;
+			element_EmitterSaves_0_4_ParticleBlueprint_9.Ordered = true;
+			element_EmitterSaves_0_4_ParticleBlueprint_9.Active = true;
 			element_EmitterSaves_0_4_ParticleBlueprint_9.ConstantPixelSize = (float)-1;
-			element_EmitterSaves_0_4_ParticleBlueprint_9.Visible = (bool)true;
-			element_EmitterSaves_0_4_ParticleBlueprint_9.FlipHorizontal = (bool)false;
-			element_EmitterSaves_0_4_ParticleBlueprint_9.FlipVertical = (bool)false;
+			element_EmitterSaves_0_4_ParticleBlueprint_9.Visible = true;
+			element_EmitterSaves_0_4_ParticleBlueprint_9.FlipHorizontal = false;
+			element_EmitterSaves_0_4_ParticleBlueprint_9.FlipVertical = false;
 			element_EmitterSaves_0_4.ParticleBlueprint = element_EmitterSaves_0_4_ParticleBlueprint_9;
 			element_EmitterSaves_0_4.RemovalEvent = "Fadeout";
 			// Emits every 0.1 s, half as often as the beam; the longer fade still lets consecutive
 			// glows overlap.
 			element_EmitterSaves_0_4.SecondFrequency = (float)0.1;
-			element_EmitterSaves_0_4.NumberPerEmission = (int)1;
-			element_EmitterSaves_0_4.TimedEmission = (bool)true;
-			element_EmitterSaves_0_4.ParentVelocityChangesEmissionVelocity = (bool)true;
-			element_EmitterSaves_0_4.AssetsRelativeToFile = (bool)false;
+			element_EmitterSaves_0_4.NumberPerEmission = 1;
+			element_EmitterSaves_0_4.TimedEmission = true;
+			element_EmitterSaves_0_4.ParentVelocityChangesEmissionVelocity = true;
+			element_EmitterSaves_0_4.AssetsRelativeToFile = false;
 			__model.EmitterSaves.Add(element_EmitterSaves_0_4);
 			
 			// SourceFileName names the asset this model was built from; it must match the content

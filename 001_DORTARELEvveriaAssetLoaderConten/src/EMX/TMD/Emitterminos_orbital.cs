@@ -106,7 +106,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitterEmissionSettings.ScaleYVelocityRange = (float)0;
             // Forcing X to the random Y keeps the texture's aspect ratio. Without it, ScaleXRange
             // and ScaleYRange would roll separately and the ring would stretch into an oval.
-            spitEmitterEmissionSettings.MatchScaleXToY = (bool)true;
+            spitEmitterEmissionSettings.MatchScaleXToY = true;
             // Starting fade is 254, just under 255, and FadeRate is -255 per second. With
             // RemovalEvent "Fadeout", the particle is removed once fully faded. Change these three
             // values together, or particles can linger or vanish on the first frame.
@@ -125,7 +125,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // gas stack up toward white.
             spitEmitterEmissionSettings.BlendOperation = @"ADD";
             spitEmitterEmissionSettings.ColorOperation = @"SelectArg1";
-            spitEmitterEmissionSettings.Animate = (bool)false;
+            spitEmitterEmissionSettings.Animate = false;
             // Timed changes applied to each particle after it spawns. Times are seconds from that
             // particle's emission, and the list is kept in ascending time order.
             FlatRedBall.Content.Instructions.InstructionBlueprintListSave spitEmitterEmissionSettingsInstructions = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
@@ -157,7 +157,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter.EmissionSettings = spitEmitterEmissionSettings;
             // Emission is not clipped to the boundary polygon below. The polygon is still built
             // and saved so that turning BoundedEmission on has a shape ready to use.
-            spitEmitter.BoundedEmission = (bool)false;
+            spitEmitter.BoundedEmission = false;
             // The boundary is centred on the same point as the emitter: 4, -12. Its points are
             // offsets from that centre, forming a 64 by 64 square.
             FlatRedBall.Content.Polygon.PolygonSave spitEmitterEmissionBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
@@ -202,15 +202,15 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // matches AssetsRelativeToFile being false below. All three rings share the orbit
             // texture.
             spitEmitterParticleBlueprint.Texture = @"Content/EMX/TMD/orbit";
-            spitEmitterParticleBlueprint.Animate = (bool)false;
+            spitEmitterParticleBlueprint.Animate = false;
             // -1 selects no animation chain, which fits Animate being false. The ring shows a
             // single still texture.
-            spitEmitterParticleBlueprint.CurrentChain = (int)-1;
-            spitEmitterParticleBlueprint.Ordered = (bool)true;
-            spitEmitterParticleBlueprint.Active = (bool)true;
-            spitEmitterParticleBlueprint.Visible = (bool)true;
-            spitEmitterParticleBlueprint.FlipHorizontal = (bool)false;
-            spitEmitterParticleBlueprint.FlipVertical = (bool)false;
+            spitEmitterParticleBlueprint.CurrentChain = -1;
+            spitEmitterParticleBlueprint.Ordered = true;
+            spitEmitterParticleBlueprint.Active = true;
+            spitEmitterParticleBlueprint.Visible = true;
+            spitEmitterParticleBlueprint.FlipHorizontal = false;
+            spitEmitterParticleBlueprint.FlipVertical = false;
             spitEmitter.ParticleBlueprint = spitEmitterParticleBlueprint;
             // A particle is removed when it has fully faded, not after a fixed lifetime. How long
             // a particle lives follows from Fade, FadeRate and the AlphaRate instruction.
@@ -218,18 +218,18 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // One particle every 0.5 seconds gives two rings per second from this emitter. Across
             // all seven emitters with these same settings, that is 14 particles per second.
             spitEmitter.SecondFrequency = (float)0.5;
-            spitEmitter.NumberPerEmission = (int)1;
+            spitEmitter.NumberPerEmission = 1;
             // Emission runs on its own timer at SecondFrequency. No explicit emit call is needed
             // for particles to appear.
-            spitEmitter.TimedEmission = (bool)true;
+            spitEmitter.TimedEmission = true;
             // If the emitter is attached to a moving parent, the parent's velocity is added to
             // each particle's spawn velocity, so the rings follow the parent rather than trailing
             // behind.
-            spitEmitter.ParentVelocityChangesEmissionVelocity = (bool)true;
+            spitEmitter.ParentVelocityChangesEmissionVelocity = true;
             // False means the texture paths above are resolved from the content root. Making this
             // true without also editing the paths would look for the textures beside the source
             // file instead.
-            spitEmitter.AssetsRelativeToFile = (bool)false;
+            spitEmitter.AssetsRelativeToFile = false;
             // End Emitter
             EmitterSaves.Add(spitEmitter);
             // From here on the model and the local list are the same object. Later emitters are
@@ -286,7 +286,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter0EmissionSettings.ScaleYVelocity = (float)0;
             spitEmitter0EmissionSettings.ScaleXVelocityRange = (float)0;
             spitEmitter0EmissionSettings.ScaleYVelocityRange = (float)0;
-            spitEmitter0EmissionSettings.MatchScaleXToY = (bool)true;
+            spitEmitter0EmissionSettings.MatchScaleXToY = true;
             spitEmitter0EmissionSettings.Fade = (float)254;
             spitEmitter0EmissionSettings.TintRed = (float)0;
             spitEmitter0EmissionSettings.TintGreen = (float)0;
@@ -297,7 +297,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter0EmissionSettings.TintBlueRate = (float)0;
             spitEmitter0EmissionSettings.BlendOperation = @"ADD";
             spitEmitter0EmissionSettings.ColorOperation = @"SelectArg1";
-            spitEmitter0EmissionSettings.Animate = (bool)false;
+            spitEmitter0EmissionSettings.Animate = false;
             FlatRedBall.Content.Instructions.InstructionBlueprintListSave spitEmitter0EmissionSettingsInstructions = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             List<FlatRedBall.Content.Instructions.InstructionSave> spitEmitter0EmissionSettingsInstructionssaveList = new List<FlatRedBall.Content.Instructions.InstructionSave>();
             // This ring has only the fade instruction, with no RotationZVelocity step. Its Z
@@ -314,7 +314,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter0EmissionSettingsInstructions.Instructions = spitEmitter0EmissionSettingsInstructionssaveList;
             spitEmitter0EmissionSettings.Instructions = spitEmitter0EmissionSettingsInstructions;
             spitEmitter0.EmissionSettings = spitEmitter0EmissionSettings;
-            spitEmitter0.BoundedEmission = (bool)false;
+            spitEmitter0.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave spitEmitter0EmissionBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
             spitEmitter0EmissionBoundary.X = (float)12;
             spitEmitter0EmissionBoundary.Y = (float)32;
@@ -347,20 +347,20 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter0ParticleBlueprint.FadeRate = (float)0;
             spitEmitter0ParticleBlueprint.Name = @"";
             spitEmitter0ParticleBlueprint.Texture = @"Content/EMX/TMD/orbit";
-            spitEmitter0ParticleBlueprint.Animate = (bool)false;
-            spitEmitter0ParticleBlueprint.CurrentChain = (int)-1;
-            spitEmitter0ParticleBlueprint.Ordered = (bool)true;
-            spitEmitter0ParticleBlueprint.Active = (bool)true;
-            spitEmitter0ParticleBlueprint.Visible = (bool)true;
-            spitEmitter0ParticleBlueprint.FlipHorizontal = (bool)false;
-            spitEmitter0ParticleBlueprint.FlipVertical = (bool)false;
+            spitEmitter0ParticleBlueprint.Animate = false;
+            spitEmitter0ParticleBlueprint.CurrentChain = -1;
+            spitEmitter0ParticleBlueprint.Ordered = true;
+            spitEmitter0ParticleBlueprint.Active = true;
+            spitEmitter0ParticleBlueprint.Visible = true;
+            spitEmitter0ParticleBlueprint.FlipHorizontal = false;
+            spitEmitter0ParticleBlueprint.FlipVertical = false;
             spitEmitter0.ParticleBlueprint = spitEmitter0ParticleBlueprint;
             spitEmitter0.RemovalEvent = @"Fadeout";
             spitEmitter0.SecondFrequency = (float)0.5;
-            spitEmitter0.NumberPerEmission = (int)1;
-            spitEmitter0.TimedEmission = (bool)true;
-            spitEmitter0.ParentVelocityChangesEmissionVelocity = (bool)true;
-            spitEmitter0.AssetsRelativeToFile = (bool)false;
+            spitEmitter0.NumberPerEmission = 1;
+            spitEmitter0.TimedEmission = true;
+            spitEmitter0.ParentVelocityChangesEmissionVelocity = true;
+            spitEmitter0.AssetsRelativeToFile = false;
             // End Emitter
             slmodel.EmitterSaves.Add(spitEmitter0);
             // Begin Emitter
@@ -413,7 +413,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter1EmissionSettings.ScaleYVelocity = (float)0;
             spitEmitter1EmissionSettings.ScaleXVelocityRange = (float)0;
             spitEmitter1EmissionSettings.ScaleYVelocityRange = (float)0;
-            spitEmitter1EmissionSettings.MatchScaleXToY = (bool)true;
+            spitEmitter1EmissionSettings.MatchScaleXToY = true;
             spitEmitter1EmissionSettings.Fade = (float)254;
             spitEmitter1EmissionSettings.TintRed = (float)0;
             spitEmitter1EmissionSettings.TintGreen = (float)0;
@@ -424,7 +424,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter1EmissionSettings.TintBlueRate = (float)0;
             spitEmitter1EmissionSettings.BlendOperation = @"ADD";
             spitEmitter1EmissionSettings.ColorOperation = @"SelectArg1";
-            spitEmitter1EmissionSettings.Animate = (bool)false;
+            spitEmitter1EmissionSettings.Animate = false;
             FlatRedBall.Content.Instructions.InstructionBlueprintListSave spitEmitter1EmissionSettingsInstructions = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             List<FlatRedBall.Content.Instructions.InstructionSave> spitEmitter1EmissionSettingsInstructionssaveList = new List<FlatRedBall.Content.Instructions.InstructionSave>();
             FlatRedBall.Content.Instructions.InstructionSave spitEmitter1EmissionSettingsInstructions0 = new FlatRedBall.Content.Instructions.InstructionSave();
@@ -448,7 +448,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter1EmissionSettingsInstructions.Instructions = spitEmitter1EmissionSettingsInstructionssaveList;
             spitEmitter1EmissionSettings.Instructions = spitEmitter1EmissionSettingsInstructions;
             spitEmitter1.EmissionSettings = spitEmitter1EmissionSettings;
-            spitEmitter1.BoundedEmission = (bool)false;
+            spitEmitter1.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave spitEmitter1EmissionBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
             spitEmitter1EmissionBoundary.X = (float)-24;
             spitEmitter1EmissionBoundary.Y = (float)52;
@@ -481,20 +481,20 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             spitEmitter1ParticleBlueprint.FadeRate = (float)0;
             spitEmitter1ParticleBlueprint.Name = @"";
             spitEmitter1ParticleBlueprint.Texture = @"Content/EMX/TMD/orbit";
-            spitEmitter1ParticleBlueprint.Animate = (bool)false;
-            spitEmitter1ParticleBlueprint.CurrentChain = (int)-1;
-            spitEmitter1ParticleBlueprint.Ordered = (bool)true;
-            spitEmitter1ParticleBlueprint.Active = (bool)true;
-            spitEmitter1ParticleBlueprint.Visible = (bool)true;
-            spitEmitter1ParticleBlueprint.FlipHorizontal = (bool)false;
-            spitEmitter1ParticleBlueprint.FlipVertical = (bool)false;
+            spitEmitter1ParticleBlueprint.Animate = false;
+            spitEmitter1ParticleBlueprint.CurrentChain = -1;
+            spitEmitter1ParticleBlueprint.Ordered = true;
+            spitEmitter1ParticleBlueprint.Active = true;
+            spitEmitter1ParticleBlueprint.Visible = true;
+            spitEmitter1ParticleBlueprint.FlipHorizontal = false;
+            spitEmitter1ParticleBlueprint.FlipVertical = false;
             spitEmitter1.ParticleBlueprint = spitEmitter1ParticleBlueprint;
             spitEmitter1.RemovalEvent = @"Fadeout";
             spitEmitter1.SecondFrequency = (float)0.5;
-            spitEmitter1.NumberPerEmission = (int)1;
-            spitEmitter1.TimedEmission = (bool)true;
-            spitEmitter1.ParentVelocityChangesEmissionVelocity = (bool)true;
-            spitEmitter1.AssetsRelativeToFile = (bool)false;
+            spitEmitter1.NumberPerEmission = 1;
+            spitEmitter1.TimedEmission = true;
+            spitEmitter1.ParentVelocityChangesEmissionVelocity = true;
+            spitEmitter1.AssetsRelativeToFile = false;
             // End Emitter
             slmodel.EmitterSaves.Add(spitEmitter1);
             // Begin Emitter
@@ -557,7 +557,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter1EmissionSettings.ScaleYVelocity = (float)3;
             gasEmitter1EmissionSettings.ScaleXVelocityRange = (float)0;
             gasEmitter1EmissionSettings.ScaleYVelocityRange = (float)0;
-            gasEmitter1EmissionSettings.MatchScaleXToY = (bool)true;
+            gasEmitter1EmissionSettings.MatchScaleXToY = true;
             gasEmitter1EmissionSettings.Fade = (float)254;
             gasEmitter1EmissionSettings.TintRed = (float)0;
             // Tint values of 0, 255 and 50 give the green gas. Unlike the rings, ColorOperation
@@ -575,7 +575,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // Additive like the rings, so overlapping green puffs brighten each other.
             gasEmitter1EmissionSettings.BlendOperation = @"ADD";
             gasEmitter1EmissionSettings.ColorOperation = @"SelectArg2";
-            gasEmitter1EmissionSettings.Animate = (bool)false;
+            gasEmitter1EmissionSettings.Animate = false;
             FlatRedBall.Content.Instructions.InstructionBlueprintListSave gasEmitter1EmissionSettingsInstructions = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             List<FlatRedBall.Content.Instructions.InstructionSave> gasEmitter1EmissionSettingsInstructionssaveList = new List<FlatRedBall.Content.Instructions.InstructionSave>();
             FlatRedBall.Content.Instructions.InstructionSave gasEmitter1EmissionSettingsInstructions0 = new FlatRedBall.Content.Instructions.InstructionSave();
@@ -590,7 +590,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter1EmissionSettingsInstructions.Instructions = gasEmitter1EmissionSettingsInstructionssaveList;
             gasEmitter1EmissionSettings.Instructions = gasEmitter1EmissionSettingsInstructions;
             gasEmitter1.EmissionSettings = gasEmitter1EmissionSettings;
-            gasEmitter1.BoundedEmission = (bool)false;
+            gasEmitter1.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave gasEmitter1EmissionBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
             // Same corner as the emitter at -18, -18, so the unused boundary square stays centred
             // on the puff area.
@@ -626,20 +626,20 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter1ParticleBlueprint.Name = @"";
             // All four corners share the smoke texture, from the content root.
             gasEmitter1ParticleBlueprint.Texture = @"Content/EMX/TMD/smoke_01";
-            gasEmitter1ParticleBlueprint.Animate = (bool)false;
-            gasEmitter1ParticleBlueprint.CurrentChain = (int)-1;
-            gasEmitter1ParticleBlueprint.Ordered = (bool)true;
-            gasEmitter1ParticleBlueprint.Active = (bool)true;
-            gasEmitter1ParticleBlueprint.Visible = (bool)true;
-            gasEmitter1ParticleBlueprint.FlipHorizontal = (bool)false;
-            gasEmitter1ParticleBlueprint.FlipVertical = (bool)false;
+            gasEmitter1ParticleBlueprint.Animate = false;
+            gasEmitter1ParticleBlueprint.CurrentChain = -1;
+            gasEmitter1ParticleBlueprint.Ordered = true;
+            gasEmitter1ParticleBlueprint.Active = true;
+            gasEmitter1ParticleBlueprint.Visible = true;
+            gasEmitter1ParticleBlueprint.FlipHorizontal = false;
+            gasEmitter1ParticleBlueprint.FlipVertical = false;
             gasEmitter1.ParticleBlueprint = gasEmitter1ParticleBlueprint;
             gasEmitter1.RemovalEvent = @"Fadeout";
             gasEmitter1.SecondFrequency = (float)0.5;
-            gasEmitter1.NumberPerEmission = (int)1;
-            gasEmitter1.TimedEmission = (bool)true;
-            gasEmitter1.ParentVelocityChangesEmissionVelocity = (bool)true;
-            gasEmitter1.AssetsRelativeToFile = (bool)false;
+            gasEmitter1.NumberPerEmission = 1;
+            gasEmitter1.TimedEmission = true;
+            gasEmitter1.ParentVelocityChangesEmissionVelocity = true;
+            gasEmitter1.AssetsRelativeToFile = false;
             // End Emitter
             slmodel.EmitterSaves.Add(gasEmitter1);
             // Begin Emitter
@@ -690,7 +690,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter2EmissionSettings.ScaleYVelocity = (float)3;
             gasEmitter2EmissionSettings.ScaleXVelocityRange = (float)0;
             gasEmitter2EmissionSettings.ScaleYVelocityRange = (float)0;
-            gasEmitter2EmissionSettings.MatchScaleXToY = (bool)true;
+            gasEmitter2EmissionSettings.MatchScaleXToY = true;
             gasEmitter2EmissionSettings.Fade = (float)254;
             gasEmitter2EmissionSettings.TintRed = (float)0;
             gasEmitter2EmissionSettings.TintGreen = (float)255;
@@ -701,7 +701,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter2EmissionSettings.TintBlueRate = (float)0;
             gasEmitter2EmissionSettings.BlendOperation = @"ADD";
             gasEmitter2EmissionSettings.ColorOperation = @"SelectArg2";
-            gasEmitter2EmissionSettings.Animate = (bool)false;
+            gasEmitter2EmissionSettings.Animate = false;
             FlatRedBall.Content.Instructions.InstructionBlueprintListSave gasEmitter2EmissionSettingsInstructions = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             List<FlatRedBall.Content.Instructions.InstructionSave> gasEmitter2EmissionSettingsInstructionssaveList = new List<FlatRedBall.Content.Instructions.InstructionSave>();
             FlatRedBall.Content.Instructions.InstructionSave gasEmitter2EmissionSettingsInstructions0 = new FlatRedBall.Content.Instructions.InstructionSave();
@@ -714,7 +714,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter2EmissionSettingsInstructions.Instructions = gasEmitter2EmissionSettingsInstructionssaveList;
             gasEmitter2EmissionSettings.Instructions = gasEmitter2EmissionSettingsInstructions;
             gasEmitter2.EmissionSettings = gasEmitter2EmissionSettings;
-            gasEmitter2.BoundedEmission = (bool)false;
+            gasEmitter2.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave gasEmitter2EmissionBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
             // Boundary centre kept equal to this emitter's 18, -18.
             gasEmitter2EmissionBoundary.X = (float)18;
@@ -748,20 +748,20 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter2ParticleBlueprint.FadeRate = (float)0;
             gasEmitter2ParticleBlueprint.Name = @"";
             gasEmitter2ParticleBlueprint.Texture = @"Content/EMX/TMD/smoke_01";
-            gasEmitter2ParticleBlueprint.Animate = (bool)false;
-            gasEmitter2ParticleBlueprint.CurrentChain = (int)-1;
-            gasEmitter2ParticleBlueprint.Ordered = (bool)true;
-            gasEmitter2ParticleBlueprint.Active = (bool)true;
-            gasEmitter2ParticleBlueprint.Visible = (bool)true;
-            gasEmitter2ParticleBlueprint.FlipHorizontal = (bool)false;
-            gasEmitter2ParticleBlueprint.FlipVertical = (bool)false;
+            gasEmitter2ParticleBlueprint.Animate = false;
+            gasEmitter2ParticleBlueprint.CurrentChain = -1;
+            gasEmitter2ParticleBlueprint.Ordered = true;
+            gasEmitter2ParticleBlueprint.Active = true;
+            gasEmitter2ParticleBlueprint.Visible = true;
+            gasEmitter2ParticleBlueprint.FlipHorizontal = false;
+            gasEmitter2ParticleBlueprint.FlipVertical = false;
             gasEmitter2.ParticleBlueprint = gasEmitter2ParticleBlueprint;
             gasEmitter2.RemovalEvent = @"Fadeout";
             gasEmitter2.SecondFrequency = (float)0.5;
-            gasEmitter2.NumberPerEmission = (int)1;
-            gasEmitter2.TimedEmission = (bool)true;
-            gasEmitter2.ParentVelocityChangesEmissionVelocity = (bool)true;
-            gasEmitter2.AssetsRelativeToFile = (bool)false;
+            gasEmitter2.NumberPerEmission = 1;
+            gasEmitter2.TimedEmission = true;
+            gasEmitter2.ParentVelocityChangesEmissionVelocity = true;
+            gasEmitter2.AssetsRelativeToFile = false;
             // End Emitter
             slmodel.EmitterSaves.Add(gasEmitter2);
             // Begin Emitter
@@ -812,7 +812,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter3EmissionSettings.ScaleYVelocity = (float)3;
             gasEmitter3EmissionSettings.ScaleXVelocityRange = (float)0;
             gasEmitter3EmissionSettings.ScaleYVelocityRange = (float)0;
-            gasEmitter3EmissionSettings.MatchScaleXToY = (bool)true;
+            gasEmitter3EmissionSettings.MatchScaleXToY = true;
             gasEmitter3EmissionSettings.Fade = (float)254;
             gasEmitter3EmissionSettings.TintRed = (float)0;
             gasEmitter3EmissionSettings.TintGreen = (float)255;
@@ -823,7 +823,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter3EmissionSettings.TintBlueRate = (float)0;
             gasEmitter3EmissionSettings.BlendOperation = @"ADD";
             gasEmitter3EmissionSettings.ColorOperation = @"SelectArg2";
-            gasEmitter3EmissionSettings.Animate = (bool)false;
+            gasEmitter3EmissionSettings.Animate = false;
             FlatRedBall.Content.Instructions.InstructionBlueprintListSave gasEmitter3EmissionSettingsInstructions = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             List<FlatRedBall.Content.Instructions.InstructionSave> gasEmitter3EmissionSettingsInstructionssaveList = new List<FlatRedBall.Content.Instructions.InstructionSave>();
             FlatRedBall.Content.Instructions.InstructionSave gasEmitter3EmissionSettingsInstructions0 = new FlatRedBall.Content.Instructions.InstructionSave();
@@ -836,7 +836,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter3EmissionSettingsInstructions.Instructions = gasEmitter3EmissionSettingsInstructionssaveList;
             gasEmitter3EmissionSettings.Instructions = gasEmitter3EmissionSettingsInstructions;
             gasEmitter3.EmissionSettings = gasEmitter3EmissionSettings;
-            gasEmitter3.BoundedEmission = (bool)false;
+            gasEmitter3.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave gasEmitter3EmissionBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
             // Boundary centre kept equal to this emitter's -18, 18.
             gasEmitter3EmissionBoundary.X = (float)-18;
@@ -870,20 +870,20 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter3ParticleBlueprint.FadeRate = (float)0;
             gasEmitter3ParticleBlueprint.Name = @"";
             gasEmitter3ParticleBlueprint.Texture = @"Content/EMX/TMD/smoke_01";
-            gasEmitter3ParticleBlueprint.Animate = (bool)false;
-            gasEmitter3ParticleBlueprint.CurrentChain = (int)-1;
-            gasEmitter3ParticleBlueprint.Ordered = (bool)true;
-            gasEmitter3ParticleBlueprint.Active = (bool)true;
-            gasEmitter3ParticleBlueprint.Visible = (bool)true;
-            gasEmitter3ParticleBlueprint.FlipHorizontal = (bool)false;
-            gasEmitter3ParticleBlueprint.FlipVertical = (bool)false;
+            gasEmitter3ParticleBlueprint.Animate = false;
+            gasEmitter3ParticleBlueprint.CurrentChain = -1;
+            gasEmitter3ParticleBlueprint.Ordered = true;
+            gasEmitter3ParticleBlueprint.Active = true;
+            gasEmitter3ParticleBlueprint.Visible = true;
+            gasEmitter3ParticleBlueprint.FlipHorizontal = false;
+            gasEmitter3ParticleBlueprint.FlipVertical = false;
             gasEmitter3.ParticleBlueprint = gasEmitter3ParticleBlueprint;
             gasEmitter3.RemovalEvent = @"Fadeout";
             gasEmitter3.SecondFrequency = (float)0.5;
-            gasEmitter3.NumberPerEmission = (int)1;
-            gasEmitter3.TimedEmission = (bool)true;
-            gasEmitter3.ParentVelocityChangesEmissionVelocity = (bool)true;
-            gasEmitter3.AssetsRelativeToFile = (bool)false;
+            gasEmitter3.NumberPerEmission = 1;
+            gasEmitter3.TimedEmission = true;
+            gasEmitter3.ParentVelocityChangesEmissionVelocity = true;
+            gasEmitter3.AssetsRelativeToFile = false;
             // End Emitter
             slmodel.EmitterSaves.Add(gasEmitter3);
             // Begin Emitter
@@ -935,7 +935,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter4EmissionSettings.ScaleYVelocity = (float)3;
             gasEmitter4EmissionSettings.ScaleXVelocityRange = (float)0;
             gasEmitter4EmissionSettings.ScaleYVelocityRange = (float)0;
-            gasEmitter4EmissionSettings.MatchScaleXToY = (bool)true;
+            gasEmitter4EmissionSettings.MatchScaleXToY = true;
             gasEmitter4EmissionSettings.Fade = (float)254;
             gasEmitter4EmissionSettings.TintRed = (float)0;
             gasEmitter4EmissionSettings.TintGreen = (float)255;
@@ -946,7 +946,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter4EmissionSettings.TintBlueRate = (float)0;
             gasEmitter4EmissionSettings.BlendOperation = @"ADD";
             gasEmitter4EmissionSettings.ColorOperation = @"SelectArg2";
-            gasEmitter4EmissionSettings.Animate = (bool)false;
+            gasEmitter4EmissionSettings.Animate = false;
             FlatRedBall.Content.Instructions.InstructionBlueprintListSave gasEmitter4EmissionSettingsInstructions = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             List<FlatRedBall.Content.Instructions.InstructionSave> gasEmitter4EmissionSettingsInstructionssaveList = new List<FlatRedBall.Content.Instructions.InstructionSave>();
             FlatRedBall.Content.Instructions.InstructionSave gasEmitter4EmissionSettingsInstructions0 = new FlatRedBall.Content.Instructions.InstructionSave();
@@ -959,7 +959,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter4EmissionSettingsInstructions.Instructions = gasEmitter4EmissionSettingsInstructionssaveList;
             gasEmitter4EmissionSettings.Instructions = gasEmitter4EmissionSettingsInstructions;
             gasEmitter4.EmissionSettings = gasEmitter4EmissionSettings;
-            gasEmitter4.BoundedEmission = (bool)false;
+            gasEmitter4.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave gasEmitter4EmissionBoundary = new FlatRedBall.Content.Polygon.PolygonSave();
             // Boundary centre kept equal to this emitter's 18, 18.
             gasEmitter4EmissionBoundary.X = (float)18;
@@ -993,20 +993,20 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             gasEmitter4ParticleBlueprint.FadeRate = (float)0;
             gasEmitter4ParticleBlueprint.Name = @"";
             gasEmitter4ParticleBlueprint.Texture = @"Content/EMX/TMD/smoke_01";
-            gasEmitter4ParticleBlueprint.Animate = (bool)false;
-            gasEmitter4ParticleBlueprint.CurrentChain = (int)-1;
-            gasEmitter4ParticleBlueprint.Ordered = (bool)true;
-            gasEmitter4ParticleBlueprint.Active = (bool)true;
-            gasEmitter4ParticleBlueprint.Visible = (bool)true;
-            gasEmitter4ParticleBlueprint.FlipHorizontal = (bool)false;
-            gasEmitter4ParticleBlueprint.FlipVertical = (bool)false;
+            gasEmitter4ParticleBlueprint.Animate = false;
+            gasEmitter4ParticleBlueprint.CurrentChain = -1;
+            gasEmitter4ParticleBlueprint.Ordered = true;
+            gasEmitter4ParticleBlueprint.Active = true;
+            gasEmitter4ParticleBlueprint.Visible = true;
+            gasEmitter4ParticleBlueprint.FlipHorizontal = false;
+            gasEmitter4ParticleBlueprint.FlipVertical = false;
             gasEmitter4.ParticleBlueprint = gasEmitter4ParticleBlueprint;
             gasEmitter4.RemovalEvent = @"Fadeout";
             gasEmitter4.SecondFrequency = (float)0.5;
-            gasEmitter4.NumberPerEmission = (int)1;
-            gasEmitter4.TimedEmission = (bool)true;
-            gasEmitter4.ParentVelocityChangesEmissionVelocity = (bool)true;
-            gasEmitter4.AssetsRelativeToFile = (bool)false;
+            gasEmitter4.NumberPerEmission = 1;
+            gasEmitter4.TimedEmission = true;
+            gasEmitter4.ParentVelocityChangesEmissionVelocity = true;
+            gasEmitter4.AssetsRelativeToFile = false;
             // End Emitter
             slmodel.EmitterSaves.Add(gasEmitter4);
             

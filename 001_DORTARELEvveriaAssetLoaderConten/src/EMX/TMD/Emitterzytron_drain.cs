@@ -8,7 +8,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD {
             global::Evveria.AssetLoader.Prototype.EmitterListModel model = new global::Evveria.AssetLoader.Prototype.EmitterListModel();
             System.Collections.Generic.List<FlatRedBall.Content.Particle.EmitterSave> emitterSaves = new System.Collections.Generic.List<FlatRedBall.Content.Particle.EmitterSave>();
             FlatRedBall.Content.Particle.EmitterSave emitter = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).AreaEmissionType = "Point";
+            emitter.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave settings = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
             // With a wedge, the launch direction comes from WedgeAngle and WedgeSpread, and the
             // speed comes from RadialVelocity. The X, Y and Z velocities below are left at zero.
@@ -110,8 +110,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD {
             instructions.Add(alphaRateInstruction);
             instructionList.Instructions = instructions;
             settings.Instructions = instructionList;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).EmissionSettings = settings;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).BoundedEmission = false;
+            emitter.EmissionSettings = settings;
+            emitter.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave boundary = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point1;
@@ -142,27 +142,27 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD {
             point5.Y = 32d;
             points.Add(point5);
             boundary.Points = points.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).EmissionBoundary = boundary;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).Name = "smoke";
+            emitter.EmissionBoundary = boundary;
+            emitter.Name = "smoke";
             FlatRedBall.Content.Scene.SpriteSave particleBlueprint = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).FadeRate = 0f;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).Texture = "Content/EMX/TMD/smoke_01";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).ConstantPixelSize = -1f;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)particleBlueprint).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).ParticleBlueprint = particleBlueprint;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).SecondFrequency = 0.05f;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)emitter).AssetsRelativeToFile = false;
+            particleBlueprint.FadeRate = 0f;
+            particleBlueprint.Name = "";
+            particleBlueprint.Texture = "Content/EMX/TMD/smoke_01";
+            particleBlueprint.Animate = false;
+            particleBlueprint.CurrentChain = -1;
+            particleBlueprint.Ordered = true;
+            particleBlueprint.Active = true;
+            particleBlueprint.ConstantPixelSize = -1f;
+            particleBlueprint.Visible = true;
+            particleBlueprint.FlipHorizontal = false;
+            particleBlueprint.FlipVertical = false;
+            emitter.ParticleBlueprint = particleBlueprint;
+            emitter.RemovalEvent = "Fadeout";
+            emitter.SecondFrequency = 0.05f;
+            emitter.NumberPerEmission = 1;
+            emitter.TimedEmission = true;
+            emitter.ParentVelocityChangesEmissionVelocity = true;
+            emitter.AssetsRelativeToFile = false;
             // 0.05 s per emission with one particle each gives 20 particles per second while the
             // emission is timed. Particles are removed by fading out.
             emitterSaves.Add(emitter);
