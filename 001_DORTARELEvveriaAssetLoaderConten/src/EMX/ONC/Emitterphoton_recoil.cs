@@ -24,7 +24,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
         protected override EmitterListModel Load()
         {
             EmitterListModel toReturn = new EmitterListModel();
-            List<EmitterSave> emttersList = new List<EmitterSave>();
+            List<EmitterSave> emittersList = new List<EmitterSave>();
             {
                 // One variable is reused for all three emitters. Each block must start with a new
                 // EmitterSave, or it would overwrite an emitter already added to the list.
@@ -198,10 +198,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
                     saveToFill.TimedEmission = true;
                     saveToFill.ParentVelocityChangesEmissionVelocity = true;
                     saveToFill.AssetsRelativeToFile = false;
-                    emttersList.Add(saveToFill);
+                    emittersList.Add(saveToFill);
                     // The list is attached to the model only here. The two later blocks add
                     // through toReturn.EmitterSaves, so this block has to stay first.
-                    toReturn.EmitterSaves = emttersList;
+                    toReturn.EmitterSaves = emittersList;
                 }
                 {
                     saveToFill = new EmitterSave();

@@ -86,7 +86,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             emissionsettingssave1.ColorOperation = "SelectArg1";
             emissionsettingssave1.Animate = false;
 
-            FlatRedBall.Content.Instructions.InstructionBlueprintListSave istrblstsve3 = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
+            FlatRedBall.Content.Instructions.InstructionBlueprintListSave instructionblueprintlistsave3 = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             System.Collections.Generic.List <FlatRedBall.Content.Instructions.InstructionSave> instructionsave4 = new System.Collections.Generic.List <FlatRedBall.Content.Instructions.InstructionSave>();
 
             // The instructions below toggle RotationY between pi and 0 every 0.05 s, starting at
@@ -187,8 +187,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             instructionsave14.Time = 0.44999998807907104;
             instructionsave4.Add(instructionsave14);
 
-            istrblstsve3.Instructions = instructionsave4;
-            emissionsettingssave1.Instructions = istrblstsve3;
+            instructionblueprintlistsave3.Instructions = instructionsave4;
+            emissionsettingssave1.Instructions = instructionblueprintlistsave3;
 
             emittersave0.EmissionSettings = emissionsettingssave1;
 

@@ -87,12 +87,12 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             emissionsettingssave1.ColorOperation = "Add";
             emissionsettingssave1.Animate = false;
 
-            FlatRedBall.Content.Instructions.InstructionBlueprintListSave istrblstsve3 = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
+            FlatRedBall.Content.Instructions.InstructionBlueprintListSave instructionblueprintlistsave3 = new FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
             System.Collections.Generic.List <FlatRedBall.Content.Instructions.InstructionSave> instructionsave4 = new System.Collections.Generic.List <FlatRedBall.Content.Instructions.InstructionSave>();
 
             // The instruction list is left empty, so no per-particle changes run after emission.
-            istrblstsve3.Instructions = instructionsave4;
-            emissionsettingssave1.Instructions = istrblstsve3;
+            instructionblueprintlistsave3.Instructions = instructionsave4;
+            emissionsettingssave1.Instructions = instructionblueprintlistsave3;
 
             emittersave0.EmissionSettings = emissionsettingssave1;
 

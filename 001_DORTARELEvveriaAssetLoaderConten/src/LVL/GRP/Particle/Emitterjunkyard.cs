@@ -26,7 +26,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
 		{
 			// The result is built up in place. Its EmitterSaves list is attached after the first
 			// emitter and grown afterwards.
-			var genereatedResult = new EmitterListModel();
+			var generatedResult = new EmitterListModel();
 			// This list becomes the model's EmitterSaves at the assignment after the first
 			// emitter. The same instance then collects all later emitters.
 			List<FlatRedBall.Content.Particle.EmitterSave> emitterSaveList = new List<FlatRedBall.Content.Particle.EmitterSave>();
@@ -188,11 +188,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             // folder. Renaming or moving the textures means updating every copy of the path.
             tempItem0_0.AssetsRelativeToFile = false;
 			emitterSaveList.Add(tempItem0_0);
-            // Emitters after this one are added through genereatedResult.EmitterSaves, not through
+            // Emitters after this one are added through generatedResult.EmitterSaves, not through
             // emitterSaveList, so this assignment must stay ahead of the first of those Add calls.
             // Both names refer to the same list. Emitters stay in the order they are added, from
             // smoke_point_01 first to laser5 last.
-            genereatedResult.EmitterSaves = emitterSaveList;
+            generatedResult.EmitterSaves = emitterSaveList;
             var tempItem0_1 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_1.X = 102.3944f;
             tempItem0_1.Y = 107.35057f;
@@ -316,7 +316,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_1.TimedEmission = true;
             tempItem0_1.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_1.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_1);
+			generatedResult.EmitterSaves.Add(tempItem0_1);
             var tempItem0_2 = new FlatRedBall.Content.Particle.EmitterSave();
             // ScaleX 95.02 spans 190.04 units, from x 143.71 to 333.75. This emitter shares Y
             // 107.35 and Z 61.72 with its neighbours at 102.39 and 411.52, so the three form a
@@ -433,7 +433,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_2.TimedEmission = true;
             tempItem0_2.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_2.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_2);
+			generatedResult.EmitterSaves.Add(tempItem0_2);
             var tempItem0_3 = new FlatRedBall.Content.Particle.EmitterSave();
             // With the same ScaleX as the emitter at 102.39, this one spans 158.45 units, from x
             // 332.29 to 490.74. Its left edge sits about 1.45 units inside the right edge of the
@@ -547,7 +547,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_3.TimedEmission = true;
             tempItem0_3.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_3.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_3);
+			generatedResult.EmitterSaves.Add(tempItem0_3);
             var tempItem0_4 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_4.X = 1327.52661f;
             tempItem0_4.Y = 25.032507f;
@@ -672,7 +672,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_4.TimedEmission = true;
             tempItem0_4.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_4.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_4);
+			generatedResult.EmitterSaves.Add(tempItem0_4);
             var tempItem0_5 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_5.X = 1279.46130f;
             tempItem0_5.Y = 197.718079f;
@@ -790,7 +790,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_5.TimedEmission = true;
             tempItem0_5.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_5.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_5);
+			generatedResult.EmitterSaves.Add(tempItem0_5);
             var tempItem0_6 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_6.X = 1978.67761f;
             tempItem0_6.Y = 198.739807f;
@@ -902,7 +902,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_6.TimedEmission = true;
             tempItem0_6.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_6.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_6);
+			generatedResult.EmitterSaves.Add(tempItem0_6);
             var tempItem0_7 = new FlatRedBall.Content.Particle.EmitterSave();
             // ScaleX 150.43 spans x 879.64 to 1180.49 at z 40.57. This overlaps the wide rectangle
             // at 1327.53 by about 3.4 units in x, but at a different depth and height.
@@ -1043,7 +1043,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_7.TimedEmission = true;
             tempItem0_7.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_7.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_7);
+			generatedResult.EmitterSaves.Add(tempItem0_7);
             var tempItem0_8 = new FlatRedBall.Content.Particle.EmitterSave();
             // ScaleX 150.43 spans x 1549.57 to 1850.43. The acceleration of -52.38 in x is the
             // strongest leftward pull in the level: 26.19 units in the first second from
@@ -1160,7 +1160,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_8.TimedEmission = true;
             tempItem0_8.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_8.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_8);
+			generatedResult.EmitterSaves.Add(tempItem0_8);
             var tempItem0_9 = new FlatRedBall.Content.Particle.EmitterSave();
             // This emitter and the one at 2036.75 nearly share x and y but sit 76.75 apart in
             // depth, at z -20.67 and 56.08. Together with their different alpha timing, they draw
@@ -1291,7 +1291,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_9.TimedEmission = true;
             tempItem0_9.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_9.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_9);
+			generatedResult.EmitterSaves.Add(tempItem0_9);
             var tempItem0_10 = new FlatRedBall.Content.Particle.EmitterSave();
             // Its settings match the emitter at 2040.30 except for position and the alpha
             // instructions. The difference you see between the two comes from the 50-then-300
@@ -1422,7 +1422,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_10.TimedEmission = true;
             tempItem0_10.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_10.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_10);
+			generatedResult.EmitterSaves.Add(tempItem0_10);
             var tempItem0_11 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_11.X = 2386.831f;
             tempItem0_11.Y = 17.180752f;
@@ -1552,7 +1552,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_11.TimedEmission = true;
             tempItem0_11.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_11.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_11);
+			generatedResult.EmitterSaves.Add(tempItem0_11);
             var tempItem0_12 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_12.X = 2624.58496f;
             tempItem0_12.Y = 8.10947704f;
@@ -1667,7 +1667,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_12.TimedEmission = true;
             tempItem0_12.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_12.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_12);
+			generatedResult.EmitterSaves.Add(tempItem0_12);
             var tempItem0_13 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_13.X = 1581.9161f;
             tempItem0_13.Y = 8.774747f;
@@ -1788,7 +1788,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_13.TimedEmission = true;
             tempItem0_13.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_13.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_13);
+			generatedResult.EmitterSaves.Add(tempItem0_13);
             var tempItem0_14 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_14.X = 945.345154f;
             tempItem0_14.Y = 104.79612f;
@@ -1903,7 +1903,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_14.TimedEmission = true;
             tempItem0_14.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_14.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_14);
+			generatedResult.EmitterSaves.Add(tempItem0_14);
             var tempItem0_15 = new FlatRedBall.Content.Particle.EmitterSave();
             // The first laser emitter sits at whole-number coordinates. Its partners repeat x 1002
             // or 1022 and y 44 and differ only in z.
@@ -2047,7 +2047,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_15.TimedEmission = true;
             tempItem0_15.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_15.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_15);
+			generatedResult.EmitterSaves.Add(tempItem0_15);
             // The six laser emitters sit at two x positions, 1002 and 1022, with y fixed at 44.
             // Each x position has an emitter at z 2, 8 and 14. Apart from position and name, their
             // settings are identical.
@@ -2160,7 +2160,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_16.TimedEmission = true;
             tempItem0_16.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_16.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_16);
+			generatedResult.EmitterSaves.Add(tempItem0_16);
             var tempItem0_17 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_17.X = 1002f;
             tempItem0_17.Y = 44f;
@@ -2268,7 +2268,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_17.TimedEmission = true;
             tempItem0_17.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_17.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_17);
+			generatedResult.EmitterSaves.Add(tempItem0_17);
             var tempItem0_18 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_18.X = 1002f;
             tempItem0_18.Y = 44f;
@@ -2376,7 +2376,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_18.TimedEmission = true;
             tempItem0_18.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_18.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_18);
+			generatedResult.EmitterSaves.Add(tempItem0_18);
             var tempItem0_19 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_19.X = 1022f;
             tempItem0_19.Y = 44f;
@@ -2484,7 +2484,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_19.TimedEmission = true;
             tempItem0_19.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_19.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_19);
+			generatedResult.EmitterSaves.Add(tempItem0_19);
             var tempItem0_20 = new FlatRedBall.Content.Particle.EmitterSave();
             tempItem0_20.X = 1022f;
             tempItem0_20.Y = 44f;
@@ -2592,14 +2592,14 @@ namespace DORTAREL.Evveria.AssetLoader.Content.LVL.GRP.Particle
             tempItem0_20.TimedEmission = true;
             tempItem0_20.ParentVelocityChangesEmissionVelocity = true;
             tempItem0_20.AssetsRelativeToFile = false;
-			genereatedResult.EmitterSaves.Add(tempItem0_20);
+			generatedResult.EmitterSaves.Add(tempItem0_20);
             // SourceFileName is assigned after all 21 emitters have been added. It has no
             // extension and shares the Content/LVL/GRP/Particle folder with the textures used
             // above.
-            genereatedResult.SourceFileName = "Content/LVL/GRP/Particle/junkyard";
+            generatedResult.SourceFileName = "Content/LVL/GRP/Particle/junkyard";
 			// Returns the model with all 21 emitters. A later call builds a separate set of
 			// objects rather than reusing these.
-			return genereatedResult;
+			return generatedResult;
 		}
 	}
 }
