@@ -9,12 +9,12 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 		{
 			var __toReturn = new global::Evveria.AssetLoader.Prototype.EmitterListModel();
 			var item = new global::System.Collections.Generic.List<FlatRedBall.Content.Particle.EmitterSave>();
-			var emitterCastObject_impact = new FlatRedBall.Content.Particle.EmitterSave();
-			emitterCastObject_impact.X = -13.627628f;
-			emitterCastObject_impact.Y = 0.01380654f;
-			emitterCastObject_impact.Z = 0.0690358f;
-			emitterCastObject_impact.ScaleY = 12.523033f;
-			emitterCastObject_impact.AreaEmissionType = "Rectangle";
+			var emitterSave_impact = new FlatRedBall.Content.Particle.EmitterSave();
+			emitterSave_impact.X = -13.627628f;
+			emitterSave_impact.Y = 0.01380654f;
+			emitterSave_impact.Z = 0.0690358f;
+			emitterSave_impact.ScaleY = 12.523033f;
+			emitterSave_impact.AreaEmissionType = "Rectangle";
 			var emissionSettingsSaveObject = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
 			emissionSettingsSaveObject.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Wedge;
 			// With a RadialVelocityRange of 0, all 33 particles move at the same speed, so the
@@ -89,8 +89,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// code that walks Instructions finds an empty list rather than a null.
 			instructionBlueprintListSave.Instructions = item1;
 			emissionSettingsSaveObject.Instructions = instructionBlueprintListSave;
-			emitterCastObject_impact.EmissionSettings = emissionSettingsSaveObject;
-			emitterCastObject_impact.Name = "impact";
+			emitterSave_impact.EmissionSettings = emissionSettingsSaveObject;
+			emitterSave_impact.Name = "impact";
 			var spriteSaveObject = new FlatRedBall.Content.Scene.SpriteSave();
 			// Texture paths are resolved from the content root and not from this file, because
 			// AssetsRelativeToFile is false; changing that flag would require rewriting every
@@ -107,35 +107,35 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			// ConstantPixelSize is -1 on all four sprites, which turns constant pixel sizing off
 			// so the emission Scale values control particle size.
 			spriteSaveObject.ConstantPixelSize = -1f;
-			emitterCastObject_impact.ParticleBlueprint = spriteSaveObject;
-			emitterCastObject_impact.RemovalEvent = "Fadeout";
+			emitterSave_impact.ParticleBlueprint = spriteSaveObject;
+			emitterSave_impact.RemovalEvent = "Fadeout";
 			// SecondFrequency is negative here, unlike the 0.03350074 used by the three blast
 			// emitters; with TimedEmission false this emitter does not emit on a timer, so the
 			// value has no effect unless timed emission is turned on.
-			emitterCastObject_impact.SecondFrequency = -0.21091367f;
-			emitterCastObject_impact.NumberPerEmission = 33;
+			emitterSave_impact.SecondFrequency = -0.21091367f;
+			emitterSave_impact.NumberPerEmission = 33;
 			// All four emitters have TimedEmission false, so none of them emits on its own; each
 			// one bursts NumberPerEmission particles only when its owner triggers an emission.
-			emitterCastObject_impact.TimedEmission = false;
+			emitterSave_impact.TimedEmission = false;
 			// ParentVelocityChangesEmissionVelocity is true on every emitter, so if the emitter is
 			// attached to a moving object, that object's velocity is added to each particle's
 			// launch velocity.
-			emitterCastObject_impact.ParentVelocityChangesEmissionVelocity = true;
-			emitterCastObject_impact.AssetsRelativeToFile = false;
-			item.Add(emitterCastObject_impact);
+			emitterSave_impact.ParentVelocityChangesEmissionVelocity = true;
+			emitterSave_impact.AssetsRelativeToFile = false;
+			item.Add(emitterSave_impact);
 			// Every later emitter is appended to this same list through EmitterSaves, so this
 			// assignment has to come before any of those Add calls; moving it later would make
 			// them fail on a list that has not been set.
 			__toReturn.EmitterSaves = item;
 			
-			var emitterCastObject_blast = new FlatRedBall.Content.Particle.EmitterSave();
+			var emitterSave_blast = new FlatRedBall.Content.Particle.EmitterSave();
 			// The three blast emitters share the same position and the same rectangular area (X
 			// 32, ScaleX 30.513748, ScaleZ 14.6769705), so they overlap as layers of one blast. To
 			// move the blast, change all three.
-			emitterCastObject_blast.X = 32f;
-			emitterCastObject_blast.ScaleX = 30.513748f;
-			emitterCastObject_blast.ScaleZ = 14.6769705f;
-			emitterCastObject_blast.AreaEmissionType = "Rectangle";
+			emitterSave_blast.X = 32f;
+			emitterSave_blast.ScaleX = 30.513748f;
+			emitterSave_blast.ScaleZ = 14.6769705f;
+			emitterSave_blast.AreaEmissionType = "Rectangle";
 			var emissionSettingsSaveObject1 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
 			emissionSettingsSaveObject1.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Wedge;
 			emissionSettingsSaveObject1.RadialVelocity = 400f;
@@ -195,8 +195,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			var item2 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
 			instructionBlueprintListSave1.Instructions = item2;
 			emissionSettingsSaveObject1.Instructions = instructionBlueprintListSave1;
-			emitterCastObject_blast.EmissionSettings = emissionSettingsSaveObject1;
-			emitterCastObject_blast.Name = "blast";
+			emitterSave_blast.EmissionSettings = emissionSettingsSaveObject1;
+			emitterSave_blast.Name = "blast";
 			var spriteSaveObject1 = new FlatRedBall.Content.Scene.SpriteSave();
 			spriteSaveObject1.Texture = "Content/EMX/ONC/electric_node";
 			spriteSaveObject1.Name = "";
@@ -208,22 +208,22 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			spriteSaveObject1.FlipVertical = false;
 			spriteSaveObject1.Active = true;
 			spriteSaveObject1.ConstantPixelSize = -1f;
-			emitterCastObject_blast.ParticleBlueprint = spriteSaveObject1;
-			emitterCastObject_blast.RemovalEvent = "Fadeout";
-			emitterCastObject_blast.SecondFrequency = 0.03350074f;
-			emitterCastObject_blast.NumberPerEmission = 4;
-			emitterCastObject_blast.TimedEmission = false;
-			emitterCastObject_blast.ParentVelocityChangesEmissionVelocity = true;
-			emitterCastObject_blast.AssetsRelativeToFile = false;
+			emitterSave_blast.ParticleBlueprint = spriteSaveObject1;
+			emitterSave_blast.RemovalEvent = "Fadeout";
+			emitterSave_blast.SecondFrequency = 0.03350074f;
+			emitterSave_blast.NumberPerEmission = 4;
+			emitterSave_blast.TimedEmission = false;
+			emitterSave_blast.ParentVelocityChangesEmissionVelocity = true;
+			emitterSave_blast.AssetsRelativeToFile = false;
 			// The emitters are stored in the order they are added: impact, blast, blast1, blast2.
 			// Code that finds an emitter by position rather than by Name depends on this order.
-			__toReturn.EmitterSaves.Add(emitterCastObject_blast);
+			__toReturn.EmitterSaves.Add(emitterSave_blast);
 			
-			var emitterCastObject_blast1 = new FlatRedBall.Content.Particle.EmitterSave();
-			emitterCastObject_blast1.X = 32f;
-			emitterCastObject_blast1.ScaleX = 30.513748f;
-			emitterCastObject_blast1.ScaleZ = 14.6769705f;
-			emitterCastObject_blast1.AreaEmissionType = "Rectangle";
+			var emitterSave_blast1 = new FlatRedBall.Content.Particle.EmitterSave();
+			emitterSave_blast1.X = 32f;
+			emitterSave_blast1.ScaleX = 30.513748f;
+			emitterSave_blast1.ScaleZ = 14.6769705f;
+			emitterSave_blast1.AreaEmissionType = "Rectangle";
 			var emissionSettingsSaveObject2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
 			// In Radial mode, WedgeAngle and WedgeSpread are ignored and the particles move
 			// outward in all directions at 20 units/s.
@@ -281,8 +281,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			var item3 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
 			instructionBlueprintListSave2.Instructions = item3;
 			emissionSettingsSaveObject2.Instructions = instructionBlueprintListSave2;
-			emitterCastObject_blast1.EmissionSettings = emissionSettingsSaveObject2;
-			emitterCastObject_blast1.Name = "blast1";
+			emitterSave_blast1.EmissionSettings = emissionSettingsSaveObject2;
+			emitterSave_blast1.Name = "blast1";
 			var spriteSaveObject2 = new FlatRedBall.Content.Scene.SpriteSave();
 			spriteSaveObject2.Texture = "Content/EMX/ONC/electric_node";
 			spriteSaveObject2.Name = "";
@@ -294,20 +294,20 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			spriteSaveObject2.FlipVertical = false;
 			spriteSaveObject2.Active = true;
 			spriteSaveObject2.ConstantPixelSize = -1f;
-			emitterCastObject_blast1.ParticleBlueprint = spriteSaveObject2;
-			emitterCastObject_blast1.RemovalEvent = "Fadeout";
-			emitterCastObject_blast1.SecondFrequency = 0.03350074f;
-			emitterCastObject_blast1.NumberPerEmission = 9;
-			emitterCastObject_blast1.TimedEmission = false;
-			emitterCastObject_blast1.ParentVelocityChangesEmissionVelocity = true;
-			emitterCastObject_blast1.AssetsRelativeToFile = false;
-			__toReturn.EmitterSaves.Add(emitterCastObject_blast1);
+			emitterSave_blast1.ParticleBlueprint = spriteSaveObject2;
+			emitterSave_blast1.RemovalEvent = "Fadeout";
+			emitterSave_blast1.SecondFrequency = 0.03350074f;
+			emitterSave_blast1.NumberPerEmission = 9;
+			emitterSave_blast1.TimedEmission = false;
+			emitterSave_blast1.ParentVelocityChangesEmissionVelocity = true;
+			emitterSave_blast1.AssetsRelativeToFile = false;
+			__toReturn.EmitterSaves.Add(emitterSave_blast1);
 			
-			var emitterCastObject_blast2 = new FlatRedBall.Content.Particle.EmitterSave();
-			emitterCastObject_blast2.X = 32f;
-			emitterCastObject_blast2.ScaleX = 30.513748f;
-			emitterCastObject_blast2.ScaleZ = 14.6769705f;
-			emitterCastObject_blast2.AreaEmissionType = "Rectangle";
+			var emitterSave_blast2 = new FlatRedBall.Content.Particle.EmitterSave();
+			emitterSave_blast2.X = 32f;
+			emitterSave_blast2.ScaleX = 30.513748f;
+			emitterSave_blast2.ScaleZ = 14.6769705f;
+			emitterSave_blast2.AreaEmissionType = "Rectangle";
 			var emissionSettingsSaveObject3 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
 			// In Component mode, only the X/Y/Z velocities are used, so RadialVelocity 20 has no
 			// effect here and every particle moves at exactly -300 on X.
@@ -367,8 +367,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			var item4 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
 			instructionBlueprintListSave3.Instructions = item4;
 			emissionSettingsSaveObject3.Instructions = instructionBlueprintListSave3;
-			emitterCastObject_blast2.EmissionSettings = emissionSettingsSaveObject3;
-			emitterCastObject_blast2.Name = "blast2";
+			emitterSave_blast2.EmissionSettings = emissionSettingsSaveObject3;
+			emitterSave_blast2.Name = "blast2";
 			var spriteSaveObject3 = new FlatRedBall.Content.Scene.SpriteSave();
 			spriteSaveObject3.Texture = "Content/EMX/ONC/dia_circle_01";
 			spriteSaveObject3.Name = "";
@@ -380,14 +380,14 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 			spriteSaveObject3.FlipVertical = false;
 			spriteSaveObject3.Active = true;
 			spriteSaveObject3.ConstantPixelSize = -1f;
-			emitterCastObject_blast2.ParticleBlueprint = spriteSaveObject3;
-			emitterCastObject_blast2.RemovalEvent = "Fadeout";
-			emitterCastObject_blast2.SecondFrequency = 0.03350074f;
-			emitterCastObject_blast2.NumberPerEmission = 4;
-			emitterCastObject_blast2.TimedEmission = false;
-			emitterCastObject_blast2.ParentVelocityChangesEmissionVelocity = true;
-			emitterCastObject_blast2.AssetsRelativeToFile = false;
-			__toReturn.EmitterSaves.Add(emitterCastObject_blast2);
+			emitterSave_blast2.ParticleBlueprint = spriteSaveObject3;
+			emitterSave_blast2.RemovalEvent = "Fadeout";
+			emitterSave_blast2.SecondFrequency = 0.03350074f;
+			emitterSave_blast2.NumberPerEmission = 4;
+			emitterSave_blast2.TimedEmission = false;
+			emitterSave_blast2.ParentVelocityChangesEmissionVelocity = true;
+			emitterSave_blast2.AssetsRelativeToFile = false;
+			__toReturn.EmitterSaves.Add(emitterSave_blast2);
 			// The source file name is a content path without an extension, written the same way as
 			// the texture paths; it is set last, after all four emitters are in the list.
 			__toReturn.SourceFileName = "Content/EMX/ONC/ares_EMP_LV2";

@@ -18,7 +18,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 		{
 			global::Evveria.AssetLoader.Prototype.EmitterListModel emitterListModel;
 			emitterListModel = new global::Evveria.AssetLoader.Prototype.EmitterListModel();
-			System.Collections.Generic.List<global::FlatRedBall.Content.Particle.EmitterSave> EmitterSavepGenerated = new System.Collections.Generic.List<global::FlatRedBall.Content.Particle.EmitterSave>();
+			System.Collections.Generic.List<global::FlatRedBall.Content.Particle.EmitterSave> EmitterSaveList = new System.Collections.Generic.List<global::FlatRedBall.Content.Particle.EmitterSave>();
 			global::FlatRedBall.Content.Particle.EmitterSave EmitterSaveInstance;
 			EmitterSaveInstance = new global::FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSaveInstance.AreaEmissionType = "Point";
@@ -86,45 +86,45 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			EmissionSettingsSaveInstance.BlendOperation = "ADD";
 			EmissionSettingsSaveInstance.ColorOperation = "SelectArg1";
 			EmissionSettingsSaveInstance.Animate = false;
-			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave InstructionBlueprintListSavepGenerated = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
-			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> InstructionSavepGenerated = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave>();
-			InstructionBlueprintListSavepGenerated.Instructions = InstructionSavepGenerated;
-			EmissionSettingsSaveInstance.Instructions = InstructionBlueprintListSavepGenerated;
+			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave InstructionBlueprintListSaveInstance = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
+			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> InstructionSaveList = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave>();
+			InstructionBlueprintListSaveInstance.Instructions = InstructionSaveList;
+			EmissionSettingsSaveInstance.Instructions = InstructionBlueprintListSaveInstance;
 			EmitterSaveInstance.EmissionSettings = EmissionSettingsSaveInstance;
 			// BoundedEmission is false on every emitter, so although a square boundary is still
 			// built, AreaEmissionType "Point" spawns each particle at the emitter position.
 			EmitterSaveInstance.BoundedEmission = false;
 			global::FlatRedBall.Content.Polygon.PolygonSave PolygonSaveInstance;
 			PolygonSaveInstance = new global::FlatRedBall.Content.Polygon.PolygonSave();
-			System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> PointpGenerated = new System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point>();
+			System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> PointList = new System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point>();
 			global::FlatRedBall.Math.Geometry.Point PointInstance;
 			PointInstance = new global::FlatRedBall.Math.Geometry.Point();
 			// The corners list the square from -32 to 32 clockwise and end on the first point
 			// again to close it; the same square is repeated for each emitter.
 			PointInstance.X = -32D;
 			PointInstance.Y = 32D;
-			PointpGenerated.Add(PointInstance);
+			PointList.Add(PointInstance);
 			global::FlatRedBall.Math.Geometry.Point PointInstance2;
 			PointInstance2 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance2.X = 32D;
 			PointInstance2.Y = 32D;
-			PointpGenerated.Add(PointInstance2);
+			PointList.Add(PointInstance2);
 			global::FlatRedBall.Math.Geometry.Point PointInstance3;
 			PointInstance3 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance3.X = 32D;
 			PointInstance3.Y = -32D;
-			PointpGenerated.Add(PointInstance3);
+			PointList.Add(PointInstance3);
 			global::FlatRedBall.Math.Geometry.Point PointInstance4;
 			PointInstance4 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance4.X = -32D;
 			PointInstance4.Y = -32D;
-			PointpGenerated.Add(PointInstance4);
+			PointList.Add(PointInstance4);
 			global::FlatRedBall.Math.Geometry.Point PointInstance5;
 			PointInstance5 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance5.X = -32D;
 			PointInstance5.Y = 32D;
-			PointpGenerated.Add(PointInstance5);
-			PolygonSaveInstance.Points = PointpGenerated.ToArray();
+			PointList.Add(PointInstance5);
+			PolygonSaveInstance.Points = PointList.ToArray();
 			EmitterSaveInstance.EmissionBoundary = PolygonSaveInstance;
 			EmitterSaveInstance.Name = "Emitter1";
 			global::FlatRedBall.Content.Scene.SpriteSave SpriteSaveInstance;
@@ -150,11 +150,11 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			// follows a moving owner; all three emitters set it.
 			EmitterSaveInstance.ParentVelocityChangesEmissionVelocity = true;
 			EmitterSaveInstance.AssetsRelativeToFile = false;
-			EmitterSavepGenerated.Add(EmitterSaveInstance);
+			EmitterSaveList.Add(EmitterSaveInstance);
 			// EmitterSaves is this list instance, so the emitters added below through
 			// emitterListModel.EmitterSaves land in the same list; the returned order is Emitter1,
 			// Emitter2, Emitter4.
-			emitterListModel.EmitterSaves = EmitterSavepGenerated;
+			emitterListModel.EmitterSaves = EmitterSaveList;
 			global::FlatRedBall.Content.Particle.EmitterSave EmitterSaveInstance2;
 			EmitterSaveInstance2 = new global::FlatRedBall.Content.Particle.EmitterSave();
 			EmitterSaveInstance2.AreaEmissionType = "Point";
@@ -216,41 +216,41 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			EmissionSettingsSaveInstance2.BlendOperation = "ADD";
 			EmissionSettingsSaveInstance2.ColorOperation = "SelectArg2";
 			EmissionSettingsSaveInstance2.Animate = false;
-			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave InstructionBlueprintListSavepGenerated2 = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
-			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> InstructionSavepGenerated2 = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave>();
-			InstructionBlueprintListSavepGenerated2.Instructions = InstructionSavepGenerated2;
-			EmissionSettingsSaveInstance2.Instructions = InstructionBlueprintListSavepGenerated2;
+			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave InstructionBlueprintListSaveInstance2 = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
+			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> InstructionSaveList2 = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave>();
+			InstructionBlueprintListSaveInstance2.Instructions = InstructionSaveList2;
+			EmissionSettingsSaveInstance2.Instructions = InstructionBlueprintListSaveInstance2;
 			EmitterSaveInstance2.EmissionSettings = EmissionSettingsSaveInstance2;
 			EmitterSaveInstance2.BoundedEmission = false;
 			global::FlatRedBall.Content.Polygon.PolygonSave PolygonSaveInstance2;
 			PolygonSaveInstance2 = new global::FlatRedBall.Content.Polygon.PolygonSave();
-			System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> PointpGenerated2 = new System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point>();
+			System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> PointList2 = new System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point>();
 			global::FlatRedBall.Math.Geometry.Point PointInstance6;
 			PointInstance6 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance6.X = -32D;
 			PointInstance6.Y = 32D;
-			PointpGenerated2.Add(PointInstance6);
+			PointList2.Add(PointInstance6);
 			global::FlatRedBall.Math.Geometry.Point PointInstance7;
 			PointInstance7 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance7.X = 32D;
 			PointInstance7.Y = 32D;
-			PointpGenerated2.Add(PointInstance7);
+			PointList2.Add(PointInstance7);
 			global::FlatRedBall.Math.Geometry.Point PointInstance8;
 			PointInstance8 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance8.X = 32D;
 			PointInstance8.Y = -32D;
-			PointpGenerated2.Add(PointInstance8);
+			PointList2.Add(PointInstance8);
 			global::FlatRedBall.Math.Geometry.Point PointInstance9;
 			PointInstance9 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance9.X = -32D;
 			PointInstance9.Y = -32D;
-			PointpGenerated2.Add(PointInstance9);
+			PointList2.Add(PointInstance9);
 			global::FlatRedBall.Math.Geometry.Point PointInstance10;
 			PointInstance10 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance10.X = -32D;
 			PointInstance10.Y = 32D;
-			PointpGenerated2.Add(PointInstance10);
-			PolygonSaveInstance2.Points = PointpGenerated2.ToArray();
+			PointList2.Add(PointInstance10);
+			PolygonSaveInstance2.Points = PointList2.ToArray();
 			EmitterSaveInstance2.EmissionBoundary = PolygonSaveInstance2;
 			EmitterSaveInstance2.Name = "Emitter2";
 			global::FlatRedBall.Content.Scene.SpriteSave SpriteSaveInstance2;
@@ -342,8 +342,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			EmissionSettingsSaveInstance3.Animate = false;
 			// This is the only emitter with a non-empty instruction list; the other two keep an
 			// empty one.
-			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave InstructionBlueprintListSavepGenerated3 = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
-			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> InstructionSavepGenerated3 = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave>();
+			global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave InstructionBlueprintListSaveInstance3 = new global::FlatRedBall.Content.Instructions.InstructionBlueprintListSave();
+			System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave> InstructionSaveList3 = new System.Collections.Generic.List<global::FlatRedBall.Content.Instructions.InstructionSave>();
 			global::FlatRedBall.Content.Instructions.InstructionSave InstructionSaveInstance;
 			InstructionSaveInstance = new global::FlatRedBall.Content.Instructions.InstructionSave();
 			// Type, TargetName and Member together name a float member on the particle sprite;
@@ -356,40 +356,40 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			InstructionSaveInstance.ValueAsFloat = -1000F;
 			// The time is the float 0.15 widened to double, which is why it is not exactly 0.15.
 			InstructionSaveInstance.Time = 0.15000000596046448D;
-			InstructionSavepGenerated3.Add(InstructionSaveInstance);
-			InstructionBlueprintListSavepGenerated3.Instructions = InstructionSavepGenerated3;
-			EmissionSettingsSaveInstance3.Instructions = InstructionBlueprintListSavepGenerated3;
+			InstructionSaveList3.Add(InstructionSaveInstance);
+			InstructionBlueprintListSaveInstance3.Instructions = InstructionSaveList3;
+			EmissionSettingsSaveInstance3.Instructions = InstructionBlueprintListSaveInstance3;
 			EmitterSaveInstance3.EmissionSettings = EmissionSettingsSaveInstance3;
 			EmitterSaveInstance3.BoundedEmission = false;
 			global::FlatRedBall.Content.Polygon.PolygonSave PolygonSaveInstance3;
 			PolygonSaveInstance3 = new global::FlatRedBall.Content.Polygon.PolygonSave();
-			System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> PointpGenerated3 = new System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point>();
+			System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point> PointList3 = new System.Collections.Generic.List<global::FlatRedBall.Math.Geometry.Point>();
 			global::FlatRedBall.Math.Geometry.Point PointInstance11;
 			PointInstance11 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance11.X = -32D;
 			PointInstance11.Y = 32D;
-			PointpGenerated3.Add(PointInstance11);
+			PointList3.Add(PointInstance11);
 			global::FlatRedBall.Math.Geometry.Point PointInstance12;
 			PointInstance12 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance12.X = 32D;
 			PointInstance12.Y = 32D;
-			PointpGenerated3.Add(PointInstance12);
+			PointList3.Add(PointInstance12);
 			global::FlatRedBall.Math.Geometry.Point PointInstance13;
 			PointInstance13 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance13.X = 32D;
 			PointInstance13.Y = -32D;
-			PointpGenerated3.Add(PointInstance13);
+			PointList3.Add(PointInstance13);
 			global::FlatRedBall.Math.Geometry.Point PointInstance14;
 			PointInstance14 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance14.X = -32D;
 			PointInstance14.Y = -32D;
-			PointpGenerated3.Add(PointInstance14);
+			PointList3.Add(PointInstance14);
 			global::FlatRedBall.Math.Geometry.Point PointInstance15;
 			PointInstance15 = new global::FlatRedBall.Math.Geometry.Point();
 			PointInstance15.X = -32D;
 			PointInstance15.Y = 32D;
-			PointpGenerated3.Add(PointInstance15);
-			PolygonSaveInstance3.Points = PointpGenerated3.ToArray();
+			PointList3.Add(PointInstance15);
+			PolygonSaveInstance3.Points = PointList3.ToArray();
 			EmitterSaveInstance3.EmissionBoundary = PolygonSaveInstance3;
 			// There is no "Emitter3"; the third emitter in the list is named "Emitter4", so code
 			// that looks emitters up by name has to use that string.
