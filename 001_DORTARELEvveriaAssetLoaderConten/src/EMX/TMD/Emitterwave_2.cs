@@ -30,8 +30,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 
 			{ // EmitterSave wave
 				EmitterSave emitterSave = new EmitterSave();
-				EmitterSaveBase<SpriteSave> emitterSaveJustForType = emitterSave as EmitterSaveBase<SpriteSave>;
-				emitterSaveJustForType.AreaEmissionType = "Point";
+				emitterSave.AreaEmissionType = "Point";
 				EmissionSettingsSave emissionSettingsSave = new EmissionSettingsSave();
 				emissionSettingsSave.VelocityRangeType = RangeType.Uniform;
 				emissionSettingsSave.RadialVelocity = 0;
@@ -94,8 +93,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 				instructionSaveList.Add(instructionSave);
 				instructionBlueprintList.Instructions = instructionSaveList;
 				emissionSettingsSave.Instructions = instructionBlueprintList;
-				emitterSaveJustForType.EmissionSettings = emissionSettingsSave;
-				emitterSaveJustForType.BoundedEmission = false;
+				emitterSave.EmissionSettings = emissionSettingsSave;
+				emitterSave.BoundedEmission = false;
 				PolygonSave polygonSave = new PolygonSave();
 				List<Point> pointList = new List<Point>();
 				Point item = default(Point);
@@ -107,27 +106,26 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 				pointList.Add(new Point(-32.0, -32.0));
 				pointList.Add(new Point(-32.0, 32.0));
 				polygonSave.Points = pointList.ToArray();
-				emitterSaveJustForType.EmissionBoundary = polygonSave;
-				emitterSaveJustForType.Name = "wave";
+				emitterSave.EmissionBoundary = polygonSave;
+				emitterSave.Name = "wave";
 				SpriteSave particleBlueprint = new SpriteSave();
-				SpriteSaveBase spriteSaveJustForType = particleBlueprint as SpriteSaveBase;
-				spriteSaveJustForType.FadeRate = 0;
-				spriteSaveJustForType.Name = "";
-				spriteSaveJustForType.Texture = "Content/EMX/TMD/wave3_1";
-				spriteSaveJustForType.Animate = false;
-				spriteSaveJustForType.Ordered = true;
-				spriteSaveJustForType.Active = true;
-				spriteSaveJustForType.ConstantPixelSize = -1;
-				spriteSaveJustForType.Visible = true;
-				spriteSaveJustForType.FlipHorizontal = false;
-				spriteSaveJustForType.FlipVertical = false;
-				emitterSaveJustForType.ParticleBlueprint = particleBlueprint;
-				emitterSaveJustForType.RemovalEvent = "Fadeout";
-				emitterSaveJustForType.SecondFrequency = 0.05f;
-				emitterSaveJustForType.NumberPerEmission = 1;
-				emitterSaveJustForType.TimedEmission = true;
-				emitterSaveJustForType.ParentVelocityChangesEmissionVelocity = true;
-				emitterSaveJustForType.AssetsRelativeToFile = false;
+				particleBlueprint.FadeRate = 0;
+				particleBlueprint.Name = "";
+				particleBlueprint.Texture = "Content/EMX/TMD/wave3_1";
+				particleBlueprint.Animate = false;
+				particleBlueprint.Ordered = true;
+				particleBlueprint.Active = true;
+				particleBlueprint.ConstantPixelSize = -1;
+				particleBlueprint.Visible = true;
+				particleBlueprint.FlipHorizontal = false;
+				particleBlueprint.FlipVertical = false;
+				emitterSave.ParticleBlueprint = particleBlueprint;
+				emitterSave.RemovalEvent = "Fadeout";
+				emitterSave.SecondFrequency = 0.05f;
+				emitterSave.NumberPerEmission = 1;
+				emitterSave.TimedEmission = true;
+				emitterSave.ParentVelocityChangesEmissionVelocity = true;
+				emitterSave.AssetsRelativeToFile = false;
 				emitterSaveList.Add(emitterSave);
 			} // End of EmitterSave wave
 
@@ -135,9 +133,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 
 			{ // EmitterSave ring
 				EmitterSave emitterSave = new EmitterSave();
-				EmitterSaveBase<SpriteSave> emitterSaveJustForType = emitterSave as EmitterSaveBase<SpriteSave>;
-				emitterSaveJustForType.X = 5f;
-				emitterSaveJustForType.AreaEmissionType = "Point";
+				emitterSave.X = 5f;
+				emitterSave.AreaEmissionType = "Point";
 				EmissionSettingsSave emissionSettingsSave = new EmissionSettingsSave();
 				emissionSettingsSave.VelocityRangeType = RangeType.Uniform;
 				emissionSettingsSave.RadialVelocity = 0;
@@ -193,8 +190,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 				List<InstructionSave> instructionSaveList = new List<InstructionSave>();
 				instructionBlueprintList.Instructions = instructionSaveList;
 				emissionSettingsSave.Instructions = instructionBlueprintList;
-				emitterSaveJustForType.EmissionSettings = emissionSettingsSave;
-				emitterSaveJustForType.BoundedEmission = false;
+				emitterSave.EmissionSettings = emissionSettingsSave;
+				emitterSave.BoundedEmission = false;
 				PolygonSave polygonSave = new PolygonSave();
 				List<Point> pointList = new List<Point>();
 				Point item = default(Point);
@@ -206,27 +203,26 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 				pointList.Add(new Point(-32.0, -32.0));
 				pointList.Add(new Point(-32.0, 32.0));
 				polygonSave.Points = pointList.ToArray();
-				emitterSaveJustForType.EmissionBoundary = polygonSave;
-				emitterSaveJustForType.Name = "ring";
+				emitterSave.EmissionBoundary = polygonSave;
+				emitterSave.Name = "ring";
 				SpriteSave particleBlueprint = new SpriteSave();
-				SpriteSaveBase spriteSaveJustForType = particleBlueprint as SpriteSaveBase;
-				spriteSaveJustForType.FadeRate = 0;
-				spriteSaveJustForType.Name = "";
-				spriteSaveJustForType.Texture = "Content/EMX/TMD/redcircle";
-				spriteSaveJustForType.Animate = false;
-				spriteSaveJustForType.Ordered = true;
-				spriteSaveJustForType.Active = true;
-				spriteSaveJustForType.ConstantPixelSize = -1;
-				spriteSaveJustForType.Visible = true;
-				spriteSaveJustForType.FlipHorizontal = false;
-				spriteSaveJustForType.FlipVertical = false;
-				emitterSaveJustForType.ParticleBlueprint = particleBlueprint;
-				emitterSaveJustForType.RemovalEvent = "Fadeout";
-				emitterSaveJustForType.SecondFrequency = 0.1f;
-				emitterSaveJustForType.NumberPerEmission = 1;
-				emitterSaveJustForType.TimedEmission = true;
-				emitterSaveJustForType.ParentVelocityChangesEmissionVelocity = true;
-				emitterSaveJustForType.AssetsRelativeToFile = false;
+				particleBlueprint.FadeRate = 0;
+				particleBlueprint.Name = "";
+				particleBlueprint.Texture = "Content/EMX/TMD/redcircle";
+				particleBlueprint.Animate = false;
+				particleBlueprint.Ordered = true;
+				particleBlueprint.Active = true;
+				particleBlueprint.ConstantPixelSize = -1;
+				particleBlueprint.Visible = true;
+				particleBlueprint.FlipHorizontal = false;
+				particleBlueprint.FlipVertical = false;
+				emitterSave.ParticleBlueprint = particleBlueprint;
+				emitterSave.RemovalEvent = "Fadeout";
+				emitterSave.SecondFrequency = 0.1f;
+				emitterSave.NumberPerEmission = 1;
+				emitterSave.TimedEmission = true;
+				emitterSave.ParentVelocityChangesEmissionVelocity = true;
+				emitterSave.AssetsRelativeToFile = false;
 				loaded.EmitterSaves.Add(emitterSave);
 			} // End of EmitterSave ring
 
