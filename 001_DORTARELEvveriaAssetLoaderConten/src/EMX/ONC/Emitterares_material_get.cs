@@ -7,7 +7,6 @@ using BlendState = Microsoft.Xna.Framework.Graphics.BlendState;
 using FlatRedBall.Content.Particle;
 using Microsoft.Xna.Framework.Graphics;
 using FlatRedBall.Content.Instructions;
-using GeneralContentType = Microsoft.Xna.Framework.Content.ContentManager;
 using FlatRedBall.Content.Scene;
 using Evveria.AssetLoader.Prototype;
  

@@ -5,7 +5,6 @@ using System.Linq;
 using Evveria.AssetLoader.Prototype;
 using FlatRedBall.Content.Particle;
 using FlatRedBall.Graphics.Particle;
-using EmitterRangeType = FlatRedBall.Graphics.Particle.RangeType;
 using FlatRedBall.Content.Instructions;
 using InstructionSave = FlatRedBall.Content.Instructions.InstructionSave;
 using FlatRedBall.Graphics.Animation;
@@ -37,7 +36,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             EmissionSettingsSave emissionSettingsSave0 = new EmissionSettingsSave();
             // Range type Component. Together with RadialVelocity of 1 and a
             // zero range, particles leave the point with a speed of 1 and almost no drift.
-            emissionSettingsSave0.VelocityRangeType = EmitterRangeType.Component;
+            emissionSettingsSave0.VelocityRangeType = RangeType.Component;
             emissionSettingsSave0.RadialVelocity = 1F;
             emissionSettingsSave0.RadialVelocityRange = 0F;
             emissionSettingsSave0.XVelocity = 0F;
@@ -231,7 +230,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
             EmissionSettingsSave emissionSettingsSave1 = new EmissionSettingsSave();
             // Lightning particles use the same slow radial launch as the blast, so they stay near
             // the emitter.
-            emissionSettingsSave1.VelocityRangeType = EmitterRangeType.Component;
+            emissionSettingsSave1.VelocityRangeType = RangeType.Component;
             emissionSettingsSave1.RadialVelocity = 1F;
             emissionSettingsSave1.RadialVelocityRange = 0F;
             emissionSettingsSave1.XVelocity = 0F;
