@@ -43,10 +43,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				// 16.96 and the unset ScaleY. The other three emit from a single point.
 				EmitterSaveInstance.AreaEmissionType = "Rectangle";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				// Range type 0 here, while the other three emitters use 1. That changes how
-				// RadialVelocity and its range are read, so the radial values below cannot be
-				// copied between emitters without also copying this cast.
-				EmissionSettingsSaveInstance.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 0;
+				// Range type Uniform here, while the other three emitters use Component. That changes
+				// how RadialVelocity and its range are read, so the radial values below cannot be
+				// copied between emitters without also copying this range type.
+				EmissionSettingsSaveInstance.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Uniform;
 				// Radial speed -300 with range 200 means each particle's radial speed spans 200
 				// from that base, together with the straight-up YVelocity of 500.
 				EmissionSettingsSaveInstance.RadialVelocity = -300f;
@@ -130,27 +130,27 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				PointInstance1 = new Point();
 				PointInstance1.X = -32;
 				PointInstance1.Y = 32;
-				PointInstance.Add((Point)PointInstance1);
+				PointInstance.Add(PointInstance1);
 				Point PointInstance2;
 				PointInstance2 = new Point();
 				PointInstance2.X = 32;
 				PointInstance2.Y = 32;
-				PointInstance.Add((Point)PointInstance2);
+				PointInstance.Add(PointInstance2);
 				Point PointInstance3;
 				PointInstance3 = new Point();
 				PointInstance3.X = 32;
 				PointInstance3.Y = -32;
-				PointInstance.Add((Point)PointInstance3);
+				PointInstance.Add(PointInstance3);
 				Point PointInstance4;
 				PointInstance4 = new Point();
 				PointInstance4.X = -32;
 				PointInstance4.Y = -32;
-				PointInstance.Add((Point)PointInstance4);
+				PointInstance.Add(PointInstance4);
 				Point PointInstance5;
 				PointInstance5 = new Point();
 				PointInstance5.X = -32;
 				PointInstance5.Y = 32;
-				PointInstance.Add((Point)PointInstance5);
+				PointInstance.Add(PointInstance5);
 				PolygonSaveInstance.Points = PointInstance.ToArray();
 				EmitterSaveInstance.EmissionBoundary = PolygonSaveInstance;
 				EmitterSaveInstance.Name = "impact";
@@ -199,9 +199,9 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				// own scale values do not spread the spawn points.
 				EmitterSaveInstance6.AreaEmissionType = "Point";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance7 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				// Range type 1 makes RadialVelocity 40 an outward speed in all directions from the
+				// Range type Component makes RadialVelocity 40 an outward speed in all directions from the
 				// point.
-				EmissionSettingsSaveInstance7.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 1;
+				EmissionSettingsSaveInstance7.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Component;
 				EmissionSettingsSaveInstance7.RadialVelocity = 40f;
 				EmissionSettingsSaveInstance7.RadialVelocityRange = 0f;
 				EmissionSettingsSaveInstance7.XVelocity = 0f;
@@ -275,27 +275,27 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				PointInstance12 = new Point();
 				PointInstance12.X = -32;
 				PointInstance12.Y = 32;
-				PointInstance11.Add((Point)PointInstance12);
+				PointInstance11.Add(PointInstance12);
 				Point PointInstance13;
 				PointInstance13 = new Point();
 				PointInstance13.X = 32;
 				PointInstance13.Y = 32;
-				PointInstance11.Add((Point)PointInstance13);
+				PointInstance11.Add(PointInstance13);
 				Point PointInstance14;
 				PointInstance14 = new Point();
 				PointInstance14.X = 32;
 				PointInstance14.Y = -32;
-				PointInstance11.Add((Point)PointInstance14);
+				PointInstance11.Add(PointInstance14);
 				Point PointInstance15;
 				PointInstance15 = new Point();
 				PointInstance15.X = -32;
 				PointInstance15.Y = -32;
-				PointInstance11.Add((Point)PointInstance15);
+				PointInstance11.Add(PointInstance15);
 				Point PointInstance16;
 				PointInstance16 = new Point();
 				PointInstance16.X = -32;
 				PointInstance16.Y = 32;
-				PointInstance11.Add((Point)PointInstance16);
+				PointInstance11.Add(PointInstance16);
 				PolygonSaveInstance10.Points = PointInstance11.ToArray();
 				EmitterSaveInstance6.EmissionBoundary = PolygonSaveInstance10;
 				EmitterSaveInstance6.Name = "boom_2";
@@ -336,7 +336,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				EmitterSaveInstance18.ScaleZ = 14.6769705f;
 				EmitterSaveInstance18.AreaEmissionType = "Point";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance19 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				EmissionSettingsSaveInstance19.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 1;
+				EmissionSettingsSaveInstance19.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Component;
 				EmissionSettingsSaveInstance19.RadialVelocity = 50f;
 				EmissionSettingsSaveInstance19.RadialVelocityRange = 0f;
 				EmissionSettingsSaveInstance19.XVelocity = 0f;
@@ -406,27 +406,27 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				PointInstance24 = new Point();
 				PointInstance24.X = -32;
 				PointInstance24.Y = 32;
-				PointInstance23.Add((Point)PointInstance24);
+				PointInstance23.Add(PointInstance24);
 				Point PointInstance25;
 				PointInstance25 = new Point();
 				PointInstance25.X = 32;
 				PointInstance25.Y = 32;
-				PointInstance23.Add((Point)PointInstance25);
+				PointInstance23.Add(PointInstance25);
 				Point PointInstance26;
 				PointInstance26 = new Point();
 				PointInstance26.X = 32;
 				PointInstance26.Y = -32;
-				PointInstance23.Add((Point)PointInstance26);
+				PointInstance23.Add(PointInstance26);
 				Point PointInstance27;
 				PointInstance27 = new Point();
 				PointInstance27.X = -32;
 				PointInstance27.Y = -32;
-				PointInstance23.Add((Point)PointInstance27);
+				PointInstance23.Add(PointInstance27);
 				Point PointInstance28;
 				PointInstance28 = new Point();
 				PointInstance28.X = -32;
 				PointInstance28.Y = 32;
-				PointInstance23.Add((Point)PointInstance28);
+				PointInstance23.Add(PointInstance28);
 				PolygonSaveInstance22.Points = PointInstance23.ToArray();
 				EmitterSaveInstance18.EmissionBoundary = PolygonSaveInstance22;
 				EmitterSaveInstance18.Name = "smoke_2";
@@ -459,7 +459,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				EmitterSaveInstance30.ScaleZ = 14.6769705f;
 				EmitterSaveInstance30.AreaEmissionType = "Point";
 				FlatRedBall.Graphics.Particle.EmissionSettingsSave EmissionSettingsSaveInstance31 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-				EmissionSettingsSaveInstance31.VelocityRangeType =(FlatRedBall.Graphics.Particle.RangeType) 1;
+				EmissionSettingsSaveInstance31.VelocityRangeType =FlatRedBall.Graphics.Particle.RangeType.Component;
 				EmissionSettingsSaveInstance31.RadialVelocity = 150f;
 				EmissionSettingsSaveInstance31.RadialVelocityRange = 0f;
 				EmissionSettingsSaveInstance31.XVelocity = 0f;
@@ -528,27 +528,27 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.ONC
 				PointInstance36 = new Point();
 				PointInstance36.X = -32;
 				PointInstance36.Y = 32;
-				PointInstance35.Add((Point)PointInstance36);
+				PointInstance35.Add(PointInstance36);
 				Point PointInstance37;
 				PointInstance37 = new Point();
 				PointInstance37.X = 32;
 				PointInstance37.Y = 32;
-				PointInstance35.Add((Point)PointInstance37);
+				PointInstance35.Add(PointInstance37);
 				Point PointInstance38;
 				PointInstance38 = new Point();
 				PointInstance38.X = 32;
 				PointInstance38.Y = -32;
-				PointInstance35.Add((Point)PointInstance38);
+				PointInstance35.Add(PointInstance38);
 				Point PointInstance39;
 				PointInstance39 = new Point();
 				PointInstance39.X = -32;
 				PointInstance39.Y = -32;
-				PointInstance35.Add((Point)PointInstance39);
+				PointInstance35.Add(PointInstance39);
 				Point PointInstance40;
 				PointInstance40 = new Point();
 				PointInstance40.X = -32;
 				PointInstance40.Y = 32;
-				PointInstance35.Add((Point)PointInstance40);
+				PointInstance35.Add(PointInstance40);
 				PolygonSaveInstance34.Points = PointInstance35.ToArray();
 				EmitterSaveInstance30.EmissionBoundary = PolygonSaveInstance34;
 				EmitterSaveInstance30.Name = "blast_2";

@@ -22,12 +22,12 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             global::Evveria.AssetLoader.Prototype.EmitterListModel toReturn = new global::Evveria.AssetLoader.Prototype.EmitterListModel();
             System.Collections.Generic.List<FlatRedBall.Content.Particle.EmitterSave> emitterSaves0 = new System.Collections.Generic.List<FlatRedBall.Content.Particle.EmitterSave>();
             FlatRedBall.Content.Particle.EmitterSave emitterSave1 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).X = -1F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).AreaEmissionType = "Point";
+            emitterSave1.X = -1F;
+            emitterSave1.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings2 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            // The range type is stored as the raw enum value 0. It decides how the velocity ranges
-            // below are spread, and the same cast appears on every emitter.
-            emissionSettings2.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            // The range type is Uniform. It decides how the velocity ranges
+            // below are spread, and the same range type appears on every emitter.
+            emissionSettings2.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings2.RadialVelocity = 0F;
             emissionSettings2.RadialVelocityRange = 0F;
             emissionSettings2.XVelocity = -30F;
@@ -103,8 +103,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             instructions4.Add(instructionSave5);
             instructionBlueprintListSave3.Instructions = instructions4;
             emissionSettings2.Instructions = instructionBlueprintListSave3;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).EmissionSettings = emissionSettings2;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).BoundedEmission = false;
+            emitterSave1.EmissionSettings = emissionSettings2;
+            emitterSave1.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave emissionBoundary6 = new FlatRedBall.Content.Polygon.PolygonSave();
             // The boundary is offset to the same X as the emitter, -1. If the emitter X changes,
             // keep the two in step.
@@ -138,27 +138,27 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point12.Y = 32;
             points7.Add(point12);
             emissionBoundary6.Points = points7.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).EmissionBoundary = emissionBoundary6;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).Name = "blast";
+            emitterSave1.EmissionBoundary = emissionBoundary6;
+            emitterSave1.Name = "blast";
             FlatRedBall.Content.Scene.SpriteSave particleBlueprint13 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).FadeRate = 0F;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).Texture = "Content/EMX/TMD/wave3_1";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).ConstantPixelSize = -1F;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint13)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).ParticleBlueprint = particleBlueprint13;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).SecondFrequency = 0.08F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave1)).AssetsRelativeToFile = false;
+            particleBlueprint13.FadeRate = 0F;
+            particleBlueprint13.Name = "";
+            particleBlueprint13.Texture = "Content/EMX/TMD/wave3_1";
+            particleBlueprint13.Animate = false;
+            particleBlueprint13.CurrentChain = -1;
+            particleBlueprint13.Ordered = true;
+            particleBlueprint13.Active = true;
+            particleBlueprint13.ConstantPixelSize = -1F;
+            particleBlueprint13.Visible = true;
+            particleBlueprint13.FlipHorizontal = false;
+            particleBlueprint13.FlipVertical = false;
+            emitterSave1.ParticleBlueprint = particleBlueprint13;
+            emitterSave1.RemovalEvent = "Fadeout";
+            emitterSave1.SecondFrequency = 0.08F;
+            emitterSave1.NumberPerEmission = 1;
+            emitterSave1.TimedEmission = true;
+            emitterSave1.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave1.AssetsRelativeToFile = false;
             emitterSaves0.Add(emitterSave1);
             // The list is attached to the model here, after the first emitter. The later emitters
             // are added through toReturn.EmitterSaves, so this assignment must stay ahead of those
@@ -166,10 +166,10 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // before.
             toReturn.EmitterSaves = emitterSaves0;
             FlatRedBall.Content.Particle.EmitterSave emitterSave15 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).X = 6F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).AreaEmissionType = "Point";
+            emitterSave15.X = 6F;
+            emitterSave15.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings16 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettings16.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            emissionSettings16.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings16.RadialVelocity = 0F;
             emissionSettings16.RadialVelocityRange = 0F;
             emissionSettings16.XVelocity = -80F;
@@ -273,8 +273,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             instructions18.Add(instructionSave23);
             instructionBlueprintListSave17.Instructions = instructions18;
             emissionSettings16.Instructions = instructionBlueprintListSave17;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).EmissionSettings = emissionSettings16;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).BoundedEmission = false;
+            emitterSave15.EmissionSettings = emissionSettings16;
+            emitterSave15.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave emissionBoundary24 = new FlatRedBall.Content.Polygon.PolygonSave();
             // This matches the ring emitter's X of 6, the same pairing as the blast boundary.
             emissionBoundary24.X = 6F;
@@ -305,36 +305,36 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point30.Y = 32;
             points25.Add(point30);
             emissionBoundary24.Points = points25.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).EmissionBoundary = emissionBoundary24;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).Name = "ring";
+            emitterSave15.EmissionBoundary = emissionBoundary24;
+            emitterSave15.Name = "ring";
             FlatRedBall.Content.Scene.SpriteSave particleBlueprint31 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).FadeRate = 0F;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).Texture = "Content/EMX/TMD/dia_circle_01";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).ConstantPixelSize = -1F;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint31)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).ParticleBlueprint = particleBlueprint31;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).SecondFrequency = 0.1F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).NumberPerEmission = 1;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave15)).AssetsRelativeToFile = false;
+            particleBlueprint31.FadeRate = 0F;
+            particleBlueprint31.Name = "";
+            particleBlueprint31.Texture = "Content/EMX/TMD/dia_circle_01";
+            particleBlueprint31.Animate = false;
+            particleBlueprint31.CurrentChain = -1;
+            particleBlueprint31.Ordered = true;
+            particleBlueprint31.Active = true;
+            particleBlueprint31.ConstantPixelSize = -1F;
+            particleBlueprint31.Visible = true;
+            particleBlueprint31.FlipHorizontal = false;
+            particleBlueprint31.FlipVertical = false;
+            emitterSave15.ParticleBlueprint = particleBlueprint31;
+            emitterSave15.RemovalEvent = "Fadeout";
+            emitterSave15.SecondFrequency = 0.1F;
+            emitterSave15.NumberPerEmission = 1;
+            emitterSave15.TimedEmission = true;
+            emitterSave15.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave15.AssetsRelativeToFile = false;
             // This is appended through the model's property and not through emitterSaves0. It only
             // reaches the same list because of the assignment above.
             toReturn.EmitterSaves.Add(emitterSave15);
             FlatRedBall.Content.Particle.EmitterSave emitterSave32 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).ScaleY = 12F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).ScaleZ = 12F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).AreaEmissionType = "Cube";
+            emitterSave32.ScaleY = 12F;
+            emitterSave32.ScaleZ = 12F;
+            emitterSave32.AreaEmissionType = "Cube";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings33 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettings33.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            emissionSettings33.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings33.RadialVelocity = 1F;
             emissionSettings33.RadialVelocityRange = 0F;
             emissionSettings33.XVelocity = -200F;
@@ -398,8 +398,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             // run no timed changes. Spark does the same at the matching point below.
             instructionBlueprintListSave34.Instructions = instructions35;
             emissionSettings33.Instructions = instructionBlueprintListSave34;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).EmissionSettings = emissionSettings33;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).BoundedEmission = false;
+            emitterSave32.EmissionSettings = emissionSettings33;
+            emitterSave32.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave emissionBoundary36 = new FlatRedBall.Content.Polygon.PolygonSave();
             System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point> points37 = new System.Collections.Generic.List<FlatRedBall.Math.Geometry.Point>();
             FlatRedBall.Math.Geometry.Point point38;
@@ -428,32 +428,32 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point42.Y = 32;
             points37.Add(point42);
             emissionBoundary36.Points = points37.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).EmissionBoundary = emissionBoundary36;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).Name = "scatter";
+            emitterSave32.EmissionBoundary = emissionBoundary36;
+            emitterSave32.Name = "scatter";
             FlatRedBall.Content.Scene.SpriteSave particleBlueprint43 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).FadeRate = 0F;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).Texture = "Content/EMX/TMD/emp";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint43)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).ParticleBlueprint = particleBlueprint43;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).SecondFrequency = 0.1F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).NumberPerEmission = 4;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave32)).AssetsRelativeToFile = false;
+            particleBlueprint43.FadeRate = 0F;
+            particleBlueprint43.Name = "";
+            particleBlueprint43.Texture = "Content/EMX/TMD/emp";
+            particleBlueprint43.Animate = false;
+            particleBlueprint43.CurrentChain = -1;
+            particleBlueprint43.Ordered = true;
+            particleBlueprint43.Active = true;
+            particleBlueprint43.Visible = true;
+            particleBlueprint43.FlipHorizontal = false;
+            particleBlueprint43.FlipVertical = false;
+            emitterSave32.ParticleBlueprint = particleBlueprint43;
+            emitterSave32.RemovalEvent = "Fadeout";
+            emitterSave32.SecondFrequency = 0.1F;
+            emitterSave32.NumberPerEmission = 4;
+            emitterSave32.TimedEmission = true;
+            emitterSave32.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave32.AssetsRelativeToFile = false;
             toReturn.EmitterSaves.Add(emitterSave32);
             FlatRedBall.Content.Particle.EmitterSave emitterSave44 = new FlatRedBall.Content.Particle.EmitterSave();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).X = -4F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).AreaEmissionType = "Point";
+            emitterSave44.X = -4F;
+            emitterSave44.AreaEmissionType = "Point";
             FlatRedBall.Graphics.Particle.EmissionSettingsSave emissionSettings45 = new FlatRedBall.Graphics.Particle.EmissionSettingsSave();
-            emissionSettings45.VelocityRangeType = (FlatRedBall.Graphics.Particle.RangeType)(0);
+            emissionSettings45.VelocityRangeType = FlatRedBall.Graphics.Particle.RangeType.Uniform;
             emissionSettings45.RadialVelocity = 1F;
             emissionSettings45.RadialVelocityRange = 0F;
             emissionSettings45.XVelocity = -10F;
@@ -471,7 +471,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             emissionSettings45.RotationY = 0F;
             emissionSettings45.RotationYVelocity = 20F;
             // The random Y rotation of up to π, plus a spin of 20, makes spark sprites face
-            // different ways. The cast on the line above sets how that range is applied.
+            // different ways. The range type set at the top of this block sets how that range is applied.
             emissionSettings45.RotationYRange = 3.1415927F;
             emissionSettings45.RotationYVelocityRange = 0F;
             emissionSettings45.RotationZ = -1.5707964F;
@@ -513,8 +513,8 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave> instructions47 = new System.Collections.Generic.List<FlatRedBall.Content.Instructions.InstructionSave>();
             instructionBlueprintListSave46.Instructions = instructions47;
             emissionSettings45.Instructions = instructionBlueprintListSave46;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).EmissionSettings = emissionSettings45;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).BoundedEmission = false;
+            emitterSave44.EmissionSettings = emissionSettings45;
+            emitterSave44.BoundedEmission = false;
             FlatRedBall.Content.Polygon.PolygonSave emissionBoundary48 = new FlatRedBall.Content.Polygon.PolygonSave();
             // This matches the spark emitter's X of -4.
             emissionBoundary48.X = -4F;
@@ -545,26 +545,26 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
             point54.Y = 32;
             points49.Add(point54);
             emissionBoundary48.Points = points49.ToArray();
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).EmissionBoundary = emissionBoundary48;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).Name = "spark";
+            emitterSave44.EmissionBoundary = emissionBoundary48;
+            emitterSave44.Name = "spark";
             FlatRedBall.Content.Scene.SpriteSave particleBlueprint55 = new FlatRedBall.Content.Scene.SpriteSave();
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).FadeRate = 0F;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).Name = "";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).Texture = "Content/EMX/TMD/electric_spike_04";
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).Animate = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).CurrentChain = -1;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).Ordered = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).Active = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).Visible = true;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).FlipHorizontal = false;
-            ((FlatRedBall.Content.Scene.SpriteSaveBase)(particleBlueprint55)).FlipVertical = false;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).ParticleBlueprint = particleBlueprint55;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).RemovalEvent = "Fadeout";
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).SecondFrequency = 0.1F;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).NumberPerEmission = 3;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).TimedEmission = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).ParentVelocityChangesEmissionVelocity = true;
-            ((FlatRedBall.Content.Particle.EmitterSaveBase<FlatRedBall.Content.Scene.SpriteSave>)(emitterSave44)).AssetsRelativeToFile = false;
+            particleBlueprint55.FadeRate = 0F;
+            particleBlueprint55.Name = "";
+            particleBlueprint55.Texture = "Content/EMX/TMD/electric_spike_04";
+            particleBlueprint55.Animate = false;
+            particleBlueprint55.CurrentChain = -1;
+            particleBlueprint55.Ordered = true;
+            particleBlueprint55.Active = true;
+            particleBlueprint55.Visible = true;
+            particleBlueprint55.FlipHorizontal = false;
+            particleBlueprint55.FlipVertical = false;
+            emitterSave44.ParticleBlueprint = particleBlueprint55;
+            emitterSave44.RemovalEvent = "Fadeout";
+            emitterSave44.SecondFrequency = 0.1F;
+            emitterSave44.NumberPerEmission = 3;
+            emitterSave44.TimedEmission = true;
+            emitterSave44.ParentVelocityChangesEmissionVelocity = true;
+            emitterSave44.AssetsRelativeToFile = false;
             toReturn.EmitterSaves.Add(emitterSave44);
             // This labels the model with its content source name and has no extension. It is set
             // last, after all four emitters are in the list.

@@ -1,28 +1,35 @@
 using System.Collections.Generic;
-using FlatRedBall.Content;
-using FlatRedBall.Content.Math.Geometry;
 using FlatRedBall.Content.Particle;
-using FlatRedBall.Content.Scene;
 using FlatRedBall.Graphics.Particle;
-using FlatRedBall.Math.Geometry;
 
 namespace Evveria.AssetLoader.Prototype
 {
-    /// <summary>
-    /// Plain holder pairing an effect's emitter settings with the content name they are filed
-    /// under.
-    /// </summary>
-    public class EmitterListModel
-    {
-        /// <summary>
-        /// Content path of the effect, without extension; the subclass shown sets it to its own
-        /// effect name.
-        /// </summary>
-        public string SourceFileName { get; set; }
+	public class EmitterListModel : EmitterSaveList
+	{
+		public List<EmitterSave> EmitterSaves
+		{
+			get { return emitters; }
+			// The list is stored by reference, not copied.
+			set { emitters = value; }
+		}
 
-        /// <summary>
-        /// Emitters in the order they were added; nothing here checks for null or duplicate names.
-        /// </summary>
-        public List<EmitterSave> EmitterSaves { get; set; } 
-    }
+		public string SourceFileName
+		{
+			set { Name = value; }
+		}
+
+		public EmitterList ToEmitterListAbsolutePath(string contentManagerName)
+		{
+			var retval = new EmitterList();
+
+			foreach(var emitterSave in emitters)
+			{
+				// Each saved entry becomes one emitter, added in list order; an empty list yields
+				// an empty EmitterList.
+				retval.Add(emitterSave.ToEmitter(contentManagerName));
+			}
+
+			return retval;
+		}
+	}
 }
