@@ -1,8 +1,5 @@
 using FlatRedBall;
-using FlatRedBall.Screens;
 using FlatRedBall.Graphics.Model;
-using Cursor = FlatRedBall.Gui.Cursor;
-using GuiManager = FlatRedBall.Gui.GuiManager;
 using FlatRedBall.Graphics.Animation;
 using Evveria.AssetLoader.Prototype;
 namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
