@@ -29,69 +29,69 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			List<FlatRedBall.Content.Scene.SpriteSave> BodySprites0 =  new List<FlatRedBall.Content.Scene.SpriteSave>();
 			FlatRedBall.Content.Scene.SpriteSave item0 = new FlatRedBall.Content.Scene.SpriteSave();
 			
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).RotationY = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).ScaleX = 2.6096013E+00F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).ScaleY = 2.6403027E+00F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).RelativeRotationY = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).FadeRate = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).Name = "hud_unselected_grenade_b";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).Parent = "root";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).Texture = "Content/GUI/HUD/hud_unselected_grenade";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).Animate = false;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).Ordered = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).Active = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).ConstantPixelSize = -1F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).Visible = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).FlipHorizontal = false;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)item0).FlipVertical = false;
+			item0.RotationY = 0F;
+			item0.ScaleX = 2.6096013E+00F;
+			item0.ScaleY = 2.6403027E+00F;
+			item0.RelativeRotationY = 0F;
+			item0.FadeRate = 0F;
+			item0.Name = "hud_unselected_grenade_b";
+			item0.Parent = "root";
+			item0.Texture = "Content/GUI/HUD/hud_unselected_grenade";
+			item0.Animate = false;
+			item0.Ordered = true;
+			item0.Active = true;
+			item0.ConstantPixelSize = -1F;
+			item0.Visible = true;
+			item0.FlipHorizontal = false;
+			item0.FlipVertical = false;
 			// The sprite list is built locally and then handed to the model. Later sprites are
 			// appended through the model's list, so this list must be assigned before those Adds.
 			BodySprites0.Add(item0);
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites = BodySprites0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites.Add(new FlatRedBall.Content.Scene.SpriteSave());
+			model.BodySprites = BodySprites0;
+			model.BodySprites.Add(new FlatRedBall.Content.Scene.SpriteSave());
 			// The index literals below must equal the position of the sprite just appended.
 			// Inserting or reordering an Add shifts every later index and leaves settings on the
 			// wrong sprite.
 			int index0 = 1;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Z = -0.099999994F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).RotationY = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).ScaleX = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).ScaleY = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).RelativeZ = -0.099999994F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).RelativeRotationY = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).FadeRate = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Name = "hud_selected_grenade_b";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Parent = "root";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Texture = "Content/GUI/HUD/hud_selected_grenade";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Animate = false;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Ordered = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Active = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).ConstantPixelSize = -1F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).Visible = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).FlipHorizontal = false;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index0]).FlipVertical = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites.Add(new FlatRedBall.Content.Scene.SpriteSave());
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Z = -0.099999994F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).RotationY = 0F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).ScaleX = 0F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).ScaleY = 0F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).RelativeZ = -0.099999994F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).RelativeRotationY = 0F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).FadeRate = 0F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Name = "hud_selected_grenade_b";
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Parent = "root";
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Texture = "Content/GUI/HUD/hud_selected_grenade";
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Animate = false;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Ordered = true;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Active = true;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).ConstantPixelSize = -1F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).Visible = true;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).FlipHorizontal = false;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index0]).FlipVertical = false;
+			model.BodySprites.Add(new FlatRedBall.Content.Scene.SpriteSave());
 			// This sprite is named "root". The Parent fields above and RootName below must match
 			// this name exactly, or the icons lose their parent.
 			int index1 = 2;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).ScaleX = 5.332107E-01F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).ScaleY = 5.332107E-01F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).FadeRate = 0F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).Name = "root";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).Texture = "Content/GUI/HUD/redball";
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).Animate = false;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).Ordered = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).Active = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).ConstantPixelSize = -1F;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).Visible = true;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).FlipHorizontal = false;
-			((FlatRedBall.Content.Scene.SpriteSaveBase)((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).BodySprites[index1]).FlipVertical = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).RootName = "root";
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).RootVisible = true;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).JointsVisible = true;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).AssetsRelativeToFile = true;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).RightHandedCoordinateSystem = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).TimeMeasurementUnit = FlatRedBall.TimeMeasurementUnit.Second;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).ScaleX = 5.332107E-01F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).ScaleY = 5.332107E-01F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).FadeRate = 0F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).Name = "root";
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).Texture = "Content/GUI/HUD/redball";
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).Animate = false;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).Ordered = true;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).Active = true;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).ConstantPixelSize = -1F;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).Visible = true;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).FlipHorizontal = false;
+			((FlatRedBall.Content.Scene.SpriteSaveBase)model.BodySprites[index1]).FlipVertical = false;
+			model.RootName = "root";
+			model.RootVisible = true;
+			model.JointsVisible = true;
+			model.AssetsRelativeToFile = true;
+			model.RightHandedCoordinateSystem = false;
+			model.TimeMeasurementUnit = FlatRedBall.TimeMeasurementUnit.Second;
 			
 			// Pose chains are named sequences. Within a chain, pose Time is measured in seconds,
 			// as set by TimeMeasurementUnit above, and the times rise from 0.
@@ -169,63 +169,63 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			item1.Poses[index6].Time = 0.13807114958763123;
 			item1.Name = "selected";
 			PoseChains0.Add(item1);
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains = PoseChains0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains.Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
+			model.PoseChains = PoseChains0;
+			model.PoseChains.Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
 			// "deselected" is appended as chain 1, right after "selected" was added as chain 0.
 			int index9 = 1;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			model.PoseChains[index9].Poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
+			model.PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			// In "deselected", the selected icon starts at the resting 2.736 scale from "active"
 			// and peaks at 5.19 x 4.86 at about 0.083 s. By 0.152 s it has no scale set, matching
 			// "inactive".
 			int index10 = 0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].Name = "1";
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index9].Poses[index10].Name = "1";
+			model.PoseChains[index9].Poses[index10].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
+			model.PoseChains[index9].Poses[index10].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index11 = 0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index11].ScaleX = 2.6096013E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index11].ScaleY = 2.6403027E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index11].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index9].Poses[index10].BodySpriteStates[index11].ScaleX = 2.6096013E+00F;
+			model.PoseChains[index9].Poses[index10].BodySpriteStates[index11].ScaleY = 2.6403027E+00F;
+			model.PoseChains[index9].Poses[index10].BodySpriteStates[index11].IgnoredInAnimation = false;
+			model.PoseChains[index9].Poses[index10].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index12 = 1;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].ScaleX = 2.736456E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].ScaleY = 2.736456E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].RelativeZ = -0.099999994F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].BodySpriteStates[index12].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index10].Time = 0.0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			model.PoseChains[index9].Poses[index10].BodySpriteStates[index12].ScaleX = 2.736456E+00F;
+			model.PoseChains[index9].Poses[index10].BodySpriteStates[index12].ScaleY = 2.736456E+00F;
+			model.PoseChains[index9].Poses[index10].BodySpriteStates[index12].RelativeZ = -0.099999994F;
+			model.PoseChains[index9].Poses[index10].BodySpriteStates[index12].IgnoredInAnimation = false;
+			model.PoseChains[index9].Poses[index10].Time = 0.0;
+			model.PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			int index13 = 1;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].Name = "2";
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index9].Poses[index13].Name = "2";
+			model.PoseChains[index9].Poses[index13].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
+			model.PoseChains[index9].Poses[index13].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index14 = 0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index14].ScaleX = 2.6096013E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index14].ScaleY = 2.6403027E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index14].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index9].Poses[index13].BodySpriteStates[index14].ScaleX = 2.6096013E+00F;
+			model.PoseChains[index9].Poses[index13].BodySpriteStates[index14].ScaleY = 2.6403027E+00F;
+			model.PoseChains[index9].Poses[index13].BodySpriteStates[index14].IgnoredInAnimation = false;
+			model.PoseChains[index9].Poses[index13].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index15 = 1;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].ScaleX = 5.1941266E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].ScaleY = 4.862752E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].RelativeZ = -0.099999994F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].BodySpriteStates[index15].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index13].Time = 8.284267783164978E-02;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			model.PoseChains[index9].Poses[index13].BodySpriteStates[index15].ScaleX = 5.1941266E+00F;
+			model.PoseChains[index9].Poses[index13].BodySpriteStates[index15].ScaleY = 4.862752E+00F;
+			model.PoseChains[index9].Poses[index13].BodySpriteStates[index15].RelativeZ = -0.099999994F;
+			model.PoseChains[index9].Poses[index13].BodySpriteStates[index15].IgnoredInAnimation = false;
+			model.PoseChains[index9].Poses[index13].Time = 8.284267783164978E-02;
+			model.PoseChains[index9].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			// Pose "3" sets only depth for the selected icon. Its scale comes from the
 			// BodySpriteState default.
 			int index16 = 2;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].Name = "3";
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index9].Poses[index16].Name = "3";
+			model.PoseChains[index9].Poses[index16].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
+			model.PoseChains[index9].Poses[index16].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index17 = 0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index17].ScaleX = 2.6096013E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index17].ScaleY = 2.6403027E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index17].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index9].Poses[index16].BodySpriteStates[index17].ScaleX = 2.6096013E+00F;
+			model.PoseChains[index9].Poses[index16].BodySpriteStates[index17].ScaleY = 2.6403027E+00F;
+			model.PoseChains[index9].Poses[index16].BodySpriteStates[index17].IgnoredInAnimation = false;
+			model.PoseChains[index9].Poses[index16].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index18 = 1;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index18].RelativeZ = -0.099999994F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].BodySpriteStates[index18].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Poses[index16].Time = 0.15187829732894897;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index9].Name = "deselected";
+			model.PoseChains[index9].Poses[index16].BodySpriteStates[index18].RelativeZ = -0.099999994F;
+			model.PoseChains[index9].Poses[index16].BodySpriteStates[index18].IgnoredInAnimation = false;
+			model.PoseChains[index9].Poses[index16].Time = 0.15187829732894897;
+			model.PoseChains[index9].Name = "deselected";
 			
 			// "active" is a single pose at time 0: the unselected icon at 2.6096 x 2.6403 and the
 			// selected icon held at 2.736. It is the end state of "selected" with no motion.
@@ -255,29 +255,29 @@ namespace DORTAREL.Evveria.AssetLoader.Content.GUI.HUD
 			FlatRedBall.Content.SpriteRig.PoseChainSave item21 = new FlatRedBall.Content.SpriteRig.PoseChainSave();
 			item21.Poses = Poses1;
 			item21.Name = "active";
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains.Add(item21);
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains.Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
+			model.PoseChains.Add(item21);
+			model.PoseChains.Add(new FlatRedBall.Content.SpriteRig.PoseChainSave());
 			// Index 3 must follow the three chains added before it.
 			int index20 = 3;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
+			model.PoseChains[index20].Poses = new List<FlatRedBall.ManagedSpriteGroups.Pose>();
+			model.PoseChains[index20].Poses.Add(new FlatRedBall.ManagedSpriteGroups.Pose());
 			int index21 = 0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].Name = "1";
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index20].Poses[index21].Name = "1";
+			model.PoseChains[index20].Poses[index21].BodySpriteStates = new List<FlatRedBall.ManagedSpriteGroups.BodySpriteState>();
+			model.PoseChains[index20].Poses[index21].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			// "inactive" is a single pose at time 0 that scales only the unselected icon. Its
 			// selected-icon state sets depth and nothing else, like the final pose of
 			// "deselected".
 			int index22 = 0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index22].ScaleX = 2.6096013E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index22].ScaleY = 2.6403027E+00F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index22].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
+			model.PoseChains[index20].Poses[index21].BodySpriteStates[index22].ScaleX = 2.6096013E+00F;
+			model.PoseChains[index20].Poses[index21].BodySpriteStates[index22].ScaleY = 2.6403027E+00F;
+			model.PoseChains[index20].Poses[index21].BodySpriteStates[index22].IgnoredInAnimation = false;
+			model.PoseChains[index20].Poses[index21].BodySpriteStates.Add(new FlatRedBall.ManagedSpriteGroups.BodySpriteState());
 			int index23 = 1;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index23].RelativeZ = -0.099999994F;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].BodySpriteStates[index23].IgnoredInAnimation = false;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Poses[index21].Time = 0.0;
-			((SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)model).PoseChains[index20].Name = "inactive";
+			model.PoseChains[index20].Poses[index21].BodySpriteStates[index23].RelativeZ = -0.099999994F;
+			model.PoseChains[index20].Poses[index21].BodySpriteStates[index23].IgnoredInAnimation = false;
+			model.PoseChains[index20].Poses[index21].Time = 0.0;
+			model.PoseChains[index20].Name = "inactive";
 			// The model is tagged with its source content path, "Content/GUI/HUD/hud_grenade". The
 			// sprite textures above are full "Content/GUI/HUD/..." paths, even though
 			// AssetsRelativeToFile is set to true.

@@ -1240,7 +1240,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.SPR.RIG.ENM
 		// The chain is looked up by this name, so renaming it here breaks any code that asks for
 		// "attack".
 		poseChainSave1.Name = "attack";
-		((FlatRedBall.Content.SpriteRig.SpriteRigSaveBase<FlatRedBall.Content.Scene.SpriteSave>)spriteRigModel1).PoseChains.Add(poseChainSave1);
+		spriteRigModel1.PoseChains.Add(poseChainSave1);
 		}
 	}
 }
