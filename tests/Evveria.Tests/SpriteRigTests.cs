@@ -83,6 +83,23 @@ namespace Evveria.Tests
         }
 
         [Fact]
+        public void ASecondParseOnTheSameLoaderConvertsTheModelNoFurther()
+        {
+            Engine.Run(() =>
+            {
+                Spritehud_grenade grenade = new Spritehud_grenade();
+                grenade.ParseSpriteRig(ContentManager);
+                SpriteRig rig = grenade.ParseSpriteRig(ContentManager);
+                Assert.Equal(0.099999994f, rig.BodySprites.FindByName("hud_selected_grenade_b").Z);
+                Assert.All(rig.PoseChains[0].Poses.Skip(1), pose => Assert.Equal(0.099999994f, pose.BodySpriteStates[1].RelativeZ));
+
+                Spriterobotfa robot = new Spriterobotfa();
+                robot.ParseSpriteRig(ContentManager);
+                Assert.Equal(0.160568454933167 / 1000, robot.ParseSpriteRig(ContentManager).PoseChains[1].Poses[0].Time);
+            });
+        }
+
+        [Fact]
         public void RigWithoutRootNameKeepsEveryBodySprite()
         {
             Engine.Run(() =>

@@ -23,8 +23,8 @@ namespace Evveria.AssetLoader.Prototype
 		#endregion
 
 		/// <summary>
-		/// This changes the model in place: Z signs and pose times are rewritten, so a second call
-		/// on the same model flips and divides again.
+		/// This changes the model in place: Z signs and pose times are rewritten, and the flags are
+		/// updated with them, so a second call on the same model neither flips nor divides again.
 		/// </summary>
 		public FlatRedBall.ManagedSpriteGroups.SpriteRig ToSpriteRigAbsolutePath(string contentManagerName)
 		{
@@ -66,6 +66,7 @@ namespace Evveria.AssetLoader.Prototype
 						}
 					}
 				}
+				this.RightHandedCoordinateSystem = true;
 			}
 
 			#endregion
@@ -80,6 +81,7 @@ namespace Evveria.AssetLoader.Prototype
 						pose.Time /= 1000.0;
 					}
 				}
+				this.TimeMeasurementUnit = FlatRedBall.TimeMeasurementUnit.Second;
 			}
 
 			// Joints and body sprites are built from their saves using the given content manager
