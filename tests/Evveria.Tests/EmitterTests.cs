@@ -28,6 +28,9 @@ namespace Evveria.Tests
                 {
                     EmitterList emitters = ((EmitterListLoader)Activator.CreateInstance(type)).GetEmitterList(ContentManagerName);
                     Assert.True(emitters.Count > 0, type.Name + " has no emitters");
+                    // A timed particle that lasts no time is removed as soon as it is emitted.
+                    Assert.All(emitters.Where(emitter => emitter.RemovalEvent == "Timed"),
+                        emitter => Assert.True(emitter.SecondsLasting > 0, type.Name + "." + emitter.Name + " lasts no time"));
                 }
             });
         }

@@ -169,7 +169,7 @@ namespace DORTAREL.Evveria.AssetLoader.Content.EMX.TMD
 			element_EmitterSaves_0_7.TimedEmission = true;
 			element_EmitterSaves_0_7.ParentVelocityChangesEmissionVelocity = true;
 			element_EmitterSaves_0_7.AssetsRelativeToFile = false;
-			element_EmitterSaves_0_7.SecondsLasting = (float)-0.41421354;
+			element_EmitterSaves_0_7.SecondsLasting = (float)0.41421354;
 			__model.EmitterSaves.Add(element_EmitterSaves_0_7);
 			
 			// Source path for this effect, in the same content-root form as the texture paths.
